@@ -1,0 +1,31 @@
+namespace QuasaRo.WebServices.PanelControl
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Web.Services;
+    using System.Web.Services.Description;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+
+    [DebuggerStepThrough, GeneratedCode("wsdl", "4.6.1055.0")]
+    public class PanelLoginCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        internal PanelLoginCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public PanelResumenUsuario Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return (PanelResumenUsuario)this.results[0];
+            }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace QuaviRix;
+
+public class FachadaLco
+{
+    
+}

@@ -1,0 +1,21 @@
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "4.8.3928.0")]
+[System.Diagnostics.DebuggerStepThrough]
+public class ConsultaRfcValidoSatCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+{
+    private object[] results;
+
+    internal ConsultaRfcValidoSatCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+        : base(exception, cancelled, userState)
+    {
+        this.results = results;
+    }
+
+    public string Result
+    {
+        get
+        {
+            RaiseExceptionIfNecessary();
+            return (string)results[0];
+        }
+    }
+}
