@@ -17,7 +17,7 @@ namespace QuasaRo.Utilerias.PortalSAT {
         
         /// <remarks/>
         public BuzonCfdis() {
-            this.Url = "http://portalvalidacfdi.facturaelectronica.sat.gob.mx/BuzonCFDIService.svc";
+            this.Url = global::QuasaRo.Properties.Settings.Default.QuasaRo_Utilerias_PortalSAT_BuzonCfdis;
         }
         
         /// <remarks/>

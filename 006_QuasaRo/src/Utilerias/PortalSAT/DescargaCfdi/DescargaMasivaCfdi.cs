@@ -81,6 +81,41 @@ namespace QuasaRo.Utilerias.PortalSAT.DescargaCfdi
                 throw new Exception("El servidor no encuentra disponible la página de recepción y emisión de comprobantes");
         }
 
+        public void IniciarSesionCiec(string rfc, string ciec)
+        {
+            var res = conector.Solicitud(SatPortal.UrlInicio);
+            if (res.GetStatusCode() != HttpStatusCode.OK)
+                throw new Exception("El servidor no encuentra disponible la página de interactiva del portal");
+
+            // The first request only fetches the login form to read its hidden values.
+            res = conector.Solicitud(SatPortal.UrlLoginCiec, new Dictionary<string, string>(), null, "formEfirma", "buzon");
+            if (res.GetStatusCode() != HttpStatusCode.OK)
+                throw new Exception("El servidor no encuentra disponible la página de autenticación de contribuyentes con CIEC");
+
+            var dict = SatPortal.ObtenCampos(SatPortal.ObtenerFormularios(res.GetContentText(), "IDPLogin")[0]);
+            dict["Ecom_User_ID"] = rfc;
+            dict["Ecom_Password"] = ciec;
+
+            res = conector.Solicitud(SatPortal.UrlLoginCiec, dict, null, "formEfirma", "buzon");
+            if (res.GetStatusCode() != HttpStatusCode.OK)
+                throw new Exception("El servidor no encuentra disponible la página de autenticación de contribuyentes con CIEC");
+
+            // As with the FIEL, an alert after the script that submits forms[1] is the refusal.
+            dict = SatPortal.ObtenCampos(SatPortal.ObtenerFormularios(res.GetContentText(), null)[0]);
+            var reAlerta = Regex.Match(res.GetContentText(), @"(?<=window.document.forms\[1\].submit\(\);\s})\w.*");
+            if (!string.IsNullOrEmpty(reAlerta?.Value))
+                throw new Exception(reAlerta.Value);
+
+            res = conector.Solicitud(SatPortal.UrlInicio, dict, null, "formEfirma", "buzon");
+            if (res.GetStatusCode() != HttpStatusCode.OK)
+                throw new Exception("El servidor no encuentra disponible la página de recepción y emisión de comprobantes");
+
+            dict = SatPortal.ObtenCampos(SatPortal.ObtenerFormularios(res.GetContentText(), null)[0]);
+            res = conector.Solicitud(SatPortal.UrlInicio, dict, null, "formEfirma", "buzon");
+            if (res.GetStatusCode() != HttpStatusCode.OK)
+                throw new Exception("El servidor no encuentra disponible la página de recepción y emisión de comprobantes");
+        }
+
         public void CerrarSesion()
         {
             conector.Solicitud(SatPortal.UrlCerrarSesion);
@@ -242,7 +277,7 @@ namespace QuasaRo.Utilerias.PortalSAT.DescargaCfdi
             foreach (var item in resultados)
             {
                 // UUIDs are compared ignoring case. A null or empty list excludes nothing.
-                if (excluirUuid != null && excluirUuid.Length > 0 && excluirUuid.Any(uuid => uuid.Equals(item.FolioFiscal, StringComparison.OrdinalIgnoreCase)))
+                if (excluirUuid != null && excluirUuid.Length > 0 && excluirUuid.Any(uuid => uuid.Equals(item.FolioFiscal.ToString(), StringComparison.OrdinalIgnoreCase)))
                     continue;
 
                 // States other than Vigente and Cancelado download nothing.
@@ -281,7 +316,7 @@ namespace QuasaRo.Utilerias.PortalSAT.DescargaCfdi
         {
             ValidarVentanaTiempo();
             var resGet = conector.Solicitud(SatRecoveryApi.UrlDescargas,
-                solicitud.ObtenerParametros(),
+                solicitud.MensajesInformacion(),
                 new Dictionary<string, string>() { { "X-Requested-With", "XMLHttpRequest" }, { "Accept", "text/html, */*" } }, 
                 "formEfirma", SatPortal.UrlInicio);
             return resGet.GetBody();

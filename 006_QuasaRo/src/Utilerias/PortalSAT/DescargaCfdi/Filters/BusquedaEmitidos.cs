@@ -39,7 +39,7 @@ namespace QuasaRo.Utilerias.PortalSAT.DescargaCfdi.Filters
         /// <summary>
         /// URL del controlador que obtiene la búsqueda a través de AJAX.
         /// </summary>
-        public string UrlConsulta => @"https://portalcfdi.facturaelectronica.sat.gob.mx/ConsultaEmisor.aspx";
+        public string UrlConsulta => Properties.Settings.Default.UrlPortalCfdi + "ConsultaEmisor.aspx";
 
         /// <summary>
         /// URL del Controlador que se encarga de realizar la consulta de la metadata para poder descargar posteriormente vía AJAX
@@ -153,7 +153,7 @@ namespace QuasaRo.Utilerias.PortalSAT.DescargaCfdi.Filters
         public Dictionary<string, string> ObtenFormularioAjax(Dictionary<string, string> post, string fuente)
         {
             var spliter = fuente.Split('|');
-            var post2 = new[] { "__VIEWSTATEGENERATOR", "__VIEWSTATE", "__EVENTVALIDATION", "ctl00$MainContent$ddlSubtipoCancelacion" }.Where(form => spliter.Contains(form)).Select(form => new { Key = form, Value = spliter[Array.IndexOf(spliter, form) + 2] }).ToDictionary(form => form.Key, form => form.Value);
+            var post2 = new[] { "__VIEWSTATEGENERATOR", "__VIEWSTATE", "__EVENTVALIDATION", "ctl00$MainContent$ddlSubtipoCancelacion" }.Where(form => spliter.Contains(form)).Select(form => new { Key = form, Value = spliter[Array.IndexOf(spliter, form) + 1] }).ToDictionary(form => form.Key, form => form.Value);
 
             var procesado = new Dictionary<string, string>();
 

@@ -62,7 +62,7 @@ namespace QuasaRo.Utilerias.PortalSAT.DescargaCfdi.Filters
         /// <summary>
         /// URL del controlador al que se realiza la consulta.
         /// </summary>
-        public string UrlConsulta => @"https://portalcfdi.facturaelectronica.sat.gob.mx/ConsultaReceptor.aspx";
+        public string UrlConsulta => Properties.Settings.Default.UrlPortalCfdi + "ConsultaReceptor.aspx";
 
         /// <summary>
         /// URL del Controlador que se encarga de realizar la consulta de la metadata para poder descargar posteriormente
@@ -188,7 +188,7 @@ namespace QuasaRo.Utilerias.PortalSAT.DescargaCfdi.Filters
         public Dictionary<string, string> ObtenFormularioAjax(Dictionary<string, string> post, string fuente)
         {
             var spliter = fuente.Split('|');
-            var post2 = new[] { "__VIEWSTATEGENERATOR", "__VIEWSTATE", "__EVENTVALIDATION", "ctl00$MainContent$ddlSubtipoCancelacion" }.Select(form => form).ToDictionary(form => form, form => spliter[Array.IndexOf(spliter, form) + 2]);
+            var post2 = new[] { "__VIEWSTATEGENERATOR", "__VIEWSTATE", "__EVENTVALIDATION", "ctl00$MainContent$ddlSubtipoCancelacion" }.Select(form => form).ToDictionary(form => form, form => spliter[Array.IndexOf(spliter, form) + 1]);
 
             var procesado = new Dictionary<string, string>();
 

@@ -1,0 +1,41 @@
+// Stands in for SAT's CFDI mailbox service (BuzonCFDIService.svc, SOAP): ImportXml keeps the stamped CFDI in AlmacenCfdi.
+using System;
+using System.Net;
+using System.Xml;
+
+namespace StandIn
+{
+    public class BuzonCfdi : IServicio
+    {
+        public string Ruta => "/BuzonCFDIService.svc";
+
+        public void Atender(HttpListenerContext ctx)
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(Servidor.LeerCuerpo(ctx));
+            var ns = new XmlNamespaceManager(doc.NameTable);
+            ns.AddNamespace("t", "http://tempuri.org/");
+            var xmlBytes = doc.SelectSingleNode("//t:ImportXml/t:xmlBytes", ns);
+            string respuesta;
+            try
+            {
+                if (xmlBytes == null) throw new ArgumentException("Operación no disponible");
+                var bytes = Convert.FromBase64String(xmlBytes.InnerText);
+                AlmacenCfdi.Agregar(new System.IO.StreamReader(new System.IO.MemoryStream(bytes), true).ReadToEnd());
+                respuesta = "<ImportXmlResponse xmlns=\"http://tempuri.org/\" />";
+            }
+            catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is XmlException)
+            {
+                Servidor.Responder(ctx, 500, "text/xml; charset=utf-8", Sobre("<soap:Fault><faultcode>soap:Client</faultcode><faultstring>"
+                    + System.Security.SecurityElement.Escape(ex.Message) + "</faultstring></soap:Fault>"));
+                return;
+            }
+            Servidor.Responder(ctx, 200, "text/xml; charset=utf-8", Sobre(respuesta));
+        }
+
+        private static string Sobre(string cuerpo)
+        {
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" + cuerpo + "</soap:Body></soap:Envelope>";
+        }
+    }
+}

@@ -1,0 +1,117 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Xml;
+using QuasaRo.Utilerias.PortalSAT.DescargaCfdi;
+using QuasaRo.Utilerias.PortalSAT.DescargaCfdi.Filters;
+using Xunit;
+
+namespace Tests.Portal
+{
+    // The stand-in on a free port, with QuasaRo's portal and mass-download settings pointed at it.
+    public static class StandInPortal
+    {
+        public const string Rfc = "EKU9003173C9";
+        public static readonly string Certs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../stubs/certs"));
+        private static string url;
+
+        public static string Url
+        {
+            get
+            {
+                lock (Certs)
+                {
+                    if (url != null) return url;
+                    var l = new TcpListener(IPAddress.Loopback, 0);
+                    l.Start();
+                    int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
+                    l.Stop();
+                    StandIn.Servidor.Iniciar(puerto);
+                    url = "http://127.0.0.1:" + puerto + "/";
+                    var s = QuasaRo.Properties.Settings.Default;
+                    s["UrlPortalCfdi"] = url + "portalcfdi/";
+                    s["UrlLoginFiel"] = url + "portalcfdi/login/fiel";
+                    s["UrlLoginCiec"] = url + "portalcfdi/login/ciec";
+                    s["QuasaRo_Utilerias_PortalSAT_BuzonCfdis"] = url + "BuzonCFDIService.svc";
+                    return url;
+                }
+            }
+        }
+
+        // A stamped CFDI 3.3 as the SAT would hold it; it enters the stand-in through the mailbox import.
+        public static Guid Cfdi(string emisor, string receptor, DateTime fecha, decimal total)
+        {
+            var uuid = Guid.NewGuid();
+            string xml = "<?xml version=\"1.0\" encoding=\"utf-8\"?><cfdi:Comprobante xmlns:cfdi=\"http://www.sat.gob.mx/cfd/3\" Version=\"3.3\" Fecha=\""
+                + fecha.ToString("yyyy-MM-ddTHH:mm:ss") + "\" Total=\"" + total + "\" TipoDeComprobante=\"I\"><cfdi:Emisor Rfc=\"" + emisor + "\" Nombre=\"EMISOR\"/>"
+                + "<cfdi:Receptor Rfc=\"" + receptor + "\" Nombre=\"RECEPTOR\"/><cfdi:Complemento><tfd:TimbreFiscalDigital xmlns:tfd=\"http://www.sat.gob.mx/TimbreFiscalDigital\" Version=\"1.1\" UUID=\""
+                + uuid.ToString().ToUpper() + "\" FechaTimbrado=\"" + fecha.AddMinutes(1).ToString("yyyy-MM-ddTHH:mm:ss") + "\" RfcProvCertif=\"SPR190613I52\"/></cfdi:Complemento></cfdi:Comprobante>";
+            new DescargaMasivaCfdi().WsBuzonImportXml(Encoding.UTF8.GetBytes(xml));
+            return uuid;
+        }
+    }
+
+    public class PortalSatTests
+    {
+        public PortalSatTests()
+        {
+            Assert.NotNull(StandInPortal.Url);
+            StandIn.PortalSat.Ciec[StandInPortal.Rfc] = "ciec123";
+        }
+
+        [Fact]
+        public void DownloadCfdiDescargaLosRecibidosDelMesYEscribeElListado()
+        {
+            var dentro = StandInPortal.Cfdi("AAA010101AAA", StandInPortal.Rfc, new DateTime(2021, 3, 10, 12, 0, 0), 1160m);
+            StandInPortal.Cfdi("AAA010101AAA", StandInPortal.Rfc, new DateTime(2021, 4, 1, 0, 0, 1), 10m);
+            string carpeta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            var p = new DownloadCFDI.ValParametros();
+            Assert.True(p.GenParametros(new[] { "-a", "2021", "-m", "3", "-e", StandInPortal.Rfc, "-c", "ciec123", "-t", "R", "-p", carpeta }));
+
+            Assert.Equal(0, DownloadCFDI.Program.Descargar(p));
+
+            var archivo = Path.Combine(carpeta, dentro.ToString().ToUpper() + ".xml");
+            Assert.Contains(dentro.ToString().ToUpper(), File.ReadAllText(archivo));
+            Assert.Single(Directory.GetFiles(carpeta, "*.xml"), f => !f.EndsWith("Recibidos.xml"));
+            var listado = new XmlDocument();
+            listado.Load(Path.Combine(carpeta, "Recibidos.xml"));
+            Assert.Equal("1", listado.DocumentElement.GetAttribute("TotalCFDI"));
+            Assert.Equal("1160.00", ((XmlElement)listado.DocumentElement.FirstChild).GetAttribute("Total"));
+        }
+
+        [Fact]
+        public void CiecIncorrectaSeRechaza()
+        {
+            var ex = Assert.Throws<Exception>(() => new DescargaMasivaCfdi().IniciarSesionCiec(StandInPortal.Rfc, "otra"));
+            Assert.Contains("contraseña son incorrectos", ex.Message);
+        }
+
+        [Fact]
+        public void FielBuscaEmitidosYDescargaXmlYPdf()
+        {
+            var emitido = StandInPortal.Cfdi(StandInPortal.Rfc, "XEXX010101000", new DateTime(2021, 5, 20, 9, 30, 0), 50m);
+            var d = new DescargaMasivaCfdi();
+            d.IniciarSesionFiel(Path.Combine(StandInPortal.Certs, "fiel.cer"), Path.Combine(StandInPortal.Certs, "fiel.key"), "12345678a");
+
+            var lista = d.Buscar(new BusquedaEmitidos(new DateTime(2021, 5, 1), new DateTime(2021, 5, 31, 23, 59, 59)));
+            d.DescargarEnModelo(lista, true, true, null);
+            d.CerrarSesion();
+
+            var c = Assert.Single(lista);
+            Assert.Equal(emitido, c.FolioFiscal);
+            Assert.Equal("XEXX010101000", c.ReceptorRfc);
+            Assert.Contains("TimbreFiscalDigital", Encoding.UTF8.GetString(c.XmlFile));
+            Assert.Equal("%PDF-", Encoding.ASCII.GetString(c.PdfFile, 0, 5));
+        }
+
+        [Fact]
+        public void CsdEnLugarDeFielSeRechaza()
+        {
+            var ex = Assert.Throws<Exception>(() => new DescargaMasivaCfdi().IniciarSesionFiel(Path.Combine(StandInPortal.Certs, "csd.cer"), Path.Combine(StandInPortal.Certs, "csd.key"), "12345678a"));
+            Assert.Contains("no es una FIEL", ex.Message);
+        }
+    }
+}
