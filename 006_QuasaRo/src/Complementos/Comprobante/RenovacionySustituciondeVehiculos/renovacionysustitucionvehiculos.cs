@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using FenlaTix.Complementos.Comprobante.RenovacionySustituciondeVehiculos;
 
 namespace QuasaRo.Complementos.Comprobante.RenovacionySustituciondeVehiculos
 {
@@ -52,7 +53,7 @@ namespace QuasaRo.Complementos.Comprobante.RenovacionySustituciondeVehiculos
                 {
                     System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
                     ns.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
-                    ns.Add("renovacion", "https://www.sat.gob.mx/renovacionysustitucionvehiculos");
+                    ns.Add("renovacion", "http://www.sat.gob.mx/renovacionysustitucionvehiculos");
                     ms = new System.IO.MemoryStream();
                     var xmlWriterSettings = new System.Xml.XmlWriterSettings { Encoding = System.Text.Encoding.UTF8 };
                     var xmlWriter = System.Xml.XmlWriter.Create(ms, xmlWriterSettings);
