@@ -36,6 +36,10 @@ namespace Tests.Portal
                     s["UrlLoginFiel"] = url + "portalcfdi/login/fiel";
                     s["UrlLoginCiec"] = url + "portalcfdi/login/ciec";
                     s["QuasaRo_Utilerias_PortalSAT_BuzonCfdis"] = url + "BuzonCFDIService.svc";
+                    s["UrlAutenticacionDescargaMasiva"] = url + "DescargaMasiva/Autenticacion.svc";
+                    s["UrlSolicitaDescarga"] = url + "DescargaMasiva/SolicitaDescargaService.svc";
+                    s["UrlVerificaSolicitudDescarga"] = url + "DescargaMasiva/VerificaSolicitudDescargaService.svc";
+                    s["UrlDescargaMasiva"] = url + "DescargaMasiva/DescargaMasivaService.svc";
                     return url;
                 }
             }

@@ -11,11 +11,12 @@ namespace QuasaRo.WebServices.DescargaMasivaSAT.Services.Downloader {
             System.ServiceModel.BasicHttpBinding binding = new System.ServiceModel.BasicHttpBinding();
             binding.MaxBufferPoolSize = 1073741824L;
             binding.MaxReceivedMessageSize = 1073741824L;
-            binding.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
+            binding.Security.Mode = GetEndpointAddress().Uri.Scheme == "https" ? System.ServiceModel.BasicHttpSecurityMode.Transport : System.ServiceModel.BasicHttpSecurityMode.None;
             return binding;
         }
         private static System.ServiceModel.EndpointAddress GetEndpointAddress() {
-            return new System.ServiceModel.EndpointAddress(QuasaRo.StringTable.arn(927194919));
+            string url = QuasaRo.Properties.Settings.Default.UrlDescargaMasiva;
+            return new System.ServiceModel.EndpointAddress(url != "" ? url : QuasaRo.StringTable.arn(927194919));
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         QuasaRo.WebServices.DescargaMasivaSAT.Services.Downloader.RespuestaDescargaMasivaTercerosSalida IDescargaMasivaTercerosService.Descargar(QuasaRo.WebServices.DescargaMasivaSAT.Services.Downloader.PeticionDescargaMasivaTercerosEntrada request) {

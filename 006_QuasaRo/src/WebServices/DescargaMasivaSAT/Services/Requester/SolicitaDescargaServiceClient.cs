@@ -19,14 +19,14 @@ namespace QuasaRo.WebServices.DescargaMasivaSAT.Services.Requester
             var basicHttpBinding = new BasicHttpBinding();
             basicHttpBinding.MaxBufferPoolSize = 1073741824L;
             basicHttpBinding.MaxReceivedMessageSize = 1073741824L;
-            basicHttpBinding.Security = new BasicHttpSecurity {Mode = BasicHttpSecurityMode.Transport};
+            basicHttpBinding.Security = new BasicHttpSecurity {Mode = GetEndpointAddress().Uri.Scheme == "https" ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None};
 
             return basicHttpBinding;
         }
 
         private static EndpointAddress GetEndpointAddress()
         {
-            return new EndpointAddress("https://cfdidescargamasivasolicitud.clouda.sat.gob.mx/SolicitaDescargaService.svc");
+            return new EndpointAddress(QuasaRo.Properties.Settings.Default.UrlSolicitaDescarga);
         }
 
         public RespuestaSolicitudDescMasTercero SolicitaDescarga(SolicitudDescargaMasivaTercero solicitud)

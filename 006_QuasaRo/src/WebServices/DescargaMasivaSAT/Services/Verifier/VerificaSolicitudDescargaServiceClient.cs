@@ -18,12 +18,12 @@ namespace QuasaRo.WebServices.DescargaMasivaSAT.Services.Verifier {
             var resul = new BasicHttpBinding();
             resul.MaxBufferPoolSize = 1073741824;
             resul.MaxReceivedMessageSize = 1073741824;
-            resul.Security = new BasicHttpSecurity {Mode = BasicHttpSecurityMode.Transport};
+            resul.Security = new BasicHttpSecurity {Mode = GetEndpointAddress().Uri.Scheme == "https" ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None};
             return resul;
         }
 
         private static EndpointAddress GetEndpointAddress() {
-            return new EndpointAddress("https://cfdidescargamasiva.clouda.sat.gob.mx/VerificaSolicitudDescargaService.svc");
+            return new EndpointAddress(QuasaRo.Properties.Settings.Default.UrlVerificaSolicitudDescarga);
         }
 
         public RespuestaVerificaSolicitudDescMasTercero VerificaSolicitudDescarga(VerificaSolicitudDescargaMasivaTercero solicitud) {
