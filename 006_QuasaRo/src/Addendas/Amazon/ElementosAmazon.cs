@@ -67,7 +67,7 @@ namespace QuasaRo.Addendas.Amazon
                 XmlSerializerNamespaces xmlserializerNamespaces = new XmlSerializerNamespaces();
 
                 xmlserializerNamespaces.Add(FormGlobal.FGlobal.CadenaAmazonXMLAddendaNamespacePrefix, FormGlobal.FGlobal.CadenaAmazonXMLAddendaNamespace);
-                xmlserializerNamespaces.Add(FormGlobal.FGlobal.CadenaAmazonXMLAddendaSchemaLocationPrefix, FormGlobal.FGlobal.CadenaAmazonXMLAddendaSchemaLocationPrefix);
+                xmlserializerNamespaces.Add(FormGlobal.FGlobal.CadenaAmazonXMLAddendaSchemaLocationPrefix, "http://www.w3.org/2001/XMLSchema-instance");
 
                 memoryStream = new MemoryStream();
                 XmlWriterSettings settings = new XmlWriterSettings();

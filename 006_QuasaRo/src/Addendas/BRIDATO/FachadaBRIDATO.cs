@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using QuasaRo.Cfdv33;
-using QuasaRo.Cfdv33.AdemasPAC;
-using QuasaRo.ServicioMensajeriaLight;
 
 namespace QuasaRo.Addendas.BRIDATO {
     public class FachadaBRIDATO {

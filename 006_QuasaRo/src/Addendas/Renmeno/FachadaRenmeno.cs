@@ -4,7 +4,7 @@ using System.Xml;
 
 namespace QuasaRo.Addendas.Renmeno
 {
-    public class FachadaRenmeno
+    public partial class FachadaRenmeno
     {
         private Factura bvr;
 

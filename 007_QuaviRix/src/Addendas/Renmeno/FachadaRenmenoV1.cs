@@ -1,5 +1,5 @@
 using System.Runtime.InteropServices;
-using QuasaRo.Addendas.Renmeno.v1;
+using QuasaRo.Addendas.Renmeno;
 
 namespace QuaviRix.Addendas.Renmeno
 {
@@ -10,10 +10,10 @@ namespace QuaviRix.Addendas.Renmeno
 
     public class FachadaRenmenoV1 : IFachadaRenmenoV1
     {
-        private readonly QuasaRo.Addendas.Renmeno.v1.FachadaRenmenoV1 _addenda;
+        private readonly QuasaRo.Addendas.Renmeno.FachadaRenmeno _addenda;
         public FachadaRenmenoV1()
         {
-            _addenda = new QuasaRo.Addendas.Renmeno.v1.FachadaRenmenoV1();
+            _addenda = new QuasaRo.Addendas.Renmeno.FachadaRenmeno();
         }
 
         [ComVisible(true)]

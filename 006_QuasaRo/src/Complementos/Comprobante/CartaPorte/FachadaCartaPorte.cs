@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using QuasaRo;
-using QuasaRo.Comunes.Comprobante;
 using System.Xml;
-using QuasaRo.Comunes.Extensions;
 
 namespace QuasaRo.Complementos.Comprobante.CartaPorte
 {
@@ -55,7 +53,7 @@ namespace QuasaRo.Complementos.Comprobante.CartaPorte
 
             #endregion
 
-            cfd.AddXsiSchemaLocationNameSpaces("http://www.sat.gob.mx/CartaPorte",
+            cfd.AddXsiSchemaLocationNameSpaces("cartaporte",
                 "http://www.sat.gob.mx/CartaPorte",
                 "http://www.sat.gob.mx/sitio_internet/cfd/CartaPorte/CartaPorte.xsd");
 
@@ -78,7 +76,7 @@ namespace QuasaRo.Complementos.Comprobante.CartaPorte
             String entradaSalidaMerc, String viaEntradaSalida,
             Decimal totalDistRec)
         {
-            cpc.Version = "3.0";
+            cpc.Version = "1.0";
 
             cpc.TranspInternac = (transpInternac) ? "Sí" : "No";
 

@@ -52,7 +52,7 @@ namespace QuasaRo.Complementos.Comprobante.Detallista
         {
             detallistaDocumento = new detallista()
             {
-                type = "ORIGINAL",
+                type = "SimpleInvoiceType",
                 documentStructureVersion = "AMC8.1",
                 documentStatus = estatusDocumento,
                 contentVersion = "1.3.1",

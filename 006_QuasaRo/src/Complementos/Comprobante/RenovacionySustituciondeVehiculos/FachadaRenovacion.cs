@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using QuasaRo.Cfdv33;
+using FenlaTix.Complementos.Comprobante.RenovacionySustituciondeVehiculos;
 
 namespace QuasaRo.Complementos.Comprobante.RenovacionySustituciondeVehiculos
 {
@@ -96,12 +97,14 @@ namespace QuasaRo.Complementos.Comprobante.RenovacionySustituciondeVehiculos
         public void Cerrar(QuasaRo.Cfdv33.Comprobante cfd)
         {
             if (cfr == null) return;
+            if (cfr.DecretoRenovVehicular.VehEnaj == null) cfr.DecretoRenovVehicular = null;
+            if (cfr.DecretoSustitVehicular.VehEnaj == null) cfr.DecretoSustitVehicular = null;
             var doc = new System.Xml.XmlDocument();
             doc.LoadXml(cfr.Serialize());
 
             System.Xml.XmlElement ele = doc.DocumentElement;
 
-            cfd.AddXsiSchemaLocationNameSpaces("https://www.sat.gob.mx/renovacionysustitucionvehiculos", "renovacion", "https://www.sat.gob.mx/renovacionysustitucionvehiculos");
+            cfd.AddXsiSchemaLocationNameSpaces("renovacion", "http://www.sat.gob.mx/renovacionysustitucionvehiculos", "http://www.sat.gob.mx/sitio_internet/cfd/renovacionysustitucionvehiculos/renovacionysustitucionvehiculos.xsd");
 
             var complementos = new List<ComprobanteComplemento>();
 

@@ -232,6 +232,10 @@ namespace QuasaRo.Complementos.Comprobante.CartaPorte.V2 {
         public decimal PesoBrutoTotal { get; set; }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PesoBrutoTotalSpecified { get; set; }
+
+        /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string UnidadPeso { get; set; }
 

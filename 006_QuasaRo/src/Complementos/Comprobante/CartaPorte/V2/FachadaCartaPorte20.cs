@@ -73,7 +73,7 @@ namespace QuasaRo.Complementos.Comprobante.CartaPorte.V2
             ubicacion.NombreRemitenteDestinatario = CGlobal.GetSafeString(nombreRemitenteDestinatario, 254);
             ubicacion.NumRegIdTrib = CGlobal.GetSafeString(numRegIdTrib, 40);
             ubicacion.ResidenciaFiscal = CGlobal.GetSafeString(residenciaFiscal);
-            if (!string.Equals(ubicacion.ResidenciaFiscal, "ESP"))
+            if (!string.Equals(ubicacion.ResidenciaFiscal, "MEX"))
                 ubicacion.NumEstacion = CGlobal.GetSafeString(numEstacion);
             else
                 ubicacion.ResidenciaFiscal = null;
@@ -666,14 +666,14 @@ namespace QuasaRo.Complementos.Comprobante.CartaPorte.V2
                 {
                     if (!string.IsNullOrEmpty(ubicacion.ResidenciaFiscal))
                     {
-                        if (string.Equals(ubicacion.ResidenciaFiscal, "Mexico",
+                        if (string.Equals(ubicacion.ResidenciaFiscal, "MEX",
                             StringComparison.InvariantCultureIgnoreCase))
                         {
                             ubicacion.ResidenciaFiscal = null;
                         }
                         else
                         {
-                            ubicacion.RFCRemitenteDestinatario = "XAXX010101000";
+                            ubicacion.RFCRemitenteDestinatario = "XEXX010101000";
                         }
                     }
 
@@ -689,7 +689,7 @@ namespace QuasaRo.Complementos.Comprobante.CartaPorte.V2
 
                     if (ComplementoCartaPorte.Mercancias?.TransporteFerroviario != null)
                     {
-                        if (string.Equals(ubicacion.TipoEstacion, "Origen"))
+                        if (string.Equals(ubicacion.TipoEstacion, "008 Terminal de carga de ferrocarril"))
                         {
                             ubicacion.Domicilio = null;
                         }
