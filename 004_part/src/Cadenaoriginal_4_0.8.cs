@@ -14,7 +14,7 @@ public static partial class cadenaoriginal_4_0 {
         @do = XmlQueryNodeSequence.CreateOrReuse(@do);
         XmlQueryNodeSequence gq = @do;
         XPathNavigator fk = default(XPathNavigator);
-        fk = XmlQueryRuntime.SyncToNavigator(fk, @as);
+        fk = SyncToNavigator(fk, @as);
         if (fk.MoveToAttribute(s.GetAtomizedName(384), s.GetAtomizedName(1))) {
             gq.AddClone(fk);
             gq = @do;
@@ -25,7 +25,7 @@ public static partial class cadenaoriginal_4_0 {
         fl = XmlQueryNodeSequence.CreateOrReuse(fl);
         XmlQueryNodeSequence gs = fl;
         XPathNavigator fm = default(XPathNavigator);
-        fm = XmlQueryRuntime.SyncToNavigator(fm, @as);
+        fm = SyncToNavigator(fm, @as);
         if (fm.MoveToAttribute(s.GetAtomizedName(385), s.GetAtomizedName(1))) {
             gs.AddClone(fm);
             gs = fl;
@@ -36,7 +36,7 @@ public static partial class cadenaoriginal_4_0 {
         fn = XmlQueryNodeSequence.CreateOrReuse(fn);
         XmlQueryNodeSequence gu = fn;
         XPathNavigator fo = default(XPathNavigator);
-        fo = XmlQueryRuntime.SyncToNavigator(fo, @as);
+        fo = SyncToNavigator(fo, @as);
         if (fo.MoveToAttribute(s.GetAtomizedName(386), s.GetAtomizedName(1))) {
             gu.AddClone(fo);
             gu = fn;
@@ -47,7 +47,7 @@ public static partial class cadenaoriginal_4_0 {
         fp = XmlQueryNodeSequence.CreateOrReuse(fp);
         XmlQueryNodeSequence gw = fp;
         XPathNavigator fq = default(XPathNavigator);
-        fq = XmlQueryRuntime.SyncToNavigator(fq, @as);
+        fq = SyncToNavigator(fq, @as);
         if (fq.MoveToAttribute(s.GetAtomizedName(297), s.GetAtomizedName(1))) {
             gw.AddClone(fq);
             gw = fp;
@@ -58,7 +58,7 @@ public static partial class cadenaoriginal_4_0 {
         fr = XmlQueryNodeSequence.CreateOrReuse(fr);
         XmlQueryNodeSequence gy = fr;
         XPathNavigator fs = default(XPathNavigator);
-        fs = XmlQueryRuntime.SyncToNavigator(fs, @as);
+        fs = SyncToNavigator(fs, @as);
         if (fs.MoveToAttribute(s.GetAtomizedName(387), s.GetAtomizedName(1))) {
             gy.AddClone(fs);
             gy = fr;
@@ -69,7 +69,7 @@ public static partial class cadenaoriginal_4_0 {
         ft = XmlQueryNodeSequence.CreateOrReuse(ft);
         XmlQueryNodeSequence ha = ft;
         XPathNavigator fu = default(XPathNavigator);
-        fu = XmlQueryRuntime.SyncToNavigator(fu, @as);
+        fu = SyncToNavigator(fu, @as);
         if (fu.MoveToAttribute(s.GetAtomizedName(299), s.GetAtomizedName(1))) {
             ha.AddClone(fu);
             ha = ft;
@@ -80,7 +80,7 @@ public static partial class cadenaoriginal_4_0 {
         fv = XmlQueryNodeSequence.CreateOrReuse(fv);
         XmlQueryNodeSequence hc = fv;
         XPathNavigator fw = default(XPathNavigator);
-        fw = XmlQueryRuntime.SyncToNavigator(fw, @as);
+        fw = SyncToNavigator(fw, @as);
         if (fw.MoveToAttribute(s.GetAtomizedName(388), s.GetAtomizedName(1))) {
             hc.AddClone(fw);
             hc = fv;
@@ -91,7 +91,7 @@ public static partial class cadenaoriginal_4_0 {
         fx = XmlQueryNodeSequence.CreateOrReuse(fx);
         XmlQueryNodeSequence he = fx;
         XPathNavigator fy = default(XPathNavigator);
-        fy = XmlQueryRuntime.SyncToNavigator(fy, @as);
+        fy = SyncToNavigator(fy, @as);
         if (fy.MoveToAttribute(s.GetAtomizedName(389), s.GetAtomizedName(1))) {
             he.AddClone(fy);
             he = fx;
@@ -102,7 +102,7 @@ public static partial class cadenaoriginal_4_0 {
         fz = XmlQueryNodeSequence.CreateOrReuse(fz);
         XmlQueryNodeSequence hg = fz;
         XPathNavigator ga = default(XPathNavigator);
-        ga = XmlQueryRuntime.SyncToNavigator(ga, @as);
+        ga = SyncToNavigator(ga, @as);
         if (ga.MoveToAttribute(s.GetAtomizedName(390), s.GetAtomizedName(1))) {
             hg.AddClone(ga);
             hg = fz;
@@ -113,7 +113,7 @@ public static partial class cadenaoriginal_4_0 {
         gb = XmlQueryNodeSequence.CreateOrReuse(gb);
         XmlQueryNodeSequence hi = gb;
         XPathNavigator gc = default(XPathNavigator);
-        gc = XmlQueryRuntime.SyncToNavigator(gc, @as);
+        gc = SyncToNavigator(gc, @as);
         if (gc.MoveToAttribute(s.GetAtomizedName(391), s.GetAtomizedName(1))) {
             hi.AddClone(gc);
             hi = gb;
@@ -124,7 +124,7 @@ public static partial class cadenaoriginal_4_0 {
         gd = XmlQueryNodeSequence.CreateOrReuse(gd);
         XmlQueryNodeSequence hk = gd;
         XPathNavigator ge = default(XPathNavigator);
-        ge = XmlQueryRuntime.SyncToNavigator(ge, @as);
+        ge = SyncToNavigator(ge, @as);
         if (ge.MoveToAttribute(s.GetAtomizedName(392), s.GetAtomizedName(1))) {
             hk.AddClone(ge);
             hk = gd;
@@ -135,7 +135,7 @@ public static partial class cadenaoriginal_4_0 {
         gf = XmlQueryNodeSequence.CreateOrReuse(gf);
         XmlQueryNodeSequence hm = gf;
         XPathNavigator gg = default(XPathNavigator);
-        gg = XmlQueryRuntime.SyncToNavigator(gg, @as);
+        gg = SyncToNavigator(gg, @as);
         if (gg.MoveToAttribute(s.GetAtomizedName(393), s.GetAtomizedName(1))) {
             hm.AddClone(gg);
             hm = gf;
@@ -146,7 +146,7 @@ public static partial class cadenaoriginal_4_0 {
         gh = XmlQueryNodeSequence.CreateOrReuse(gh);
         XmlQueryNodeSequence ho = gh;
         XPathNavigator gi = default(XPathNavigator);
-        gi = XmlQueryRuntime.SyncToNavigator(gi, @as);
+        gi = SyncToNavigator(gi, @as);
         if (gi.MoveToAttribute(s.GetAtomizedName(394), s.GetAtomizedName(1))) {
             ho.AddClone(gi);
             ho = gh;
@@ -157,7 +157,7 @@ public static partial class cadenaoriginal_4_0 {
         gj = XmlQueryNodeSequence.CreateOrReuse(gj);
         XmlQueryNodeSequence hq = gj;
         XPathNavigator gk = default(XPathNavigator);
-        gk = XmlQueryRuntime.SyncToNavigator(gk, @as);
+        gk = SyncToNavigator(gk, @as);
         if (gk.MoveToAttribute(s.GetAtomizedName(395), s.GetAtomizedName(1))) {
             hq.AddClone(gk);
             hq = gj;
@@ -168,7 +168,7 @@ public static partial class cadenaoriginal_4_0 {
         gl = XmlQueryNodeSequence.CreateOrReuse(gl);
         XmlQueryNodeSequence hs = gl;
         XPathNavigator gm = default(XPathNavigator);
-        gm = XmlQueryRuntime.SyncToNavigator(gm, @as);
+        gm = SyncToNavigator(gm, @as);
         if (gm.MoveToAttribute(s.GetAtomizedName(253), s.GetAtomizedName(1))) {
             hs.AddClone(gm);
             hs = gl;
@@ -179,7 +179,7 @@ public static partial class cadenaoriginal_4_0 {
         gn = XmlQueryNodeSequence.CreateOrReuse(gn);
         XmlQueryNodeSequence hu = gn;
         XPathNavigator go = default(XPathNavigator);
-        go = XmlQueryRuntime.SyncToNavigator(go, @as);
+        go = SyncToNavigator(go, @as);
         if (go.MoveToAttribute(s.GetAtomizedName(396), s.GetAtomizedName(1))) {
             hu.AddClone(go);
             hu = gn;
@@ -195,7 +195,7 @@ public static partial class cadenaoriginal_4_0 {
         @do = XmlQueryNodeSequence.CreateOrReuse(@do);
         XmlQueryNodeSequence fm = @do;
         XPathNavigator fk = default(XPathNavigator);
-        fk = XmlQueryRuntime.SyncToNavigator(fk, @as);
+        fk = SyncToNavigator(fk, @as);
         if (fk.MoveToAttribute(s.GetAtomizedName(397), s.GetAtomizedName(1))) {
             fm.AddClone(fk);
             fm = @do;
@@ -210,7 +210,7 @@ public static partial class cadenaoriginal_4_0 {
         @do = XmlQueryNodeSequence.CreateOrReuse(@do);
         XmlQueryNodeSequence fq = @do;
         XPathNavigator fk = default(XPathNavigator);
-        fk = XmlQueryRuntime.SyncToNavigator(fk, @as);
+        fk = SyncToNavigator(fk, @as);
         if (fk.MoveToAttribute(s.GetAtomizedName(398), s.GetAtomizedName(1))) {
             fq.AddClone(fk);
             fq = @do;
@@ -221,7 +221,7 @@ public static partial class cadenaoriginal_4_0 {
         fl = XmlQueryNodeSequence.CreateOrReuse(fl);
         XmlQueryNodeSequence fs = fl;
         XPathNavigator fm = default(XPathNavigator);
-        fm = XmlQueryRuntime.SyncToNavigator(fm, @as);
+        fm = SyncToNavigator(fm, @as);
         if (fm.MoveToAttribute(s.GetAtomizedName(399), s.GetAtomizedName(1))) {
             fs.AddClone(fm);
             fs = fl;
@@ -232,7 +232,7 @@ public static partial class cadenaoriginal_4_0 {
         fn = XmlQueryNodeSequence.CreateOrReuse(fn);
         XmlQueryNodeSequence fu = fn;
         XPathNavigator fo = default(XPathNavigator);
-        fo = XmlQueryRuntime.SyncToNavigator(fo, @as);
+        fo = SyncToNavigator(fo, @as);
         if (fo.MoveToAttribute(s.GetAtomizedName(400), s.GetAtomizedName(1))) {
             fu.AddClone(fo);
             fu = fn;
@@ -247,7 +247,7 @@ public static partial class cadenaoriginal_4_0 {
         @do = XmlQueryNodeSequence.CreateOrReuse(@do);
         XmlQueryNodeSequence fs = @do;
         XPathNavigator fk = default(XPathNavigator);
-        fk = XmlQueryRuntime.SyncToNavigator(fk, @as);
+        fk = SyncToNavigator(fk, @as);
         if (fk.MoveToAttribute(s.GetAtomizedName(297), s.GetAtomizedName(1))) {
             fs.AddClone(fk);
             fs = @do;
@@ -258,7 +258,7 @@ public static partial class cadenaoriginal_4_0 {
         fl = XmlQueryNodeSequence.CreateOrReuse(fl);
         XmlQueryNodeSequence fu = fl;
         XPathNavigator fm = default(XPathNavigator);
-        fm = XmlQueryRuntime.SyncToNavigator(fm, @as);
+        fm = SyncToNavigator(fm, @as);
         if (fm.MoveToAttribute(s.GetAtomizedName(401), s.GetAtomizedName(1))) {
             fu.AddClone(fm);
             fu = fl;
@@ -269,7 +269,7 @@ public static partial class cadenaoriginal_4_0 {
         fn = XmlQueryNodeSequence.CreateOrReuse(fn);
         XmlQueryNodeSequence fw = fn;
         XPathNavigator fo = default(XPathNavigator);
-        fo = XmlQueryRuntime.SyncToNavigator(fo, @as);
+        fo = SyncToNavigator(fo, @as);
         if (fo.MoveToAttribute(s.GetAtomizedName(402), s.GetAtomizedName(1))) {
             fw.AddClone(fo);
             fw = fn;
@@ -280,7 +280,7 @@ public static partial class cadenaoriginal_4_0 {
         fp = XmlQueryNodeSequence.CreateOrReuse(fp);
         XmlQueryNodeSequence fy = fp;
         XPathNavigator fq = default(XPathNavigator);
-        fq = XmlQueryRuntime.SyncToNavigator(fq, @as);
+        fq = SyncToNavigator(fq, @as);
         if (fq.MoveToAttribute(s.GetAtomizedName(403), s.GetAtomizedName(1))) {
             fy.AddClone(fq);
             fy = fp;
@@ -295,7 +295,7 @@ public static partial class cadenaoriginal_4_0 {
         @do = XmlQueryNodeSequence.CreateOrReuse(@do);
         XmlQueryNodeSequence fu = @do;
         XPathNavigator fk = default(XPathNavigator);
-        fk = XmlQueryRuntime.SyncToNavigator(fk, @as);
+        fk = SyncToNavigator(fk, @as);
         if (fk.MoveToAttribute(s.GetAtomizedName(404), s.GetAtomizedName(1))) {
             fu.AddClone(fk);
             fu = @do;
@@ -306,7 +306,7 @@ public static partial class cadenaoriginal_4_0 {
         fl = XmlQueryNodeSequence.CreateOrReuse(fl);
         XmlQueryNodeSequence fw = fl;
         XPathNavigator fm = default(XPathNavigator);
-        fm = XmlQueryRuntime.SyncToNavigator(fm, @as);
+        fm = SyncToNavigator(fm, @as);
         if (fm.MoveToAttribute(s.GetAtomizedName(405), s.GetAtomizedName(1))) {
             fw.AddClone(fm);
             fw = fl;
@@ -317,7 +317,7 @@ public static partial class cadenaoriginal_4_0 {
         fn = XmlQueryNodeSequence.CreateOrReuse(fn);
         XmlQueryNodeSequence fy = fn;
         XPathNavigator fo = default(XPathNavigator);
-        fo = XmlQueryRuntime.SyncToNavigator(fo, @as);
+        fo = SyncToNavigator(fo, @as);
         if (fo.MoveToAttribute(s.GetAtomizedName(406), s.GetAtomizedName(1))) {
             fy.AddClone(fo);
             fy = fn;
@@ -328,7 +328,7 @@ public static partial class cadenaoriginal_4_0 {
         fp = XmlQueryNodeSequence.CreateOrReuse(fp);
         XmlQueryNodeSequence ga = fp;
         XPathNavigator fq = default(XPathNavigator);
-        fq = XmlQueryRuntime.SyncToNavigator(fq, @as);
+        fq = SyncToNavigator(fq, @as);
         if (fq.MoveToAttribute(s.GetAtomizedName(407), s.GetAtomizedName(1))) {
             ga.AddClone(fq);
             ga = fp;
@@ -339,7 +339,7 @@ public static partial class cadenaoriginal_4_0 {
         fr = XmlQueryNodeSequence.CreateOrReuse(fr);
         XmlQueryNodeSequence gc = fr;
         XPathNavigator fs = default(XPathNavigator);
-        fs = XmlQueryRuntime.SyncToNavigator(fs, @as);
+        fs = SyncToNavigator(fs, @as);
         if (fs.MoveToAttribute(s.GetAtomizedName(408), s.GetAtomizedName(1))) {
             gc.AddClone(fs);
             gc = fr;
@@ -354,7 +354,7 @@ public static partial class cadenaoriginal_4_0 {
         @do = XmlQueryNodeSequence.CreateOrReuse(@do);
         XmlQueryNodeSequence fr = @do;
         XPathNavigator fk = default(XPathNavigator);
-        fk = XmlQueryRuntime.SyncToNavigator(fk, @as);
+        fk = SyncToNavigator(fk, @as);
         if (fk.MoveToAttribute(s.GetAtomizedName(409), s.GetAtomizedName(1))) {
             fr.AddClone(fk);
             fr = @do;
@@ -365,7 +365,7 @@ public static partial class cadenaoriginal_4_0 {
         fl = XmlQueryNodeSequence.CreateOrReuse(fl);
         XmlQueryNodeSequence ft = fl;
         XPathNavigator fm = default(XPathNavigator);
-        fm = XmlQueryRuntime.SyncToNavigator(fm, @as);
+        fm = SyncToNavigator(fm, @as);
         if (fm.MoveToAttribute(s.GetAtomizedName(410), s.GetAtomizedName(1))) {
             ft.AddClone(fm);
             ft = fl;
@@ -395,7 +395,7 @@ public static partial class cadenaoriginal_4_0 {
         @do = XmlQueryNodeSequence.CreateOrReuse(@do);
         XmlQueryNodeSequence fq = @do;
         XPathNavigator fk = default(XPathNavigator);
-        fk = XmlQueryRuntime.SyncToNavigator(fk, @as);
+        fk = SyncToNavigator(fk, @as);
         if (fk.MoveToAttribute(s.GetAtomizedName(414), s.GetAtomizedName(1))) {
             fq.AddClone(fk);
             fq = @do;
@@ -406,7 +406,7 @@ public static partial class cadenaoriginal_4_0 {
         fl = XmlQueryNodeSequence.CreateOrReuse(fl);
         XmlQueryNodeSequence fs = fl;
         XPathNavigator fm = default(XPathNavigator);
-        fm = XmlQueryRuntime.SyncToNavigator(fm, @as);
+        fm = SyncToNavigator(fm, @as);
         if (fm.MoveToAttribute(s.GetAtomizedName(415), s.GetAtomizedName(1))) {
             fs.AddClone(fm);
             fs = fl;
@@ -417,7 +417,7 @@ public static partial class cadenaoriginal_4_0 {
         fn = XmlQueryNodeSequence.CreateOrReuse(fn);
         XmlQueryNodeSequence fu = fn;
         XPathNavigator fo = default(XPathNavigator);
-        fo = XmlQueryRuntime.SyncToNavigator(fo, @as);
+        fo = SyncToNavigator(fo, @as);
         if (fo.MoveToAttribute(s.GetAtomizedName(416), s.GetAtomizedName(1))) {
             fu.AddClone(fo);
             fu = fn;
@@ -432,7 +432,7 @@ public static partial class cadenaoriginal_4_0 {
         @do = XmlQueryNodeSequence.CreateOrReuse(@do);
         XmlQueryNodeSequence fy = @do;
         XPathNavigator fk = default(XPathNavigator);
-        fk = XmlQueryRuntime.SyncToNavigator(fk, @as);
+        fk = SyncToNavigator(fk, @as);
         if (fk.MoveToAttribute(s.GetAtomizedName(417), s.GetAtomizedName(1))) {
             fy.AddClone(fk);
             fy = @do;
@@ -443,7 +443,7 @@ public static partial class cadenaoriginal_4_0 {
         fl = XmlQueryNodeSequence.CreateOrReuse(fl);
         XmlQueryNodeSequence ga = fl;
         XPathNavigator fm = default(XPathNavigator);
-        fm = XmlQueryRuntime.SyncToNavigator(fm, @as);
+        fm = SyncToNavigator(fm, @as);
         if (fm.MoveToAttribute(s.GetAtomizedName(418), s.GetAtomizedName(1))) {
             ga.AddClone(fm);
             ga = fl;
@@ -454,7 +454,7 @@ public static partial class cadenaoriginal_4_0 {
         fn = XmlQueryNodeSequence.CreateOrReuse(fn);
         XmlQueryNodeSequence gc = fn;
         XPathNavigator fo = default(XPathNavigator);
-        fo = XmlQueryRuntime.SyncToNavigator(fo, @as);
+        fo = SyncToNavigator(fo, @as);
         if (fo.MoveToAttribute(s.GetAtomizedName(419), s.GetAtomizedName(1))) {
             gc.AddClone(fo);
             gc = fn;
@@ -465,7 +465,7 @@ public static partial class cadenaoriginal_4_0 {
         fp = XmlQueryNodeSequence.CreateOrReuse(fp);
         XmlQueryNodeSequence ge = fp;
         XPathNavigator fq = default(XPathNavigator);
-        fq = XmlQueryRuntime.SyncToNavigator(fq, @as);
+        fq = SyncToNavigator(fq, @as);
         if (fq.MoveToAttribute(s.GetAtomizedName(420), s.GetAtomizedName(1))) {
             ge.AddClone(fq);
             ge = fp;
@@ -476,7 +476,7 @@ public static partial class cadenaoriginal_4_0 {
         fr = XmlQueryNodeSequence.CreateOrReuse(fr);
         XmlQueryNodeSequence gg = fr;
         XPathNavigator fs = default(XPathNavigator);
-        fs = XmlQueryRuntime.SyncToNavigator(fs, @as);
+        fs = SyncToNavigator(fs, @as);
         if (fs.MoveToAttribute(s.GetAtomizedName(421), s.GetAtomizedName(1))) {
             gg.AddClone(fs);
             gg = fr;
@@ -487,7 +487,7 @@ public static partial class cadenaoriginal_4_0 {
         ft = XmlQueryNodeSequence.CreateOrReuse(ft);
         XmlQueryNodeSequence gi = ft;
         XPathNavigator fu = default(XPathNavigator);
-        fu = XmlQueryRuntime.SyncToNavigator(fu, @as);
+        fu = SyncToNavigator(fu, @as);
         if (fu.MoveToAttribute(s.GetAtomizedName(422), s.GetAtomizedName(1))) {
             gi.AddClone(fu);
             gi = ft;
@@ -498,7 +498,7 @@ public static partial class cadenaoriginal_4_0 {
         fv = XmlQueryNodeSequence.CreateOrReuse(fv);
         XmlQueryNodeSequence gk = fv;
         XPathNavigator fw = default(XPathNavigator);
-        fw = XmlQueryRuntime.SyncToNavigator(fw, @as);
+        fw = SyncToNavigator(fw, @as);
         if (fw.MoveToAttribute(s.GetAtomizedName(423), s.GetAtomizedName(1))) {
             gk.AddClone(fw);
             gk = fv;
@@ -522,7 +522,7 @@ public static partial class cadenaoriginal_4_0 {
         @do = XmlQueryNodeSequence.CreateOrReuse(@do);
         XmlQueryNodeSequence fo = @do;
         XPathNavigator fk = default(XPathNavigator);
-        fk = XmlQueryRuntime.SyncToNavigator(fk, @as);
+        fk = SyncToNavigator(fk, @as);
         if (fk.MoveToAttribute(s.GetAtomizedName(425), s.GetAtomizedName(1))) {
             fo.AddClone(fk);
             fo = @do;
@@ -533,7 +533,7 @@ public static partial class cadenaoriginal_4_0 {
         fl = XmlQueryNodeSequence.CreateOrReuse(fl);
         XmlQueryNodeSequence fq = fl;
         XPathNavigator fm = default(XPathNavigator);
-        fm = XmlQueryRuntime.SyncToNavigator(fm, @as);
+        fm = SyncToNavigator(fm, @as);
         if (fm.MoveToAttribute(s.GetAtomizedName(22), s.GetAtomizedName(1))) {
             fq.AddClone(fm);
             fq = fl;

@@ -156,28 +156,28 @@ public static partial class cadenaoriginal_4_0 {
         else templateIndex=node.NodeType==XPathNodeType.Root ? 145 : -1;
         switch (templateIndex) {
             case 0:
-                e(runtime,node);
+                WriteGroup1(runtime,node);
                 return;
             case 1:
-                f(runtime,node);
+                WriteGroup2(runtime,node);
                 return;
             case 2:
-                g(runtime,node);
+                WriteGroup3(runtime,node);
                 return;
             case 3:
-                h(runtime,node);
+                WriteGroup4(runtime,node);
                 return;
             case 4:
-                i(runtime,node);
+                WriteGroup5(runtime,node);
                 return;
             case 5:
-                j(runtime,node);
+                WriteGroup6(runtime,node);
                 return;
             case 6:
-                k(runtime,node);
+                WriteGroup7(runtime,node);
                 return;
             case 7:
-                l(runtime,node);
+                WriteGroup8(runtime,node);
                 return;
             case 8:
                 m(runtime,node);

@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl.Runtime;
 
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml.Xsl.XslCompiledTransform", "4.0.0.0")]
 public static partial class cadenaoriginal_4_0 {
     
     private static void ch(XmlQueryRuntime s, XPathNavigator n) {

@@ -8,7 +8,7 @@ public static partial class cadenaoriginal_4_0 {
     // Fills the sequence with the named attribute of the source node, if present.
     private static XmlQueryNodeSequence AttributeSequence(XmlQueryRuntime runtime, ref XmlQueryNodeSequence sequence, ref XPathNavigator navigator, XPathNavigator source, int attributeName) {
         sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
-        navigator = XmlQueryRuntime.SyncToNavigator(navigator, source);
+        navigator = SyncToNavigator(navigator, source);
         if (navigator.MoveToAttribute(runtime.GetAtomizedName(attributeName), runtime.GetAtomizedName(EmptyNamespace)))
             sequence.AddClone(navigator);
         return sequence;
