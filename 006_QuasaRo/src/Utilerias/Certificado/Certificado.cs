@@ -224,7 +224,7 @@ namespace QuasaRo.Utilerias.Certificado
                 this.Issuer = this.Cert.Issuer;
                 this.Subject = this.Cert.Subject;
 
-                this.TipoCertificado = this.Cert.Subject.StartsWith("1.2.840.113549.1.9.2")
+                this.TipoCertificado = this.Cert.Subject.StartsWith("E=")
                     ? TipoCertificado.Fiel
                     : TipoCertificado.Csd;
 
@@ -274,21 +274,21 @@ namespace QuasaRo.Utilerias.Certificado
                 this.Issuer = certificado1.Issuer;
                 this.Subject = certificado1.Subject;
 
-                var reg = new Regex(@"(?<=OID.1.3.6.1.4.1.2738.2.1.1=).*?(?=\n)");
+                var reg = new Regex(@"(?<=2\.5\.4\.45=)[^/,]*");
                 var match = reg.Match(this.Subject);
                 if (match.Success)
                 {
                     this.Rfc = match.Value.Trim();
                 }
 
-                reg = new Regex(@"(?<=OID.1.3.6.1.4.1.2738.63.1.1=).*?(?=\n)");
+                reg = new Regex(@"(?<=SERIALNUMBER=""?[^/,]*/ )[^"",]*");
                 match = reg.Match(this.Subject);
                 if (match.Success)
                 {
                     this.Curp = match.Value.Trim();
                 }
                 
-                this.TipoCertificado = certificado1.Subject.StartsWith("1.2.840.113549.1.9.2")
+                this.TipoCertificado = certificado1.Subject.StartsWith("E=")
                     ? TipoCertificado.Fiel
                     : TipoCertificado.Csd;
 

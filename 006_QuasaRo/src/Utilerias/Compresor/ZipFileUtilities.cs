@@ -17,7 +17,7 @@ namespace QuasaRo.Utilerias.Compresor
     /// <summary>
     /// Representación en bytes del MagicNumber PKZip.
     /// </summary>
-    private readonly static byte[] SIGNATURE_PKZIP = new byte[] { 0x50, 0X4B, 0X03, 0X04, 0X0A };
+    private readonly static byte[] SIGNATURE_PKZIP = new byte[] { 0x50, 0X4B, 0X03, 0X04 };
     /// <summary>
     /// Representación en bytes del MagicNumber GZip.
     /// </summary>
