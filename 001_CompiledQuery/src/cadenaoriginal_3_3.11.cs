@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using System.Xml.XPath;
 using System.Xml.Xsl.Runtime;
 
-[GeneratedCode("System.Xml.Xsl.XslCompiledTransform", "4.0.0.0")]
 public static partial class cadenaoriginal_3_3 {
 
     private const int NoNamespace = 1;

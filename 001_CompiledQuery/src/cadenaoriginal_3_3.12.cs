@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Xml.Xsl.Runtime;
-[GeneratedCodeAttribute("System.Xml.Xsl.XslCompiledTransform", "4.0.0.0")]
 public static partial class cadenaoriginal_3_3 {
 	private static void ey (XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryOutput output = runtime.Output;

@@ -3,21 +3,6 @@ using System.Xml.Xsl.Runtime;
 
 public static partial class cadenaoriginal_3_3
 {
-    private static XmlQueryNodeSequence SelectAttribute(XmlQueryRuntime runtime, XPathNavigator context, int localNameIndex)
-    {
-        XmlQueryNodeSequence nodes = XmlQueryNodeSequence.CreateOrReuse(default(XmlQueryNodeSequence));
-        XPathNavigator navigator = SyncToNavigator(default(XPathNavigator), context);
-        // A missing attribute leaves the sequence empty, and the formatting routine is still
-        // called with no node. Every attribute lookup takes its namespace from atomized name 1.
-        if (navigator.MoveToAttribute(runtime.GetAtomizedName(localNameIndex), runtime.GetAtomizedName(1)))
-        {
-            // A clone is stored so the sequence keeps this attribute independently of the
-            // navigator.
-            nodes.AddClone(navigator);
-        }
-        return nodes;
-    }
-
     private static void ApplyToChildren(XmlQueryRuntime runtime, XPathNavigator context, int localNameIndex)
     {
         ElementContentIterator children = default(ElementContentIterator);

@@ -122,7 +122,7 @@ public static partial class cadenaoriginal_3_3 {
 
     private static XmlQueryNodeSequence CollectAttribute(XmlQueryRuntime runtime, XPathNavigator context, int localNameIndex, ref XmlQueryNodeSequence sequence, ref XPathNavigator navigator) {
         sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
-        navigator = XmlQueryRuntime.SyncToNavigator(navigator, context);
+        navigator = SyncToNavigator(navigator, context);
         if (navigator.MoveToAttribute(runtime.GetAtomizedName(localNameIndex), runtime.GetAtomizedName(1))) {
             sequence.AddClone(navigator);
         }

@@ -961,7 +961,7 @@ public static partial class cadenaoriginal_3_3
                 cb(runtime, node);
                 break;
             case 72:
-                calmeno(runtime, node);
+                cc(runtime, node);
                 break;
             case 73:
                 cd(runtime, node);
@@ -1072,61 +1072,61 @@ public static partial class cadenaoriginal_3_3
                 dm(runtime, node);
                 break;
             case 109:
-                dn(runtime, node);
+                Executes2(runtime, node);
                 break;
             case 110:
-                dp(runtime, node);
+                Execute3(runtime, node);
                 break;
             case 111:
-                dq(runtime, node);
+                Execute5(runtime, node);
                 break;
             case 112:
-                dr(runtime, node);
+                Executes6(runtime, node);
                 break;
             case 113:
-                ds(runtime, node);
+                Execute7(runtime, node);
                 break;
             case 114:
-                dt(runtime, node);
+                Execute10(runtime, node);
                 break;
             case 115:
-                du(runtime, node);
+                Execute11(runtime, node);
                 break;
             case 116:
-                dv(runtime, node);
+                Execute12(runtime, node);
                 break;
             case 117:
-                dw(runtime, node);
+                Execute13(runtime, node);
                 break;
             case 118:
-                dx(runtime, node);
+                Execute14(runtime, node);
                 break;
             case 119:
-                dy(runtime, node);
+                Execute15(runtime, node);
                 break;
             case 120:
-                dz(runtime, node);
+                Execute16(runtime, node);
                 break;
             case 121:
-                ea(runtime, node);
+                ProcessRootAttributesAndItems(runtime, node);
                 break;
             case 122:
-                eb(runtime, node);
+                ProcessThreeRequiredAttributes(runtime, node);
                 break;
             case 123:
-                ec(runtime, node);
+                ProcessVersionedAttributesAndGroups(runtime, node);
                 break;
             case 124:
-                ed(runtime, node);
+                ProcessItemList(runtime, node);
                 break;
             case 125:
-                ee(runtime, node);
+                ProcessOptionalAttributesAndEntries(runtime, node);
                 break;
             case 126:
-                ef(runtime, node);
+                ProcessFirstAttributeBlock(runtime, node);
                 break;
             case 127:
-                eg(runtime, node);
+                ProcessSecondAttributeBlock(runtime, node);
                 break;
             case 128:
                 eh(runtime, node);
@@ -1168,16 +1168,16 @@ public static partial class cadenaoriginal_3_3
                 et(runtime, node);
                 break;
             case 141:
-                eu(runtime, node);
+                WriteNodeWithChildren(runtime, node);
                 break;
             case 142:
-                ev(runtime, node);
+                ApplyChildTemplates(runtime, node);
                 break;
             case 143:
-                ew(runtime, node);
+                WriteNodeWithFiveAttributesAndItems(runtime, node);
                 break;
             case 144:
-                ex(runtime, node);
+                WriteNodeWithFourAttributesAndItems(runtime, node);
                 break;
             case 145:
                 ey(runtime, node);

@@ -5,7 +5,6 @@ using System.Xml.Xsl;
 using System.Xml.Xsl.Runtime;
 using System.Xml.XPath;
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml.Xsl.XslCompiledTransform", "4.0.0.0")]
 public static partial class cadenaoriginal_3_3
 {
     // Methods

@@ -1,5 +1,3 @@
-namespace System.Xml.Xsl.CompiledQuery
-{
     using System.Xml.Xsl.Runtime;
     using System.Xml.XPath;
     using System.Xml;
@@ -471,7 +469,7 @@ namespace System.Xml.Xsl.CompiledQuery
                 gv(runtime, children.Current);
             }
 
-            gl(runtime, navigator);
+            go(runtime, navigator);
         }
 
         private static void fv(XmlQueryRuntime runtime, XPathNavigator navigator)
@@ -509,4 +507,3 @@ namespace System.Xml.Xsl.CompiledQuery
             output.WriteString("||");
         }
     }
-}
