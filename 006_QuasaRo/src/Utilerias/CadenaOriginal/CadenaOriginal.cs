@@ -142,10 +142,10 @@ namespace QuasaRo.Utilerias.CadenaOriginal
 
                 #region Cargamos el XSLT
 
-                MemoryStream ms = new MemoryStream(HRes.XsltCadenaOriginal());
+                MemoryStream ms = new MemoryStream(versionCfd == VersionCfd.Cfdv33 ? HRes.XsltCadenaOriginal33() : HRes.XsltCadenaOriginal());
                 byte[] resourceBytes = ReadAllBytes(ms);
                 Assembly assembly = Assembly.Load(resourceBytes);
-                Type type = assembly.GetType("Namespace.CadenaOriginal_4_0");
+                Type type = assembly.GetType(versionCfd == VersionCfd.Cfdv33 ? "cadenaoriginal_3_3" : "cadenaoriginal_4_0");
                 xslTransform.Load(type);
 
                 #endregion
