@@ -282,7 +282,7 @@ namespace StandIn
             Guid.TryParse(ctx.Request.QueryString["Datos"], out Guid uuid);
             var c = AlmacenCfdi.Buscar(x => x.Uuid == uuid && (x.RfcEmisor == s.Rfc || x.RfcReceptor == s.Rfc)).FirstOrDefault();
             if (c == null || (pagina == "AcuseCancelacion.aspx" && c.FechaCancelacion == null))
-                Html(ctx, "<span id=\"spnMsg\">No se encontró el comprobante solicitado.</span>");
+                Servidor.Responder(ctx, 404, "text/html", "<html><body><span id=\"spnMsg\">No se encontró el comprobante solicitado.</span></body></html>");
             else if (pagina == "RecuperaCfdi.aspx")
                 Servidor.Responder(ctx, 200, "text/xml", c.Xml);
             else if (pagina == "AcuseCancelacion.aspx")

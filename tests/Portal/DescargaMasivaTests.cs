@@ -47,6 +47,18 @@ namespace Tests.Portal
         }
 
         [Fact]
+        public void SolicitudRechazadaSeReportaSinDescargar()
+        {
+            Assert.NotNull(StandInPortal.Url);
+            string carpeta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            var p = Parametros(carpeta, "12345678a", "-fi", "2022-02-01");
+            p.RFCReceptor = "XEXX010101000";
+            Assert.Equal(3, Descargar(p, out string salida));
+            Assert.Contains("Error: Tercero no autorizado", salida);
+            Assert.False(Directory.Exists(carpeta));
+        }
+
+        [Fact]
         public void ClaveDeFielIncorrectaSeRechaza()
         {
             string carpeta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));

@@ -87,6 +87,21 @@ namespace Tests.Portal
         }
 
         [Fact]
+        public void ConRangoDeDiasSoloBajanLosDeEsosDias()
+        {
+            var dias = new[] { 9, 10, 11, 12 }.Select(d => StandInPortal.Cfdi("DDD010101DDD", StandInPortal.Rfc, new DateTime(2021, 8, d, 23, 0, 0), d)).ToArray();
+            string carpeta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            var p = new DownloadCFDI.ValParametros();
+            Assert.True(p.GenParametros(new[] { "-a", "2021", "-m", "8", "-di", "10", "-df", "11", "-e", StandInPortal.Rfc, "-c", "ciec123", "-t", "R", "-p", carpeta, "-o", Path.Combine(carpeta, "l.xml") }));
+
+            Assert.Equal(0, DownloadCFDI.Program.Descargar(p));
+
+            Assert.Equal(new[] { dias[1], dias[2] }.Select(u => u.ToString().ToUpper() + ".xml").OrderBy(n => n),
+                Directory.GetFiles(carpeta, "*-*.xml").Select(Path.GetFileName).OrderBy(n => n));
+            Assert.True(File.Exists(Path.Combine(carpeta, "l.xml")));
+        }
+
+        [Fact]
         public void CiecIncorrectaSeRechaza()
         {
             var ex = Assert.Throws<Exception>(() => new DescargaMasivaCfdi().IniciarSesionCiec(StandInPortal.Rfc, "otra"));
@@ -109,6 +124,20 @@ namespace Tests.Portal
             Assert.Equal("XEXX010101000", c.ReceptorRfc);
             Assert.Contains("TimbreFiscalDigital", Encoding.UTF8.GetString(c.XmlFile));
             Assert.Equal("%PDF-", Encoding.ASCII.GetString(c.PdfFile, 0, 5));
+        }
+
+        [Fact]
+        public void MetadataSeSolicitaYSuPaqueteSeRecupera()
+        {
+            var uuid = StandInPortal.Cfdi("CCC010101CCC", StandInPortal.Rfc, new DateTime(2021, 7, 7, 7, 0, 0), 7m);
+            var d = new DescargaMasivaCfdi();
+            d.IniciarSesionFiel(Path.Combine(StandInPortal.Certs, "fiel.cer"), Path.Combine(StandInPortal.Certs, "fiel.key"), "12345678a");
+
+            string folio = d.BuscarMetadata(new BusquedaRecibidos(2021, 7));
+            var solicitud = Assert.Single(d.RecuperarDescargasCfdi(), s => folio.Contains(s.FolioDescarga));
+            using (var zip = new System.IO.Compression.ZipArchive(new MemoryStream(d.DescargarPaqueteCfdi(solicitud))))
+            using (var lector = new StreamReader(zip.Entries[0].Open()))
+                Assert.Contains(uuid.ToString().ToUpper() + "~CCC010101CCC", lector.ReadToEnd());
         }
 
         [Fact]
