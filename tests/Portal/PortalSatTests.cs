@@ -115,7 +115,11 @@ namespace Tests.Portal
             var d = new DescargaMasivaCfdi();
             d.IniciarSesionFiel(Path.Combine(StandInPortal.Certs, "fiel.cer"), Path.Combine(StandInPortal.Certs, "fiel.key"), "12345678a");
 
+            // The portal reads the dates in the browser's (English) form whatever the culture of the machine.
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-MX");
             var lista = d.Buscar(new BusquedaEmitidos(new DateTime(2021, 5, 1), new DateTime(2021, 5, 31, 23, 59, 59)));
+            System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
             d.DescargarEnModelo(lista, true, true, null);
             d.CerrarSesion();
 

@@ -186,13 +186,13 @@ namespace QuasaRo.Utilerias.PortalSAT.DescargaCfdi.Filters
         private Dictionary<string, string> ObtenBusquedaGenerica()
         {
             var fechaInicial = _fechaInicial.HasValue ? _fechaInicial.Value.Year.ToString() : string.Empty;
-            var fechaInicialCompleta = _fechaInicial.HasValue ? $"{_fechaInicial.Value:ddd MMM dd yyyy HH:mm:ss} GMT-0600" : string.Empty;
+            var fechaInicialCompleta = _fechaInicial.HasValue ? FormattableString.Invariant($"{_fechaInicial.Value:ddd MMM dd yyyy HH:mm:ss} GMT-0600") : string.Empty;
             var fechaInicialDetallada = _fechaInicial.HasValue ? _fechaInicial.Value.Hour.ToString() : string.Empty;
             var fechaInicialDetallada2 = _fechaInicial.HasValue ? _fechaInicial.Value.Minute.ToString() : string.Empty;
             var fechaInicialDetallada3 = _fechaInicial.HasValue ? _fechaInicial.Value.Second.ToString() : string.Empty;
 
             var fechaFinal = _fechaFinal.HasValue ? _fechaFinal.Value.Year.ToString() : string.Empty;
-            var fechaFinalCompleta = _fechaFinal.HasValue ? $"{_fechaFinal.Value:ddd MMM dd yyyy HH:mm:ss} GMT-0600" : string.Empty;
+            var fechaFinalCompleta = _fechaFinal.HasValue ? FormattableString.Invariant($"{_fechaFinal.Value:ddd MMM dd yyyy HH:mm:ss} GMT-0600") : string.Empty;
             var fechaFinalDetallada = _fechaFinal.HasValue ? _fechaFinal.Value.Hour.ToString() : string.Empty;
             var fechaFinalDetallada2 = _fechaFinal.HasValue ? _fechaFinal.Value.Minute.ToString() : string.Empty;
             var fechaFinalDetallada3 = _fechaFinal.HasValue ? _fechaFinal.Value.Second.ToString() : string.Empty;
