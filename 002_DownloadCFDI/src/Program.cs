@@ -46,13 +46,13 @@ namespace DownloadCFDI
                 if (parametros.TipoXML == "R")
                 {
                     // The received search takes one day, or the whole month when no day is given.
-                    for (int dia = diaI; dia <= diaF; dia++)
+                    bool porDia = parametros.DiaI > 0 || parametros.DiaF > 0;
+                    for (int dia = diaI; dia <= (porDia ? diaF : diaI); dia++)
                     {
-                        var filtro = new BusquedaRecibidos(anio, mes, parametros.DiaI > 0 || parametros.DiaF > 0 ? dia : (int?)null);
+                        var filtro = new BusquedaRecibidos(anio, mes, porDia ? dia : (int?)null);
                         filtro.RfcEmisor = parametros.RFCEmisor;
                         if (parametros.TipCom != "") filtro.TipoComprobante = parametros.TipCom;
                         lista.AddRange(descarga.Buscar(filtro));
-                        if (parametros.DiaI == 0 && parametros.DiaF == 0) break;
                     }
                 }
                 else
