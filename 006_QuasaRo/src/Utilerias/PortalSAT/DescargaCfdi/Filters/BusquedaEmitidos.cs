@@ -39,7 +39,7 @@ namespace QuasaRo.Utilerias.PortalSAT.DescargaCfdi.Filters
         /// <summary>
         /// URL del controlador que obtiene la búsqueda a través de AJAX.
         /// </summary>
-        public string UrlConsulta => @"https://portalcfdi.facturaelectronica.sat.gob.mx/ConsultaEmisor.aspx";
+        public string UrlConsulta => Properties.Settings.Default.UrlPortalCfdi + "ConsultaEmisor.aspx";
 
         /// <summary>
         /// URL del Controlador que se encarga de realizar la consulta de la metadata para poder descargar posteriormente vía AJAX
@@ -153,7 +153,7 @@ namespace QuasaRo.Utilerias.PortalSAT.DescargaCfdi.Filters
         public Dictionary<string, string> ObtenFormularioAjax(Dictionary<string, string> post, string fuente)
         {
             var spliter = fuente.Split('|');
-            var post2 = new[] { "__VIEWSTATEGENERATOR", "__VIEWSTATE", "__EVENTVALIDATION", "ctl00$MainContent$ddlSubtipoCancelacion" }.Where(form => spliter.Contains(form)).Select(form => new { Key = form, Value = spliter[Array.IndexOf(spliter, form) + 2] }).ToDictionary(form => form.Key, form => form.Value);
+            var post2 = new[] { "__VIEWSTATEGENERATOR", "__VIEWSTATE", "__EVENTVALIDATION", "ctl00$MainContent$ddlSubtipoCancelacion" }.Where(form => spliter.Contains(form)).Select(form => new { Key = form, Value = spliter[Array.IndexOf(spliter, form) + 1] }).ToDictionary(form => form.Key, form => form.Value);
 
             var procesado = new Dictionary<string, string>();
 
@@ -186,13 +186,13 @@ namespace QuasaRo.Utilerias.PortalSAT.DescargaCfdi.Filters
         private Dictionary<string, string> ObtenBusquedaGenerica()
         {
             var fechaInicial = _fechaInicial.HasValue ? _fechaInicial.Value.Year.ToString() : string.Empty;
-            var fechaInicialCompleta = _fechaInicial.HasValue ? $"{_fechaInicial.Value:ddd MMM dd yyyy HH:mm:ss} GMT-0600" : string.Empty;
+            var fechaInicialCompleta = _fechaInicial.HasValue ? FormattableString.Invariant($"{_fechaInicial.Value:ddd MMM dd yyyy HH:mm:ss} GMT-0600") : string.Empty;
             var fechaInicialDetallada = _fechaInicial.HasValue ? _fechaInicial.Value.Hour.ToString() : string.Empty;
             var fechaInicialDetallada2 = _fechaInicial.HasValue ? _fechaInicial.Value.Minute.ToString() : string.Empty;
             var fechaInicialDetallada3 = _fechaInicial.HasValue ? _fechaInicial.Value.Second.ToString() : string.Empty;
 
             var fechaFinal = _fechaFinal.HasValue ? _fechaFinal.Value.Year.ToString() : string.Empty;
-            var fechaFinalCompleta = _fechaFinal.HasValue ? $"{_fechaFinal.Value:ddd MMM dd yyyy HH:mm:ss} GMT-0600" : string.Empty;
+            var fechaFinalCompleta = _fechaFinal.HasValue ? FormattableString.Invariant($"{_fechaFinal.Value:ddd MMM dd yyyy HH:mm:ss} GMT-0600") : string.Empty;
             var fechaFinalDetallada = _fechaFinal.HasValue ? _fechaFinal.Value.Hour.ToString() : string.Empty;
             var fechaFinalDetallada2 = _fechaFinal.HasValue ? _fechaFinal.Value.Minute.ToString() : string.Empty;
             var fechaFinalDetallada3 = _fechaFinal.HasValue ? _fechaFinal.Value.Second.ToString() : string.Empty;
