@@ -1234,8 +1234,8 @@ namespace FenlaTix.Complementos.Comprobante.Detallista
                 this.mComplemento.lineItem = this.mComplementoLineItem.ToArray();
             }
 
-            cfd.IntegrarComplemento(this.mComplemento.Serialize(), "detallista", "@schemaLocation",
-                @"http://www.sat.gob.mx/detallista http://www.sat.gob.mx/sitio_internet/cfd/detallista/detallista.xsd");
+            cfd.IntegrarComplemento(this.mComplemento.Serialize(), "detallista", "http://www.sat.gob.mx/detallista",
+                @"http://www.sat.gob.mx/sitio_internet/cfd/detallista/detallista.xsd");
         }
 
         #endregion Complemento Detallista (Ok)

@@ -204,7 +204,7 @@ namespace FenlaTix.Complementos.Comprobante.Nomina
 
             foreach (Nomina nomina in _nominaList)
             {
-                Cfd.IntegrarComplemento(nomina.Serialize(), "http://www.sat.gob.mx/cfd/4", "http://www.sat.gob.mx/nomina12", "http://www.sat.gob.mx/sitio_internet/cfd/nomina/nomina12.xsd");
+                Cfd.IntegrarComplemento(nomina.Serialize(), "nomina12", "http://www.sat.gob.mx/nomina12", "http://www.sat.gob.mx/sitio_internet/cfd/nomina/nomina12.xsd");
             }
         }
 

@@ -563,7 +563,7 @@ namespace FenlaTix.Complementos.Comprobante.Pagos20
             string idServicio = "Pagos20";
             string pathTempFile = FenlaTix.Constants.SAT.CConstant.RutaArchivosTemporales;
 
-            cfd.IntegrarComplemento(this.pagos.Serialize(), idServicio, pathTempFile, pathTempFile);
+            cfd.IntegrarComplemento(this.pagos.Serialize(), "pago20", "http://www.sat.gob.mx/Pagos20", "http://www.sat.gob.mx/sitio_internet/cfd/Pagos/Pagos20.xsd");
 
 
 

@@ -808,7 +808,7 @@ namespace FenlaTix.Complementos.Comprobante.CartaPorte.V2
                 cfd.TipoCambio = 0;
                 cfd.TipoCambioSpecified = false;
             }
-            cfd.IntegrarComplemento(ComplementoCartaPorte.Serialize(), "cartaporte20:CartaPorte", "http://www.sat.gob.mx/cartaporte20 http://www.sat.gob.mx/sitio_internet/cfd/CartaPorte/CartaPorte20.xsd", "http://www.sat.gob.mx/cartaporte20");
+            cfd.IntegrarComplemento(ComplementoCartaPorte.Serialize(), "cartaporte20", "http://www.sat.gob.mx/CartaPorte20", "http://www.sat.gob.mx/sitio_internet/cfd/CartaPorte/CartaPorte20.xsd");
         }
 
     }
