@@ -139,9 +139,10 @@ namespace Tests.Portal
 
             string folio = d.BuscarMetadata(new BusquedaRecibidos(2021, 7));
             var solicitud = Assert.Single(d.RecuperarDescargasCfdi(), s => folio.Contains(s.FolioDescarga));
-            using (var zip = new System.IO.Compression.ZipArchive(new MemoryStream(d.DescargarPaqueteCfdi(solicitud))))
-            using (var lector = new StreamReader(zip.Entries[0].Open()))
-                Assert.Contains(uuid.ToString().ToUpper() + "~CCC010101CCC", lector.ReadToEnd());
+            var registro = Assert.Single(LectorMetadata.LeerMetadata(d.DescargarPaqueteCfdi(solicitud)));
+            Assert.Equal(uuid.ToString().ToUpper(), registro.Uuid);
+            Assert.Equal("CCC010101CCC", registro.RfcEmisor);
+            Assert.True(registro.Estatus);
         }
 
         [Fact]
