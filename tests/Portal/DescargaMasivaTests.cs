@@ -63,7 +63,7 @@ namespace Tests.Portal
         {
             string carpeta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Assert.Equal(3, Descargar(Parametros(carpeta, "otra", "-fi", "2022-02-01"), out string salida));
-            Assert.Contains("verifique la contraseña", salida);
+            Assert.Contains("la contraseña no corresponde", salida);
             Assert.False(Directory.Exists(carpeta));
         }
     }

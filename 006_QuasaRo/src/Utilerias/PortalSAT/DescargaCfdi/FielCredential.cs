@@ -1,41 +1,32 @@
 using System;
-using System.Text;
-using Org.BouncyCastle.Crypto;
-using Org.BouncyCastle.Security;
 
 namespace QuasaRo.Utilerias.PortalSAT.DescargaCfdi
 {
     /// <summary>
-    /// FIEL del contribuyente (certificado y llave privada) para firmar el texto que pide el portal SAT
+    /// FIEL del contribuyente (certificado, llave privada y su contraseña) para firmar lo que piden el portal SAT y el
+    /// servicio de descarga masiva
     /// </summary>
     internal class FielCredential
     {
         private readonly byte[] _cer;
-        private readonly AsymmetricKeyParameter _llave;
+        private readonly byte[] _key;
+        private readonly string _password;
         private readonly string _texto;
 
-        private FielCredential(byte[] cer, AsymmetricKeyParameter llave, string texto)
+        private FielCredential(byte[] cer, byte[] key, string password, string texto)
         {
             _cer = cer;
-            _llave = llave;
+            _key = key;
+            _password = password;
             _texto = texto;
         }
 
         /// <summary>
-        /// Abre la llave privada (.key PKCS#8 cifrada) con su contraseña
+        /// FIEL que firmará el texto dado por el portal (certificado_txt)
         /// </summary>
         public static FielCredential Desde(byte[] cer, byte[] key, string passwordKey, string certificadoTxt)
         {
-            AsymmetricKeyParameter llave;
-            try
-            {
-                llave = PrivateKeyFactory.DecryptKey(passwordKey.ToCharArray(), key);
-            }
-            catch (Exception ex)
-            {
-                throw new Exception("No fue posible abrir la llave privada de la FIEL, verifique la contraseña.", ex);
-            }
-            return new FielCredential(cer, llave, certificadoTxt);
+            return new FielCredential(cer, key, passwordKey, certificadoTxt);
         }
 
         /// <summary>
@@ -51,18 +42,21 @@ namespace QuasaRo.Utilerias.PortalSAT.DescargaCfdi
         /// </summary>
         public string CalcularFirma()
         {
-            return Convert.ToBase64String(Firmar(Encoding.UTF8.GetBytes(_texto), "SHA256WITHRSA"));
+            var sello = new SelloDigital.SelloDigital();
+            if (!sello.GenerarSelloDigitalSHA2(_key, _password, _texto))
+                throw new Exception(sello.MensajeError);
+            return sello.Sello;
         }
 
         /// <summary>
-        /// Firma los datos con la llave privada y el algoritmo dado (p.ej. SHA1WITHRSA)
+        /// Firma SHA1withRSA, en Base64, del texto dado (UTF-8)
         /// </summary>
-        public byte[] Firmar(byte[] datos, string algoritmo)
+        public string FirmarSha1(string texto)
         {
-            var firmador = SignerUtilities.GetSigner(algoritmo);
-            firmador.Init(true, _llave);
-            firmador.BlockUpdate(datos, 0, datos.Length);
-            return firmador.GenerateSignature();
+            var sello = new SelloDigital.SelloDigital();
+            if (!sello.GenerarSelloDigitalSHA1(_key, _password, texto))
+                throw new Exception(sello.MensajeError);
+            return sello.Sello;
         }
     }
 }

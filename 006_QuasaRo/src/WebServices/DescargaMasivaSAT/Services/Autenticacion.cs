@@ -110,7 +110,7 @@ namespace QuasaRo.WebServices.DescargaMasivaSAT.Services
             var si = new XmlDocument();
             si.LoadXml(signedInfo);
             var firma = new XmlDocument();
-            firma.LoadXml("<Signature xmlns=\"" + Ds + "\">" + signedInfo + "<SignatureValue>" + Convert.ToBase64String(fiel.Firmar(Canonico(si.DocumentElement), "SHA1WITHRSA"))
+            firma.LoadXml("<Signature xmlns=\"" + Ds + "\">" + signedInfo + "<SignatureValue>" + fiel.FirmarSha1(Encoding.UTF8.GetString(Canonico(si.DocumentElement)))
                 + "</SignatureValue><KeyInfo>" + keyInfo + "</KeyInfo></Signature>");
             return firma.DocumentElement;
         }
