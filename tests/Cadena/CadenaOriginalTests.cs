@@ -45,6 +45,48 @@ namespace Tests.Cadena
                 + "|1.0|2024-03-01T12:00:00|03|MXN|328.00|0C4E2A3F-4D5B-4C6D-8E7F-9A0B1C2D3E4F|MXN|PPD|1|328.00|328.00|0.00||", cadena);
         }
 
+        private const string Cfdi40 = @"<?xml version=""1.0"" encoding=""utf-8""?>
+<cfdi:Comprobante xmlns:cfdi=""http://www.sat.gob.mx/cfd/4"" xmlns:pago20=""http://www.sat.gob.mx/Pagos20"" Version=""4.0"" Serie=""B"" Folio=""12"" Fecha=""2024-03-01T10:00:00"" FormaPago=""03"" NoCertificado=""30001000000500003416"" Certificado=""MIIx"" Sello=""abc"" SubTotal=""300.00"" Moneda=""MXN"" Total=""328.00"" TipoDeComprobante=""I"" Exportacion=""01"" MetodoPago=""PUE"" LugarExpedicion=""20000"">
+  <cfdi:Emisor Rfc=""EKU9003173C9"" Nombre=""ESCUELA KEMPER URGATE"" RegimenFiscal=""601"" />
+  <cfdi:Receptor Rfc=""URE180429TM6"" Nombre=""UNIVERSIDAD ROBOTICA ESPAÑOLA"" DomicilioFiscalReceptor=""86991"" RegimenFiscalReceptor=""601"" UsoCFDI=""G03"" />
+  <cfdi:Conceptos>
+    <cfdi:Concepto ClaveProdServ=""84111506"" NoIdentificacion=""S1"" Cantidad=""1"" ClaveUnidad=""E48"" Unidad=""Servicio"" Descripcion=""Asesoría"" ValorUnitario=""100.00"" Importe=""100.00"" ObjetoImp=""02"">
+      <cfdi:Impuestos><cfdi:Traslados><cfdi:Traslado Base=""100.00"" Impuesto=""002"" TipoFactor=""Tasa"" TasaOCuota=""0.160000"" Importe=""16.00"" /></cfdi:Traslados></cfdi:Impuestos>
+    </cfdi:Concepto>
+    <cfdi:Concepto ClaveProdServ=""01010101"" Cantidad=""2"" ClaveUnidad=""H87"" Descripcion=""Pieza"" ValorUnitario=""100.00"" Importe=""200.00"" ObjetoImp=""02"">
+      <cfdi:Impuestos>
+        <cfdi:Traslados><cfdi:Traslado Base=""200.00"" Impuesto=""002"" TipoFactor=""Tasa"" TasaOCuota=""0.160000"" Importe=""32.00"" /></cfdi:Traslados>
+        <cfdi:Retenciones><cfdi:Retencion Base=""200.00"" Impuesto=""001"" TipoFactor=""Tasa"" TasaOCuota=""0.100000"" Importe=""20.00"" /></cfdi:Retenciones>
+      </cfdi:Impuestos>
+    </cfdi:Concepto>
+  </cfdi:Conceptos>
+  <cfdi:Impuestos TotalImpuestosRetenidos=""20.00"" TotalImpuestosTrasladados=""48.00"">
+    <cfdi:Retenciones><cfdi:Retencion Impuesto=""001"" Importe=""20.00"" /></cfdi:Retenciones>
+    <cfdi:Traslados><cfdi:Traslado Base=""300.00"" Impuesto=""002"" TipoFactor=""Tasa"" TasaOCuota=""0.160000"" Importe=""48.00"" /></cfdi:Traslados>
+  </cfdi:Impuestos>
+  <cfdi:Complemento>
+    <pago20:Pagos Version=""2.0"">
+      <pago20:Totales MontoTotalPagos=""328.00"" />
+      <pago20:Pago FechaPago=""2024-03-01T12:00:00"" FormaDePagoP=""03"" MonedaP=""MXN"" TipoCambioP=""1"" Monto=""328.00"">
+        <pago20:DoctoRelacionado IdDocumento=""0C4E2A3F-4D5B-4C6D-8E7F-9A0B1C2D3E4F"" MonedaDR=""MXN"" EquivalenciaDR=""1"" NumParcialidad=""1"" ImpSaldoAnt=""328.00"" ImpPagado=""328.00"" ImpSaldoInsoluto=""0.00"" ObjetoImpDR=""01"" />
+      </pago20:Pago>
+    </pago20:Pagos>
+  </cfdi:Complemento>
+</cfdi:Comprobante>";
+
+        [Fact]
+        public void Cfdi40CadenaEnElOrdenDelSat()
+        {
+            var generador = FenlaTix.Utilerias.CadenaOriginalGenerador.GenerarCadenaCfdV4(FenlaTix.CfdV40.Comprobante.Deserialize(Cfdi40));
+            Assert.True(generador.Success, generador.ErrorMessage);
+            Assert.Equal("||4.0|B|12|2024-03-01T10:00:00|03|30001000000500003416|300.00|MXN|328.00|I|01|PUE|20000"
+                + "|EKU9003173C9|ESCUELA KEMPER URGATE|601|URE180429TM6|UNIVERSIDAD ROBOTICA ESPAÑOLA|86991|601|G03"
+                + "|84111506|S1|1|E48|Servicio|Asesoría|100.00|100.00|02|100.00|002|Tasa|0.160000|16.00"
+                + "|01010101|2|H87|Pieza|100.00|200.00|02|200.00|002|Tasa|0.160000|32.00|200.00|001|Tasa|0.100000|20.00"
+                + "|001|20.00|20.00|300.00|002|Tasa|0.160000|48.00|48.00"
+                + "|2.0|328.00|2024-03-01T12:00:00|03|MXN|1|328.00|0C4E2A3F-4D5B-4C6D-8E7F-9A0B1C2D3E4F|MXN|1|1|328.00|328.00|0.00|01||", generador.CadenaOriginal);
+        }
+
         [Fact]
         public void Timbre11SinLeyendaNoEscribeElOpcional()
         {

@@ -25,9 +25,9 @@ namespace FenlaTix.Utilerias
         /// <summary>
         /// Genera la cadena original de un CFDI 4.0.
         /// </summary>
-        public static CadenaOriginalGenerador GenerarCadenaCfdV4(object cfdi)
+        public static CadenaOriginalGenerador GenerarCadenaCfdV4(CfdV40.Comprobante cfdi)
         {
-            return Generar(cfdi, nav => _xsltCfdV4 ?? (_xsltCfdV4 = CargarEnsamblado("CadenaOriginal_4_0.dll", "cadenaoriginal_4_0")));
+            return Generar(() => cfdi.SerializeBytes(), nav => _xsltCfdV4 ?? (_xsltCfdV4 = CargarEnsamblado("CadenaOriginal_4_0.dll", "cadenaoriginal_4_0")));
         }
 
         /// <summary>
@@ -35,23 +35,26 @@ namespace FenlaTix.Utilerias
         /// </summary>
         public static CadenaOriginalGenerador GenerarCadenaTimbreFiscal(object tfd)
         {
-            return Generar(tfd, nav => nav.SelectSingleNode("/*/@version") != null
+            return Generar(() => Serializar(tfd), nav => nav.SelectSingleNode("/*/@version") != null
                 ? _xsltTfd10 ?? (_xsltTfd10 = CargarTexto("TimbreFiscalDigital10.xslt"))
                 : _xsltTfd11 ?? (_xsltTfd11 = CargarTexto("TimbreFiscalDigital11.xslt")));
         }
 
-        private static CadenaOriginalGenerador Generar(object documento, Func<XPathNavigator, XslCompiledTransform> hojaDeEstilo)
+        private static byte[] Serializar(object documento)
+        {
+            using (var ms = new MemoryStream())
+            {
+                new XmlSerializer(documento.GetType()).Serialize(ms, documento);
+                return ms.ToArray();
+            }
+        }
+
+        private static CadenaOriginalGenerador Generar(Func<byte[]> documento, Func<XPathNavigator, XslCompiledTransform> hojaDeEstilo)
         {
             var resultado = new CadenaOriginalGenerador();
             try
             {
-                XPathNavigator navigator;
-                using (var ms = new MemoryStream())
-                {
-                    new XmlSerializer(documento.GetType()).Serialize(ms, documento);
-                    ms.Position = 0;
-                    navigator = new XPathDocument(ms).CreateNavigator();
-                }
+                XPathNavigator navigator = new XPathDocument(new MemoryStream(documento())).CreateNavigator();
                 using (var writer = new StringWriter())
                 {
                     hojaDeEstilo(navigator).Transform(navigator, null, writer);
