@@ -23,6 +23,9 @@ internal class ZipStorer : IDisposable
     private readonly Stream stream;
     private ZipArchive archivo;
 
+    /// <summary>Names in UTF-8: ZipArchive writes a non-ASCII name in UTF-8 (with its flag) and reads it back either way.</summary>
+    public bool EncodeUTF8 { get; set; }
+
     /// <summary>When true, Close also closes the underlying stream.</summary>
     public bool IsStreamOwner { get; set; }
 

@@ -78,9 +78,9 @@ namespace FenlaTix.Utilerias
                 foreach (var s in x509.Subject.Split(new[] {','}))
                 {
                     var v = s.Trim();
-                    if (v.StartsWith("2.5.4.45="))
+                    if (v.StartsWith("OID.2.5.4.45="))
                     {
-                        pattern = v.Replace("2.5.4.45=", string.Empty);
+                        pattern = v.Replace("OID.2.5.4.45=", string.Empty);
                         result.Rfc = pattern.Substring(0, pattern.IndexOf('/') >= 0 ? pattern.IndexOf('/') : pattern.Length).Trim();
                     }
                 }
@@ -92,7 +92,7 @@ namespace FenlaTix.Utilerias
                     result.Curp = match.Value.Trim();
                 }
 
-                result.TipoCertificado = x509.Subject.StartsWith("OID.1.2.840.113549.1.9.1=") ? TipoCertificado.CSD : TipoCertificado.FIEL;
+                result.TipoCertificado = x509.Subject.StartsWith("E=") ? TipoCertificado.FIEL : TipoCertificado.CSD;
                 result.Success = true;
             }
             catch (Exception ex)

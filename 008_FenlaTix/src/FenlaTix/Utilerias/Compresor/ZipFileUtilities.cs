@@ -9,7 +9,7 @@ namespace FenlaTix.Utilerias.Compresor
         {
         }
 
-        private static readonly Byte[] ZipFormatUri = { 80, 75, 3, 4, 10 };
+        private static readonly Byte[] ZipFormatUri = { 80, 75, 3, 4 };
         private static readonly byte[] GZipFormatUri = { 0x1f, 0x8b };
         private static readonly byte[] CompressedFormat = { 0x1f, 0x9d };
         private static readonly byte[] Compressed16Headers = { 0x1f, 0xa0 };
@@ -70,7 +70,7 @@ namespace FenlaTix.Utilerias.Compresor
         {
             if (data.Length < pattern.Length)
             {
-                throw new ArgumentOutOfRangeException("data", string.Format("data should have at least {0} elements.", data.Length, pattern.Length));
+                throw new ArgumentOutOfRangeException("data", string.Format("data should have at least {0} elements.", pattern.Length));
 
             }
 
