@@ -35,6 +35,15 @@ namespace QuasaRo
             return ComprobarCampo(valor) ? valor.Trim() : null;
         }
 
+        /// <summary>
+        /// Como GetSafeString, cortando el texto a la longitud máxima que admite el atributo.
+        /// </summary>
+        public static string GetSafeString(string valor, int longitudMaxima)
+        {
+            string r = GetSafeString(valor);
+            return r != null && r.Length > longitudMaxima ? r.Substring(0, longitudMaxima) : r;
+        }
+
         public static decimal GetSafeDecimal(decimal valor, int decimales)
         {
             return GetSafeDecimal(valor, decimales, true);
