@@ -138,7 +138,7 @@ namespace QuaviRix.Complementos.Nomina
         {
             try
             {
-                return "Hola";
+                return _fachada.GetAntiguedad(Convert.ToDateTime(fechaInicioRelLaboral), Convert.ToDateTime(fechaFinalPago));
             }
             catch (Exception objException)
             {

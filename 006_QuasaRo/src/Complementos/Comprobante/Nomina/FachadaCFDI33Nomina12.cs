@@ -195,12 +195,6 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
                 Cfd.Total = decimal.Round(_nominas.Sum(n => n.TotalPercepciones) + _nominas.Sum(n => n.TotalOtrosPagos) - _nominas.Sum(n => n.TotalDeducciones), 2);
             }
 
-            if (_nominas.All(n => n.Deducciones == null))
-                if (_nominas.All(n => n.OtrosPagos != null))
-                {
-                    Cfd.Total = Convert.ToDecimal("0");
-                }
-
             Cfd.Impuestos = null;
         }
 
@@ -222,13 +216,11 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
 
             Cfd.AddXsiSchemaLocationNameSpaces("nomina12", "http://www.sat.gob.mx/nomina12", "http://www.sat.gob.mx/sitio_internet/cfd/nomina/nomina12.xsd");
 
-            var lComplemento = Cfd.Complemento != null ? new List<ComprobanteComplemento>(Cfd.Complemento) : new List<ComprobanteComplemento>
+            var lComplemento = Cfd.Complemento != null ? new List<ComprobanteComplemento>(Cfd.Complemento) : new List<ComprobanteComplemento>();
+            lComplemento.Add(new ComprobanteComplemento
             {
-                new ComprobanteComplemento
-                {
-                    Any = complementos
-                }
-            };
+                Any = complementos
+            });
 
             Cfd.Complemento = lComplemento.ToArray();
         }

@@ -14,11 +14,11 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
     {
         readonly Complementos.Comprobante.Nomina.Nomina cds;
         /// <summary>
-        /// Fachada de Comprobante Fiscal Digital - Nómina 1.1
+        /// Fachada de Comprobante Fiscal Digital - Nómina 1.2
         /// </summary>
         public FachadaNomina()
         {
-            cds = new Complementos.Comprobante.Nomina.Nomina() { Version = "1.1" };
+            cds = new Complementos.Comprobante.Nomina.Nomina() { Version = "1.2" };
         }
 
         /// <summary>
@@ -28,6 +28,11 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
         {
             if (cds == null)
                 return;
+
+            #region Defaults Propiedades del Comprobante
+            cdt(cfd);
+            #endregion
+
             string sXml = cds.Serialize();
 
             #region Nominas
@@ -50,10 +55,6 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
                 Any = new System.Xml.XmlElement[] { any1 }
             };
             cfd.Complemento = complemento;
-            #endregion
-
-            #region Defaults Propiedades del Comprobante
-            cdt(cfd);
             #endregion
         }
 
@@ -277,7 +278,7 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
             cds.Receptor.Banco = banco ?? "002";
             cds.Receptor.BancoSpecified = banco != null;
             cds.Receptor.CuentaBancaria = CGlobal.GetSafeString(cuentaBancaria);
-            if (!string.IsNullOrEmpty(cds.Receptor.CuentaBancaria))
+            if (cds.Receptor.CuentaBancaria != null && cds.Receptor.CuentaBancaria.Length == 18)
             {
                 cds.Receptor.Banco = null;
                 cds.Receptor.BancoSpecified = false;
@@ -903,9 +904,9 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
 
             if (this.cds.Percepciones?.Percepcion?.Count > 0)
             {
-                var tipos = new string[] { "005", "013", "016", "020", "022" };
+                var tipos = new string[] { "022", "023", "025", "039", "044" };
                 var percs = this.cds.Percepciones.Percepcion
-                    .Where(p => tipos.Contains(p.TipoPercepcion)).ToList();
+                    .Where(p => !tipos.Contains(p.TipoPercepcion)).ToList();
 
                 this.cds.Percepciones.TotalSueldos =
                     percs.Sum(x => x.ImporteGravado) +

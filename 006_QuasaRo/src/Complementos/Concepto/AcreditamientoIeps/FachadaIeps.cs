@@ -26,9 +26,9 @@ namespace QuasaRo.Complementos.Concepto.AcreditamientoIeps
             var ele = d.DocumentElement;
 
             cfd.AddXsiSchemaLocationNameSpaces(
-                "http://www.sat.gob.mx/acreditamiento http://www.sat.gob.mx/sitio_internet/cfd/acreditamiento/acreditamientoIEPSv10.xsd",
                 "acreditamiento",
-                "http://www.sat.gob.mx/acreditamiento");
+                "http://www.sat.gob.mx/acreditamiento",
+                "http://www.sat.gob.mx/sitio_internet/cfd/acreditamiento/acreditamientoIEPSv10.xsd");
 
             if (concepto.ComplementoConcepto == null)
             {
@@ -50,9 +50,9 @@ namespace QuasaRo.Complementos.Concepto.AcreditamientoIeps
             var ele = d.DocumentElement;
 
             cfd.AddXsiSchemaLocationNameSpaces(
-                "http://www.sat.gob.mx/acreditamiento http://www.sat.gob.mx/sitio_internet/cfd/acreditamiento/acreditamientoIEPSv10.xsd",
                 "acreditamiento",
-                "http://www.sat.gob.mx/acreditamiento");
+                "http://www.sat.gob.mx/acreditamiento",
+                "http://www.sat.gob.mx/sitio_internet/cfd/acreditamiento/acreditamientoIEPSv10.xsd");
 
             var any = new Cfdv32.ComprobanteConceptoComplementoConcepto()
             {

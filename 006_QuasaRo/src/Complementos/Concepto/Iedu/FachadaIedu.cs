@@ -97,9 +97,9 @@ namespace QuasaRo.Complementos.Concepto.Iedu
             var ele = d.DocumentElement;
 
             cfd.AddXsiSchemaLocationNameSpaces(
-                "http://www.sat.gob.mx/iedu http://www.sat.gob.mx/sitio_internet/cfd/iedu/iedu.xsd",
                 "iedu",
-                "http://www.sat.gob.mx/iedu");
+                "http://www.sat.gob.mx/iedu",
+                "http://www.sat.gob.mx/sitio_internet/cfd/iedu/iedu.xsd");
 
             if (concepto.ComplementoConcepto == null)
             {
@@ -133,9 +133,9 @@ namespace QuasaRo.Complementos.Concepto.Iedu
             var ele = d.DocumentElement;
 
             cfd.AddXsiSchemaLocationNameSpaces(
-                "http://www.sat.gob.mx/iedu http://www.sat.gob.mx/sitio_internet/cfd/iedu/iedu.xsd",
                 "iedu",
-                "http://www.sat.gob.mx/iedu");
+                "http://www.sat.gob.mx/iedu",
+                "http://www.sat.gob.mx/sitio_internet/cfd/iedu/iedu.xsd");
 
             var any = new Cfdv32.ComprobanteConceptoComplementoConcepto()
             {

@@ -139,9 +139,9 @@ namespace QuasaRo.Complementos.Concepto.Terceros
             var ele = d.DocumentElement;
 
             cfd.AddXsiSchemaLocationNameSpaces(
-                "http://www.sat.gob.mx/cfd/3",
-                "http://www.sat.gob.mx/sitio_internet/cfd/3/cfdv33.xsd",
-                "http://www.sat.gob.mx/terceros_pagos http://www.sat.gob.mx/sitio_internet/cfd/terceros_pagos/terceros_pagos11.xsd");
+                "terceros",
+                "http://www.sat.gob.mx/terceros",
+                "http://www.sat.gob.mx/sitio_internet/cfd/terceros/terceros11.xsd");
 
             if (concepto.ComplementoConcepto == null)
             {
