@@ -194,13 +194,13 @@ namespace MeltaRio
             return _fachada.P06Concepto(
                 claveProdServ,
                 noIdentificacion,
-                cantidad,
+                CGlobal.GetSafeDecimal(cantidad),
                 claveUnidad,
                 unidad,
                 descripcion,
-                valorUnitario,
-                importe,
-                descuento,
+                CGlobal.GetSafeDecimal(valorUnitario),
+                CGlobal.GetSafeDecimal(importe),
+                CGlobal.GetSafeDecimal(descuento),
                 objetoImp);
         }
         #endregion
@@ -325,7 +325,7 @@ namespace MeltaRio
         public void P09GenearSelloDigital()
         {
             if (_fachada == null) return;
-            _fachada.P09GenearSelloDigital();
+            _fachada.P09GenerarSelloDigital();
         }
 
         #endregion
@@ -385,7 +385,8 @@ namespace MeltaRio
         public bool SalvarXML(string xmlfile)
         {
             if (_fachada == null) return false;
-            return _fachada.SalvarXML(xmlfile);
+            _fachada.CfdV4.SaveToFile(xmlfile);
+            return true;
         }
 
         #endregion
@@ -397,7 +398,13 @@ namespace MeltaRio
             {
                 _fachada = new FachadaCfdiV4();
             }
-            return _fachada.datosCertificado(ref RFC, ref NumCertificado, ref Validfrom, ref ValidTo, cerPath);
+            Certificado certificado = Certificado.LeerCertificado(cerPath);
+            if (!certificado.Success) return false;
+            RFC = certificado.Rfc;
+            NumCertificado = certificado.NoCertificado;
+            Validfrom = certificado.ValidoDesde.ToString("s");
+            ValidTo = certificado.ValidoHasta.ToString("s");
+            return true;
         }
         #endregion
 
@@ -410,7 +417,10 @@ namespace MeltaRio
                 _fachada = new FachadaCfdiV4();
             }
 
-            return _fachada.generaQR(imgFile, xmlFile);
+            byte[] qr = ResumenCfdi.LeerCfdi(File.ReadAllBytes(xmlFile)).QrImage;
+            if (qr == null) return false;
+            File.WriteAllBytes(imgFile, qr);
+            return true;
         }
 
         #endregion

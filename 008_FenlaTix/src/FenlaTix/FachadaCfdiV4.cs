@@ -180,7 +180,7 @@ namespace FenlaTix
             CfdV4.TipoCambio = tipoCambio.GetSafeDecimal(precision: 6, true);
             CfdV4.TipoCambioSpecified = CfdV4.TipoCambio != 0;
 
-            if(string.Equals(CfdV4.Moneda, "USD") || string.Equals(CfdV4.Moneda, "XXX"))
+            if(string.Equals(CfdV4.Moneda, "MXN") || string.Equals(CfdV4.Moneda, "XXX"))
             {
                 CfdV4.TipoCambioSpecified = false;
             }
