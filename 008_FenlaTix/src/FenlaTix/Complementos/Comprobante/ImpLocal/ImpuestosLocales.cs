@@ -1,57 +1,60 @@
-namespace FenlaTix.Complementos.Comprobante.ImpLocal {
-    using System.Collections.Generic;
+namespace FenlaTix.Complementos.Comprobante.ImpLocal
+{
+    using System;
+    using System.IO;
+    using System.Xml;
+    using System.Xml.Serialization;
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
-    [System.Serializable()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sat.gob.mx/implocal")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.sat.gob.mx/implocal", IsNullable=false)]
-    public partial class ImpuestosLocales {
-
-        private static System.Xml.Serialization.XmlSerializer serializer;
-
-        public ImpuestosLocales() {
-            this.version = "1.0";
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string version { get; set; }
+    /// <summary>
+    /// Complemento de impuestos locales (implocal 1.0): los totales que suma el comprobante.
+    /// </summary>
+    [XmlType(AnonymousType = true, Namespace = "http://www.sat.gob.mx/implocal")]
+    [XmlRoot(Namespace = "http://www.sat.gob.mx/implocal", IsNullable = false)]
+    public partial class ImpuestosLocales
+    {
+        private static XmlSerializer serializer;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlAttribute()]
+        public string version { get; set; } = "1.0";
+        /// <remarks/>
+        [XmlAttribute()]
         public decimal TotaldeRetenciones { get; set; }
-
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlAttribute()]
         public decimal TotaldeTraslados { get; set; }
 
-        private static System.Xml.Serialization.XmlSerializer Serializer {
-            get {
-                if ((serializer == null)) {
-                    serializer = new System.Xml.Serialization.XmlSerializerFactory().CreateSerializer(typeof(ImpuestosLocales));
-                }
+        private static XmlSerializer Serializer
+        {
+            get
+            {
+                if (serializer == null)
+                    serializer = new XmlSerializerFactory().CreateSerializer(typeof(ImpuestosLocales));
                 return serializer;
             }
         }
 
-        public static bool Deserialize(string input, out ImpuestosLocales obj) {
+        public static ImpuestosLocales Deserialize(string input)
+        {
+            using (StringReader sr = new StringReader(input))
+                return (ImpuestosLocales)Serializer.Deserialize(XmlReader.Create(sr));
+        }
+
+        /// <summary>
+        /// false cuando el xml no es un complemento de impuestos locales.
+        /// </summary>
+        public static bool Deserialize(string input, out ImpuestosLocales obj)
+        {
             obj = null;
-            try {
+            try
+            {
                 obj = Deserialize(input);
                 return true;
             }
-            catch (System.Exception) {
+            catch (Exception)
+            {
                 return false;
             }
         }
-
-        public static ImpuestosLocales Deserialize(string input) {
-            using (System.IO.StringReader sr = new System.IO.StringReader(input)) {
-                return ((ImpuestosLocales)(Serializer.Deserialize(System.Xml.XmlReader.Create(sr))));
-            }
-        }
     }
-
 }
