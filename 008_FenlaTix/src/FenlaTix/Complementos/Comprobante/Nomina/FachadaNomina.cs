@@ -219,7 +219,7 @@ namespace FenlaTix.Complementos.Comprobante.Nomina
 			string claveEntFed
 		)
 		{
-			var sindiClic = sindicalizado ? NominaReceptorSindicalizado.SI : NominaReceptorSindicalizado.No;
+			var sindiClic = sindicalizado ? NominaReceptorSindicalizado.Sí : NominaReceptorSindicalizado.No;
 
 			P03Receptor(curp, numSeguridadSocial, fechaInicioRelLaboral, antiguedad, tipoContrato, sindiClic, tipoJornada, tipoRegimen, numEmpleado, departamento, puesto, riesgoPuesto, periodicidadPago, banco, cuentaBancaria, salarioBaseCotApor, salarioDariarioIntegrado, claveEntFed);
 		}

@@ -373,12 +373,15 @@ namespace FenlaTix.Complementos.Comprobante.Pagos20
                 return;
             }
 
-            List<PagosPagoDoctoRelacionadoImpuestosDRTrasladoDR> trasladoDRs = new List<PagosPagoDoctoRelacionadoImpuestosDRTrasladoDR>();
-            List<PagosPagoDoctoRelacionadoImpuestosDRRetencionDR> retencionDRs = new List<PagosPagoDoctoRelacionadoImpuestosDRRetencionDR>();
+            List<PagosPagoDoctoRelacionadoImpuestosDRTrasladoDR> totalTrasladoDRs = new List<PagosPagoDoctoRelacionadoImpuestosDRTrasladoDR>();
+            List<PagosPagoDoctoRelacionadoImpuestosDRRetencionDR> totalRetencionDRs = new List<PagosPagoDoctoRelacionadoImpuestosDRRetencionDR>();
 
 
             foreach (var pair in pagosPorId)
             {
+                List<PagosPagoDoctoRelacionadoImpuestosDRTrasladoDR> trasladoDRs = new List<PagosPagoDoctoRelacionadoImpuestosDRTrasladoDR>();
+                List<PagosPagoDoctoRelacionadoImpuestosDRRetencionDR> retencionDRs = new List<PagosPagoDoctoRelacionadoImpuestosDRRetencionDR>();
+                pair.Value.ImpuestosP = null;
 
                 foreach (PagosPagoDoctoRelacionado dr in pair.Value.DoctoRelacionado)
                 {
@@ -460,32 +463,39 @@ namespace FenlaTix.Complementos.Comprobante.Pagos20
                     P03ImpuestosRetenciones(pair.Key, retencionDR.ImpuestoDR, retencionDR.ImporteDR);
                 }
 
+                totalTrasladoDRs.AddRange(trasladoDRs);
+                totalRetencionDRs.AddRange(retencionDRs);
+
             }
 
 
             P04Totales(
-                retencionDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase)).Sum(a => a.ImporteDR),
-          retencionDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.ISR, StringComparison.InvariantCultureIgnoreCase)).Sum(a => a.ImporteDR),
-                retencionDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IEPS, StringComparison.InvariantCultureIgnoreCase)).Sum(a => a.ImporteDR),
+                totalRetencionDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase)).Sum(a => a.ImporteDR),
+          totalRetencionDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.ISR, StringComparison.InvariantCultureIgnoreCase)).Sum(a => a.ImporteDR),
+                totalRetencionDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IEPS, StringComparison.InvariantCultureIgnoreCase)).Sum(a => a.ImporteDR),
 
-                trasladoDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase)).Sum(a => a.BaseDR),
-                trasladoDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase)).Sum(a => a.ImporteDR),
+                totalTrasladoDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase) &&
+                  string.Equals(a.TipoFactorDR, CConstantesSAT.cTipoFactor.cTasa, StringComparison.InvariantCultureIgnoreCase) && a.TasaOCuotaDR == CConstantesSAT.cTasaOCuota.ImpuestoIVATasa16).Sum(a => a.BaseDR),
+                totalTrasladoDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase) &&
+                  string.Equals(a.TipoFactorDR, CConstantesSAT.cTipoFactor.cTasa, StringComparison.InvariantCultureIgnoreCase) && a.TasaOCuotaDR == CConstantesSAT.cTasaOCuota.ImpuestoIVATasa16).Sum(a => a.ImporteDR),
 
-                 trasladoDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase) &&
+                 totalTrasladoDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase) &&
                   string.Equals(a.TipoFactorDR, CConstantesSAT.cTipoFactor.cTasa, StringComparison.InvariantCultureIgnoreCase)
                  && a.TasaOCuotaDR == CConstantesSAT.cTasaOCuota.ImpuestoIVATasa8).Sum(a => a.BaseDR),
-                trasladoDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase) &&
+                totalTrasladoDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase) &&
                   string.Equals(a.TipoFactorDR, CConstantesSAT.cTipoFactor.cTasa, StringComparison.InvariantCultureIgnoreCase)
                  && a.TasaOCuotaDR == CConstantesSAT.cTasaOCuota.ImpuestoIVATasa8).Sum(a => a.ImporteDR),
 
-                  trasladoDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase) &&
+                  totalTrasladoDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase) &&
+                  string.Equals(a.TipoFactorDR, CConstantesSAT.cTipoFactor.cTasa, StringComparison.InvariantCultureIgnoreCase) &&
                  a.TasaOCuotaDR == CConstantesSAT.cTasaOCuota.ImpuestoIVATasa0).Sum(a => a.BaseDR),
 
-                     trasladoDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase) &&
+                     totalTrasladoDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase) &&
+                  string.Equals(a.TipoFactorDR, CConstantesSAT.cTipoFactor.cTasa, StringComparison.InvariantCultureIgnoreCase) &&
                  a.TasaOCuotaDR == CConstantesSAT.cTasaOCuota.ImpuestoIVATasa0).Sum(a => a.ImporteDR),
 
 
-                trasladoDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase) &&
+                totalTrasladoDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase) &&
                       string.Equals(a.TipoFactorDR, CConstantesSAT.cTipoFactor.cExento, StringComparison.InvariantCultureIgnoreCase)).Sum(a => a.BaseDR),
                      pagosPorId.Values.Sum(a => a.Monto)
 
@@ -559,6 +569,11 @@ namespace FenlaTix.Complementos.Comprobante.Pagos20
             }
 
             ConsolidarPagos();
+
+            if (this.pagos.Totales == null)
+            {
+                CrearResumenImpuestosPorDocumento();
+            }
 
             string idServicio = "Pagos20";
             string pathTempFile = FenlaTix.Constants.SAT.CConstant.RutaArchivosTemporales;

@@ -252,7 +252,7 @@ namespace FenlaTix.Complementos.Comprobante.CartaPorte.V2
                 ComplementoCartaPorte.Mercancias = new CartaPorteMercancias();
             }
             ComplementoCartaPorte.Mercancias.Mercancia = _mercancias.Select(m => m.Value).ToList();
-            ComplementoCartaPorte.Mercancias.PesoBrutoTotal = ComplementoCartaPorte.Mercancias.Mercancia.Sum(m => m.Cantidad).GetSafeDecimal(3,true);
+            ComplementoCartaPorte.Mercancias.PesoBrutoTotal = ComplementoCartaPorte.Mercancias.Mercancia.Sum(m => m.PesoEnKg).GetSafeDecimal(3,true);
             ComplementoCartaPorte.Mercancias.PesoNetoTotal = ComplementoCartaPorte.Mercancias.Mercancia.Where(m=>string.Equals(m.Unidad,"Kg",StringComparison.InvariantCultureIgnoreCase)).Sum(m=>m.Cantidad).GetSafeDecimal(3,true);
             ComplementoCartaPorte.Mercancias.PesoNetoTotalSpecified = (ComplementoCartaPorte.Mercancias.PesoNetoTotal > 0);
             ComplementoCartaPorte.Mercancias.NumTotalMercancias = ComplementoCartaPorte.Mercancias.Mercancia.Count();
@@ -649,7 +649,7 @@ namespace FenlaTix.Complementos.Comprobante.CartaPorte.V2
                         ComplementoCartaPorte.Mercancias?.TransporteFerroviario != null)
                     {
                         ComplementoCartaPorte.Mercancias.PesoBrutoTotal =
-                            ComplementoCartaPorte.Mercancias.Mercancia.Sum(m => m.Cantidad);
+                            ComplementoCartaPorte.Mercancias.Mercancia.Sum(m => m.PesoEnKg);
                     }
 
                     //marítimo no suma cantidad sino detalle mercancía
@@ -665,7 +665,7 @@ namespace FenlaTix.Complementos.Comprobante.CartaPorte.V2
                             }
                         }
 
-                        ComplementoCartaPorte.Mercancias.PesoBrutoTotal += pesoBruto;
+                        ComplementoCartaPorte.Mercancias.PesoBrutoTotal = pesoBruto;
                         ComplementoCartaPorte.Mercancias.PesoNetoTotal = pesoNeto;
                         ComplementoCartaPorte.Mercancias.PesoNetoTotalSpecified = pesoNeto > 0;
 
@@ -678,7 +678,7 @@ namespace FenlaTix.Complementos.Comprobante.CartaPorte.V2
                         {
                             pesoNeto = ComplementoCartaPorte.Mercancias.TransporteFerroviario.Carro.Sum(m =>
                                 (m.ToneladasNetasCarro * 1000));
-                            ComplementoCartaPorte.Mercancias.PesoNetoTotal += pesoNeto;
+                            ComplementoCartaPorte.Mercancias.PesoNetoTotal = pesoNeto;
                             ComplementoCartaPorte.Mercancias.PesoNetoTotalSpecified = pesoNeto > 0;
                         }
                     }
