@@ -118,6 +118,12 @@ namespace QuasaRo.Complementos.Comprobante.ComercioExterior11 {
                 }
             }
         }
+
+        public static ComercioExterior Deserialize(string input) {
+            using (System.IO.StringReader sr = new System.IO.StringReader(input)) {
+                return ((ComercioExterior)(Serializer.Deserialize(System.Xml.XmlReader.Create(sr))));
+            }
+        }
     }
 
     /// <remarks/>
