@@ -18,6 +18,7 @@ using QuasaRo.Utilerias.Validador.CfdiV33.Catalogos;
 using QuasaRo.Utilerias.Lector;
 using QuasaRo.WebServices.TimbradoCfdi.v33;
 using QuasaRo.WebServices.TimbradoCfdi;
+using RespuestaTFD = QuasaRo.WebServices.TimbradoCfdi.v33.RespuestaTFD;
 
 namespace QuasaRo
 {

@@ -132,14 +132,12 @@ namespace QuasaRo.Cfdv32
         }
 
         /// <summary>
-        /// Agrega al comprobante el prefijo, el espacio de nombres y la ubicación del esquema de un complemento.
+        /// Agrega al comprobante el prefijo, el espacio de nombres y la ubicación del esquema de un complemento
+        /// (en el orden que los pase el llamador, como en CFDI 3.3).
         /// </summary>
-        public void AddXsiSchemaLocationNameSpaces(string prefijo, string espacioNombres, string ubicacionEsquema)
+        public void AddXsiSchemaLocationNameSpaces(string valor1, string valor2, string valor3)
         {
-            foreach (var en in espaciosNombres)
-                if (en[1] == espacioNombres) return;
-            espaciosNombres.Add(new[] { prefijo, espacioNombres });
-            xsiSchemaLocation = xsiSchemaLocation + " " + espacioNombres + " " + ubicacionEsquema;
+            Cfdv33.Comprobante.AgregarEspacios(espaciosNombres, ref xsiSchemaLocation, valor1, valor2, valor3);
         }
 
         /// <remarks/>

@@ -132,13 +132,30 @@ namespace QuasaRo.Cfdv33
 
         /// <summary>
         /// Agrega al comprobante el prefijo, el espacio de nombres y la ubicación del esquema de un complemento o addenda.
+        /// Los llamadores los pasan en varios órdenes (prefijo, espacio, ubicación) o (par "espacio ubicación", prefijo,
+        /// espacio); cada valor se reconoce por su forma.
         /// </summary>
-        public void AddXsiSchemaLocationNameSpaces(string prefijo, string espacioNombres, string ubicacionEsquema)
+        public void AddXsiSchemaLocationNameSpaces(string valor1, string valor2, string valor3)
         {
-            foreach (var en in espaciosNombres)
-                if (en[1] == espacioNombres) return;
-            espaciosNombres.Add(new[] { prefijo, espacioNombres });
-            xsiSchemaLocation = xsiSchemaLocation + " " + espacioNombres + " " + ubicacionEsquema;
+            AgregarEspacios(espaciosNombres, ref xsiSchemaLocation, valor1, valor2, valor3);
+        }
+
+        internal static void AgregarEspacios(List<string[]> espacios, ref string schemaLocation, params string[] valores)
+        {
+            string prefijo = null, espacio = null, ubicacion = null;
+            foreach (string v in valores)
+            {
+                if (string.IsNullOrWhiteSpace(v)) continue;
+                string t = v.Trim();
+                if (t.Contains(" ")) { if (!schemaLocation.Contains(t)) schemaLocation += " " + t; }
+                else if (t.EndsWith(".xsd", StringComparison.OrdinalIgnoreCase)) ubicacion = t;
+                else if (t.Contains(":")) espacio = t;
+                else prefijo = t;
+            }
+            if (espacio != null && ubicacion != null && !schemaLocation.Contains(espacio + " "))
+                schemaLocation += " " + espacio + " " + ubicacion;
+            if (prefijo != null && espacio != null && !espacios.Exists(e => e[1] == espacio))
+                espacios.Add(new[] { prefijo, espacio });
         }
 
         private XmlSerializerNamespaces EspaciosDeNombres(string xsi)
