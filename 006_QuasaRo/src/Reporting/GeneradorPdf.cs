@@ -118,6 +118,7 @@ namespace QuasaRo.Reporting
                 {
                     folioFiscal = lectorCfdi33.Uuid;
                 }
+                Reporte = new ReportSourceGenerator(templateFile, folioFiscal);
               
             }
             catch (Exception ex)

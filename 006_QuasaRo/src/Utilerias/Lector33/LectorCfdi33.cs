@@ -551,13 +551,13 @@ namespace QuasaRo.Utilerias.Lector33
             {
                 if (_comprobante32.Impuestos.Retenciones != null)
                 {
-                    xml.TotalIsrRetenido = _comprobante32.Impuestos.Retenciones.Where(c => c.impuesto?.ToLower() == "isr").Sum(cn => cn.importe);
-                    xml.TotalIvaRetenido = _comprobante32.Impuestos.Retenciones.Where(c => c.impuesto?.ToLower() == "iva").Sum(cn => cn.importe);
+                    xml.TotalIsrRetenido = _comprobante32.Impuestos.Retenciones.Where(c => c.impuesto.ToString().ToLower() == "isr").Sum(cn => cn.importe);
+                    xml.TotalIvaRetenido = _comprobante32.Impuestos.Retenciones.Where(c => c.impuesto.ToString().ToLower() == "iva").Sum(cn => cn.importe);
                 }
                 if (_comprobante32.Impuestos.Traslados != null)
                 {
-                    xml.TotalIvaTraslado = _comprobante32.Impuestos.Traslados.Where(c => c.impuesto?.ToLower() == "iva").Sum(cn => cn.importe);
-                    xml.TotalIepsTraslado = _comprobante32.Impuestos.Traslados.Where(c => c.impuesto?.ToLower() == "ieps").Sum(cn => cn.importe);
+                    xml.TotalIvaTraslado = _comprobante32.Impuestos.Traslados.Where(c => c.impuesto.ToString().ToLower() == "iva").Sum(cn => cn.importe);
+                    xml.TotalIepsTraslado = _comprobante32.Impuestos.Traslados.Where(c => c.impuesto.ToString().ToLower() == "ieps").Sum(cn => cn.importe);
                 }
             }
 
@@ -622,11 +622,11 @@ namespace QuasaRo.Utilerias.Lector33
 
                     if (version != null)
                     {
-                        return _leerXml32(xmlFile);
+                        return _leerXml33(xmlFile);
                     }
                     else
                     {
-                        return _leerXml33(xmlFile);
+                        return _leerXml32(xmlFile);
                     }
                 }
                 else
