@@ -1,0 +1,135 @@
+// Stands in for the PAC's CFDI 3.3 stamping service (SOAP 1.1, tempuri, WsTimbrado33.Timbrar33 of QuasaRo):
+// takes the document's bytes, checks its seal against the certificate it carries (cadena original by QuasaRo's
+// CFDI 3.3 stylesheet), adds a Timbre Fiscal Digital 1.1 sealed with the stand-in's own certificate and answers
+// Timbrar33Result (RespuestaTFD) with the stamped XML; a document it refuses gets OperacionExitosa=false with the
+// reason. What it stamps is kept in AlmacenCfdi.
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Security;
+using System.Text;
+using System.Xml;
+using QuasaRo.Utilerias.CadenaOriginal;
+using QuasaRo.Utilerias.SelloDigital;
+using Tfd11 = QuasaRo.Cfdv33.TimbreFiscalDigital;
+using CertificadoQuasaRo = QuasaRo.Utilerias.Certificado.Certificado;
+
+namespace StandIn
+{
+    public class TimbradoCfdi33 : IServicio
+    {
+        private const string Cfdi = "http://www.sat.gob.mx/cfd/3";
+        private const string Tempuri = "http://tempuri.org/";
+
+        public string Ruta => "/WsTimbrado33.asmx";
+
+        public void Atender(HttpListenerContext ctx)
+        {
+            var sobre = new XmlDocument();
+            sobre.LoadXml(Servidor.LeerCuerpo(ctx));
+            var ns = new XmlNamespaceManager(sobre.NameTable);
+            ns.AddNamespace("t", Tempuri);
+            var peticion = sobre.SelectSingleNode("//t:Timbrar33", ns);
+            string codigo = "200", error = null, xml = null;
+            try
+            {
+                xml = Convert.ToBase64String(Timbrar(Convert.FromBase64String(peticion.SelectSingleNode("t:xmlBytes", ns).InnerText)));
+            }
+            catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is XmlException)
+            {
+                codigo = ex is SelloInvalido ? "302" : "301";
+                error = ex.Message;
+            }
+            var r = new StringBuilder();
+            r.Append("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>");
+            r.Append("<Timbrar33Response xmlns=\"").Append(Tempuri).Append("\"><Timbrar33Result>");
+            r.Append("<CodigoRespuesta>").Append(codigo).Append("</CodigoRespuesta>");
+            if (error != null) r.Append("<MensajeError>").Append(SecurityElement.Escape(error)).Append("</MensajeError>");
+            r.Append("<OperacionExitosa>").Append(error == null ? "true" : "false").Append("</OperacionExitosa>");
+            r.Append("<CreditosRestantes>0</CreditosRestantes>");
+            if (xml != null) r.Append("<XmlFile>").Append(xml).Append("</XmlFile>");
+            r.Append("</Timbrar33Result></Timbrar33Response></soap:Body></soap:Envelope>");
+            Servidor.Responder(ctx, 200, "text/xml; charset=utf-8", r.ToString());
+        }
+
+        private class SelloInvalido : ArgumentException
+        {
+            public SelloInvalido() : base("Sello mal formado o inválido: no corresponde a la cadena original con el certificado del documento.") { }
+        }
+
+        public static byte[] Timbrar(byte[] xml)
+        {
+            var doc = new XmlDocument { PreserveWhitespace = true };
+            using (var ms = new MemoryStream(xml)) doc.Load(ms);
+            var raiz = doc.DocumentElement;
+            if (raiz.LocalName != "Comprobante" || raiz.NamespaceURI != Cfdi || raiz.GetAttribute("Version") != "3.3")
+                throw new ArgumentException("El documento no es un CFDI 3.3.");
+            if (doc.GetElementsByTagName("TimbreFiscalDigital", "http://www.sat.gob.mx/TimbreFiscalDigital").Count > 0)
+                throw new ArgumentException("El CFDI ya está timbrado.");
+            string sello = raiz.GetAttribute("Sello"), certificado = raiz.GetAttribute("Certificado");
+            if (sello == "" || certificado == "")
+                throw new SelloInvalido();
+            string cadena = new CadenaOriginal().GenerarCadenaCfd(CadenaOriginal.VersionCfd.Cfdv33, doc.OuterXml);
+            if (!VerificarSello(cadena, sello, Convert.FromBase64String(certificado)))
+                throw new SelloInvalido();
+
+            var pac = new CertificadoQuasaRo();
+            pac.LeerCertificado(Pac.Cer);
+            var ahora = DateTime.Now;
+            var tfd = new Tfd11
+            {
+                UUID = Guid.NewGuid().ToString().ToUpperInvariant(),
+                FechaTimbrado = ahora.AddTicks(-(ahora.Ticks % TimeSpan.TicksPerSecond)),
+                RfcProvCertif = pac.Rfc,
+                SelloCFD = sello,
+                NoCertificadoSAT = pac.Serie
+            };
+            var cadenaTfd = new CadenaOriginal();
+            if (!cadenaTfd.GenerarCadenaTimbreFiscal11(tfd))
+                throw new ArgumentException(cadenaTfd.MensajeError);
+            var sd = new SelloDigital();
+            if (!sd.GenerarSelloDigitalSHA2(Pac.Key, Pac.Password, cadenaTfd.Cadena))
+                throw new ArgumentException(sd.MensajeError);
+            tfd.SelloSAT = sd.Sello;
+
+            // The TFD goes into cfdi:Complemento of the document as it came, which stays as it was otherwise.
+            var complemento = raiz.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "Complemento" && e.NamespaceURI == Cfdi);
+            if (complemento == null)
+            {
+                complemento = doc.CreateElement(raiz.Prefix, "Complemento", Cfdi);
+                var addenda = raiz.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "Addenda" && e.NamespaceURI == Cfdi);
+                raiz.InsertBefore(complemento, addenda);
+            }
+            var tfdXml = new XmlDocument();
+            tfdXml.LoadXml(tfd.Serialize());
+            complemento.AppendChild(doc.ImportNode(tfdXml.DocumentElement, true));
+
+            using (var ms = new MemoryStream())
+            {
+                using (var w = XmlWriter.Create(ms, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
+                    doc.Save(w);
+                AlmacenCfdi.Agregar(Encoding.UTF8.GetString(ms.ToArray()));
+                return ms.ToArray();
+            }
+        }
+
+        // SHA256withRSA check of the seal with the public key of the document's certificate.
+        private static bool VerificarSello(string cadena, string sello, byte[] certificado)
+        {
+            try
+            {
+                var cert = new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificate(certificado);
+                var verificador = Org.BouncyCastle.Security.SignerUtilities.GetSigner("SHA256withRSA");
+                verificador.Init(false, cert.GetPublicKey());
+                byte[] datos = Encoding.UTF8.GetBytes(cadena);
+                verificador.BlockUpdate(datos, 0, datos.Length);
+                return verificador.VerifySignature(Convert.FromBase64String(sello));
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+    }
+}
