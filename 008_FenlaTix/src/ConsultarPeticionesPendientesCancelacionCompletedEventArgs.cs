@@ -10,12 +10,12 @@ public class ConsultarPeticionesPendientesCancelacionCompletedEventArgs : System
         this.results = results;
     }
 
-    public PeticionesPendientesResponseSoap Result
+    public ResultadoPeticionesPendientesCancelacionResponseSoap Result
     {
         get
         {
             RaiseExceptionIfNecessary();
-            return (PeticionesPendientesResponseSoap)results[0];
+            return (ResultadoPeticionesPendientesCancelacionResponseSoap)results[0];
         }
     }
 }

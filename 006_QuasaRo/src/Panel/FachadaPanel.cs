@@ -63,9 +63,7 @@ namespace QuasaRo.Panel
         {
             _rfcDistribuidor = rfcDistribuidor;
             string rfcCliente, token;
-            // Out arguments bind by position: rfcCliente receives the lookup's Result and token
-            // its RfcEmisor.
-            GetTokenNParams(rfc, out rfcCliente, out token);
+            GetTokenNParams(rfc, out token, out rfcCliente);
             _http.PostXml(URICatalogo.AgregarTimbres, new { Token = apiKey, RfcCliente = rfcCliente, Timbres = timbres });
         }
 
@@ -84,7 +82,6 @@ namespace QuasaRo.Panel
             {
                 _rfcDistribuidor = rfcDistribuidor;
                 GetTokenNParams(rfcCliente, out response, out result);
-                response = result;
             }
             catch (Exception ex)
             {

@@ -181,9 +181,8 @@ namespace QuasaRo.Panel
                 var type = node.Attributes.GetNamedItem("type");
                 if (type != null)
                 {
-                    // The attribute must parse as Boolean: "true" yields null, "false" an empty
-                    // string, and other text throws FormatException.
-                    isNilType = Convert.ToBoolean(type.Value);
+                    // type="null", as Serialize writes a null, yields null.
+                    isNilType = type.Value == "null";
                 }
                 return isNilType ? null : string.Empty;
             }

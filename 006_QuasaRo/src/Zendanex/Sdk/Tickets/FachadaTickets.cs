@@ -14,7 +14,7 @@ namespace QuasaRo.Zendanex.Sdk.Tickets
         HttpResponseMessage response = null;
         string respuestaServicio = null;
         Ticket ticket = null;
-        private static string urlApi = "";
+        private static string urlApi => Properties.Settings.Default.UrlApiZendanex;
 
         public FachadaTickets()
         {
@@ -138,7 +138,8 @@ namespace QuasaRo.Zendanex.Sdk.Tickets
                 Descripcion = "IVA",
                 EsLocal = false,
                 Retencion = false,
-                ImporteBase = CGlobal.GetSafeDecimal(ivaTrasladoImporte, 6, true),
+                ImporteBase = CGlobal.GetSafeDecimal(importe - descuento, 6, true),
+                ImporteImpuesto = CGlobal.GetSafeDecimal(ivaTrasladoImporte, 6, true),
                 Valor = ivaTrasladoTasa
             };
 
@@ -155,7 +156,8 @@ namespace QuasaRo.Zendanex.Sdk.Tickets
                     Descripcion = "IEPS",
                     EsLocal = false,
                     Retencion = false,
-                    ImporteBase = CGlobal.GetSafeDecimal(iepsTrasladoImporte, 6, true),
+                    ImporteBase = CGlobal.GetSafeDecimal(importe - descuento, 6, true),
+                    ImporteImpuesto = CGlobal.GetSafeDecimal(iepsTrasladoImporte, 6, true),
                     Valor = iepsTrasladoTasa
                 };
 
@@ -245,7 +247,7 @@ namespace QuasaRo.Zendanex.Sdk.Tickets
                 fFinal = null;
             }
 
-            HttpResponseMessage respuesta = this.cliente.GetAsync($"{urlApi}Tickets/Filtros/{fInicial}/{fFinal}?soloFacturados={soloFacturados}").Result;
+            HttpResponseMessage respuesta = this.cliente.GetAsync($"{urlApi}Tickets/Filtros/{fInicial:s}/{fFinal:s}?soloFacturados={soloFacturados}").Result;
             string contenido = ServicesModels(respuesta);
             return JsonConvert.DeserializeObject<List<TicketModel>>(contenido);
         }
