@@ -435,13 +435,13 @@ namespace QuasaRo.Utilerias.Lector33
                     {
                         if (concepto.Impuestos.Retenciones != null)
                         {
-                            xml.TotalIsrRetenido += concepto.Impuestos.Retenciones.Where(c => c.Impuesto?.ToLower() == "isr").Sum(cn => cn.Importe);
-                            xml.TotalIvaRetenido += concepto.Impuestos.Retenciones.Where(c => c.Impuesto?.ToLower() == "iva").Sum(cn => cn.Importe);
+                            xml.TotalIsrRetenido += concepto.Impuestos.Retenciones.Where(c => c.Impuesto == "001").Sum(cn => cn.Importe);
+                            xml.TotalIvaRetenido += concepto.Impuestos.Retenciones.Where(c => c.Impuesto == "002").Sum(cn => cn.Importe);
                         }
                         if (concepto.Impuestos.Traslados != null)
                         {
-                            xml.TotalIvaTraslado += concepto.Impuestos.Traslados.Where(c => c.Impuesto?.ToLower() == "iva").Sum(cn => cn.Importe);
-                            xml.TotalIepsTraslado += concepto.Impuestos.Traslados.Where(c => c.Impuesto?.ToLower() == "ieps").Sum(cn => cn.Importe);
+                            xml.TotalIvaTraslado += concepto.Impuestos.Traslados.Where(c => c.Impuesto == "002").Sum(cn => cn.Importe);
+                            xml.TotalIepsTraslado += concepto.Impuestos.Traslados.Where(c => c.Impuesto == "003").Sum(cn => cn.Importe);
                         }
                     }
                 }
