@@ -1,0 +1,134 @@
+using System;
+using System.Xml;
+using QuasaRo.Complementos.Comprobante.Detallista;
+using QuasaRo.Complementos.Comprobante.RenovacionySustituciondeVehiculos;
+using Xunit;
+
+namespace Tests.Compl33b
+{
+    public class ComplementosTests
+    {
+        [Fact]
+        public void CartaPorte10PorQuaviRixQuedaSelladaYTimbrada()
+        {
+            var f = Cfdi33.Factura();
+            var cp = new QuaviRix.FachadaCartaPorte();
+            cp.CartaPorte(false, null, null, "120");
+            var origen = cp.CartaPorteUbicaciones(null, "0");
+            cp.CartaPorteUbicacionesOrigen(origen, "OR000001", Cfdi33.Rfc, "REMITENTE", null, null, null, null, null, "2021-05-01T08:00:00");
+            cp.CartaPorteUbicacionesDomicilio(origen, "AV JUAREZ", "10", null, null, null, null, null, "JAL", "MEX", "44100");
+            var destino = cp.CartaPorteUbicaciones(null, "120");
+            cp.CartaPorteUbicacionesDestino(destino, "DE000002", "XAXX010101000", "DESTINATARIO", null, null, null, null, null, "2021-05-01T18:00:00");
+            cp.CartaPorteUbicacionesDomicilio(destino, "CALLE 2", null, null, null, null, null, null, "AGU", "MEX", "20000");
+            cp.CartaPorteMercancias("500", "KGM", "0", "1", "0");
+            var m = cp.CartaPorteMercanciasMercancia("10101500", null, "GANADO", "2", "H87", null, null, null, null, null, null, "500", "0", null, null, null);
+            cp.CartaPorteMercanciasMercanciaCantidadTransporta(m, "2", "OR000001", "DE000002", null);
+            cp.CartaPorteMercanciasMercanciaCantidadTransporta(Guid.NewGuid().ToString("D"), "9", "OR000001", "DE000002", null);
+            cp.CartaPorteMercanciasAutoTransporteFederal("TPAF01", "SCT-123", "ASEGURADORA", "POL-1", "C2", "ABC1234", "2019");
+            cp.CartaPorteFiguraTransporte("01");
+            cp.CartaPorteFiguraTransporteOperador("EKU9003173C9", "LIC-9", "OPERADOR", null, null, null, null, null, null, null, null, null, null, null, null);
+            cp.AgregarComplementoCartaPorteCerrar(f.Cfd);
+
+            var xml = Cfdi33.Timbrar(f);
+
+            var n = Cfdi33.Nodo(xml, "//cfdi:Complemento/cartaporte:CartaPorte", "cartaporte", "http://www.sat.gob.mx/CartaPorte");
+            Assert.Equal("1.0", n.GetAttribute("Version"));
+            Assert.Equal("No", n.GetAttribute("TranspInternac"));
+            Assert.Equal("cartaporte:CartaPorte", n.Name);
+            Assert.Single(n.GetElementsByTagName("cartaporte:CantidadTransporta"));
+            Assert.Equal("ABC1234", ((XmlElement)n.GetElementsByTagName("cartaporte:IdentificacionVehicular")[0]).GetAttribute("PlacaVM"));
+            Assert.Contains("CartaPorte/CartaPorte.xsd", xml.DocumentElement.GetAttribute("schemaLocation", "http://www.w3.org/2001/XMLSchema-instance"));
+            Assert.Contains("|1.0|No|120", f.CadenaOriginalCfd);
+            Assert.NotNull(Cfdi33.Nodo(xml, "//tfd:TimbreFiscalDigital", null, null));
+        }
+
+        [Fact]
+        public void CartaPorte20PorQuaviRixQuedaSelladaYTimbradaEnSuEspacioDeNombres()
+        {
+            var f = Cfdi33.Factura();
+            var cp = new QuaviRix.FachadaCartaPorteV2();
+            cp.CartaPorte("No", null, null, null, "0");
+            cp.CartaPorteUbicacionConDomicilioAgregar("Origen", "OR000001", Cfdi33.Rfc, "REMITENTE", null, null, null, null, null, "2021-05-01T08:00:00", null, "0",
+                "AV JUAREZ", "10", null, null, null, null, null, "JAL", "MEX", "44100");
+            cp.CartaPorteUbicacionConDomicilioAgregar("Destino", "DE000002", "XAXX010101000", "DESTINATARIO", null, null, null, null, null, "2021-05-01T18:00:00", null, "120",
+                "CALLE 2", null, null, null, null, null, null, "AGU", "MEX", "20000");
+            cp.CartaPorteMercancia("0", "KGM", "0", 0, "0");
+            var m = cp.CartaPorteMercanciaAgregar("10101500", null, "GANADO", "2", "H87", null, null, "No", null, null, null, "500", "0", null, null, null);
+            cp.CartaPorteMercanciaCantidadTransporta(m, "2", "OR000001", "DE000002", null);
+            cp.CartaPorteMercanciaAutoTransporte("TPAF01", "SCT-123", "C2", "ABC1234", 2019, "ASEGURADORA", "POL-1", null, null, null, null, "0");
+            cp.CartaPorteFiguraTransporte("01", Cfdi33.Rfc, "LIC-9", "OPERADOR", null, null, null, null, null, null, null, null, null, null, null, null, null);
+            cp.AgregarComplementoCartaPorteCerrar(f.Cfd);
+
+            var xml = Cfdi33.Timbrar(f);
+
+            var n = Cfdi33.Nodo(xml, "//cfdi:Complemento/cartaporte20:CartaPorte", "cartaporte20", "http://www.sat.gob.mx/CartaPorte20");
+            Assert.Equal("cartaporte20:CartaPorte", n.Name);
+            Assert.Equal("2.0", n.GetAttribute("Version"));
+            foreach (XmlElement e in n.SelectNodes(".//*"))
+                Assert.Equal("http://www.sat.gob.mx/CartaPorte20", e.NamespaceURI);
+            var mercancias = (XmlElement)n.GetElementsByTagName("cartaporte20:Mercancias")[0];
+            Assert.Equal(500m, decimal.Parse(mercancias.GetAttribute("PesoBrutoTotal"), System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal("1", mercancias.GetAttribute("NumTotalMercancias"));
+            Assert.Contains("|2.0|No|", f.CadenaOriginalCfd);
+        }
+
+        // Foreign residents carry the generic foreign RFC; a Mexican residence is not written.
+        [Fact]
+        public void CartaPorte20DaElRfcGenericoExtranjeroAlResidenteExtranjero()
+        {
+            var cp = new QuasaRo.Complementos.Comprobante.CartaPorte.V2.FachadaCartaPorte20();
+            cp.CartaPorte("Sí", "Entrada", "USA", "01", 0);
+            cp.CartaPorteUbicacionAgregar("Origen", "OR000001", "AAA010101AAA", "SHIPPER", "123456789", "USA", null, null, null, new DateTime(2021, 5, 1), null, 0);
+            cp.CartaPorteUbicacionAgregar("Destino", "DE000002", Cfdi33.Rfc, "DESTINATARIO", null, "MEX", null, null, null, new DateTime(2021, 5, 2), null, 0);
+
+            cp.CompletarCartaPorte();
+
+            Assert.Equal("XEXX010101000", cp.ComplementoCartaPorte.Ubicaciones[0].RFCRemitenteDestinatario);
+            Assert.Equal(Cfdi33.Rfc, cp.ComplementoCartaPorte.Ubicaciones[1].RFCRemitenteDestinatario);
+            Assert.Null(cp.ComplementoCartaPorte.Ubicaciones[1].ResidenciaFiscal);
+        }
+
+        [Fact]
+        public void DetallistaSeDetieneEnLasCadenasOcultas()
+        {
+            var f = Cfdi33.Factura();
+            var d = new FachadaDetallista();
+            d.ComplementoDetallista01_Detallista(detallistaDocumentStatus.ORIGINAL, detallistaRequestForPaymentIdentificationEntityType.INVOICE);
+            Assert.True(d.ComplementoDetallista02_SpecialInstruction(detallistaSpecialInstructionCode.ZZZ, "ENTREGAR EN ANDEN 3"));
+
+            Assert.Throws<NotSupportedException>(() => d.ComplementoDetallista39_Cerrar33(f.Cfd));
+        }
+
+        [Fact]
+        public void RenovacionEscribeSoloElDecretoUsado()
+        {
+            var f = Cfdi33.Factura();
+            var r = new FachadaRenovacion();
+            r.P01DecretoRenovVehicular("01", "01");
+            r.P02VehiculosUsadosEnajenadoPermAlFabAgregar(30000m, "01", "MARCA", "SEDAN", 2005, "MODELO", "3VWFE21C04M000001", "SERIE1", "ABC123", "MOTOR1", "TC1", null, null, new DateTime(2020, 2, 3), null);
+            r.P03VehiculoNuvoSemEnajenadoFabAlPerm(2021, "NUEVO", "XYZ987", Cfdi33.Rfc);
+            r.Cerrar(f.Cfd);
+
+            var xml = Cfdi33.Timbrar(f);
+
+            var n = Cfdi33.Nodo(xml, "//cfdi:Complemento/renovacion:renovacionysustitucionvehiculos", "renovacion", "http://www.sat.gob.mx/renovacionysustitucionvehiculos");
+            Assert.Single(n.ChildNodes);
+            Assert.Equal("renovacion:DecretoRenovVehicular", n.FirstChild.Name);
+            Assert.Equal("2020-02-03", ((XmlElement)n.FirstChild.FirstChild).GetAttribute("FechaRegulVeh"));
+            Assert.Contains("|3VWFE21C04M000001|", f.CadenaOriginalCfd);
+        }
+
+        [Fact]
+        public void PficPorQuaviRixQuedaSelladoYTimbrado()
+        {
+            var f = Cfdi33.Factura();
+            new QuaviRix.Complementos.Pfic.FachadaPfic().AgregarComplemento("1", "PLC1234", "PEGJ800101AB1", f.Cfd);
+
+            var xml = Cfdi33.Timbrar(f);
+
+            var n = Cfdi33.Nodo(xml, "//cfdi:Complemento/pfic:PFintegranteCoordinado", "pfic", "http://www.sat.gob.mx/pfic");
+            Assert.Equal("PLC1234", n.GetAttribute("Placa"));
+            Assert.Contains("|PEGJ800101AB1|", f.CadenaOriginalCfd);
+        }
+    }
+}
