@@ -1,13 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
 using MeltaRio.Models.Cfdi;
-using FenlaTix.Services.Cfdi;
 using System.Reflection;
 using FenlaTix;
-using FenlaTix.Services.Certificates.Models;
 using FenlaTix.Complementos.Comprobante.ComercioExterior11;
 using FenlaTix.Models.Cfdi;
-using FenlaTix.Complementos.Comprobante.ComercioExterior11.V11.Models.Enums;
 using FenlaTix.CfdV40;
 
 namespace MeltaRio
@@ -97,7 +94,7 @@ namespace MeltaRio
         [ComVisible(true)]
         public void Cerrar(Comprobante cfd)
         {
-            _fachada.Cerrar33(cfd);
+            _fachada.Cerrar(cfd);
         }
     }
 }

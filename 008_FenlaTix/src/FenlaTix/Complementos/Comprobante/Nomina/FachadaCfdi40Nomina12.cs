@@ -72,7 +72,7 @@ namespace FenlaTix.Complementos.Comprobante.Nomina
                     nomina.Deducciones.Deduccion = new List<NominaDeduccionesDeduccion>();
                 }
                 
-                var otrasDeducciones = nomina.Deducciones.Deduccion.Where(x => x.TipoDeduccion == "004").ToList();
+                var otrasDeducciones = nomina.Deducciones.Deduccion.Where(x => x.TipoDeduccion != "002").ToList();
                 if (otrasDeducciones.Count <= 0)
                 {
                     nomina.Deducciones.TotalOtrasDeduccionesSpecified = false;
@@ -108,7 +108,7 @@ namespace FenlaTix.Complementos.Comprobante.Nomina
             {
                 if (nomina.Percepciones == null) continue;
                 
-                var gravado = nomina.Percepciones.Percepcion.Where(x => x.ImporteGravado > 0).ToList();
+                var gravado = nomina.Percepciones.Percepcion.Where(x => x.TipoPercepcion != "022" && x.TipoPercepcion != "023" && x.TipoPercepcion != "025" && x.TipoPercepcion != "039" && x.TipoPercepcion != "044").ToList();
                 if (gravado.Count > 0)
                 {
                     nomina.Percepciones.TotalSueldos = CGlobal.GetSafeDecimal(decimal.Round(gravado.Sum(x => x.ImporteGravado) + gravado.Sum(x => x.ImporteExento), 2), 2, false);
@@ -180,11 +180,9 @@ namespace FenlaTix.Complementos.Comprobante.Nomina
                 _nominaList.ForEach(x => { x.OtrosPagos = null; });
                 _nominaList.ForEach(x => { x.TotalOtrosPagosSpecified = false; });
             }
-            else
-            {
-                Cfd.SubTotal = CGlobal.GetSafeDecimal(decimal.Round(_nominaList.Sum(x => x.TotalPercepciones) + _nominaList.Sum(x => x.TotalOtrosPagos), 2), 2, false);
-                Cfd.Total = decimal.Round(_nominaList.Sum(x => x.TotalPercepciones) + _nominaList.Sum(x => x.TotalOtrosPagos) - _nominaList.Sum(x => x.TotalDeducciones), 2);
-            }
+
+            Cfd.SubTotal = CGlobal.GetSafeDecimal(decimal.Round(_nominaList.Sum(x => x.TotalPercepciones) + _nominaList.Sum(x => x.TotalOtrosPagos), 2), 2, false);
+            Cfd.Total = decimal.Round(_nominaList.Sum(x => x.TotalPercepciones) + _nominaList.Sum(x => x.TotalOtrosPagos) - _nominaList.Sum(x => x.TotalDeducciones), 2);
 
             if (_nominaList.All(x => x.TotalOtrosPagos <= 0))
             {
