@@ -25,6 +25,7 @@ namespace Tests.Compl33b
 
             var n = Cfdi33.AddendaSobreTimbrado(timbrado.Value, destino);
             Assert.Equal("http://www.amazon.com.mx/AmazonAddenda", n.NamespaceURI);
+            Assert.Equal("http://www.w3.org/2001/XMLSchema-instance", n.GetNamespaceOfPrefix("xsi"));
             Assert.Equal("PEDIDO 42", n.FirstChild.InnerText);
             Assert.Equal("P-77", ((XmlElement)n.ChildNodes[1]).GetAttribute("valorDelAtributo"));
         }

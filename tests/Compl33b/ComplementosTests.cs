@@ -55,6 +55,7 @@ namespace Tests.Compl33b
             cp.CartaPorteMercancia("0", "KGM", "0", 0, "0");
             var m = cp.CartaPorteMercanciaAgregar("10101500", null, "GANADO", "2", "H87", null, null, "No", null, null, null, "500", "0", null, null, null);
             cp.CartaPorteMercanciaCantidadTransporta(m, "2", "OR000001", "DE000002", null);
+            cp.CartaPorteMercanciaCantidadTransporta("no-existe", "9", "OR000001", "DE000002", null);
             cp.CartaPorteMercanciaAutoTransporte("TPAF01", "SCT-123", "C2", "ABC1234", 2019, "ASEGURADORA", "POL-1", null, null, null, null, "0");
             cp.CartaPorteFiguraTransporte("01", Cfdi33.Rfc, "LIC-9", "OPERADOR", null, null, null, null, null, null, null, null, null, null, null, null, null);
             cp.AgregarComplementoCartaPorteCerrar(f.Cfd);
@@ -69,6 +70,7 @@ namespace Tests.Compl33b
             var mercancias = (XmlElement)n.GetElementsByTagName("cartaporte20:Mercancias")[0];
             Assert.Equal(500m, decimal.Parse(mercancias.GetAttribute("PesoBrutoTotal"), System.Globalization.CultureInfo.InvariantCulture));
             Assert.Equal("1", mercancias.GetAttribute("NumTotalMercancias"));
+            Assert.Single(n.GetElementsByTagName("cartaporte20:CantidadTransporta"));
             Assert.Contains("|2.0|No|", f.CadenaOriginalCfd);
         }
 
@@ -93,6 +95,7 @@ namespace Tests.Compl33b
         {
             var f = Cfdi33.Factura();
             var d = new FachadaDetallista();
+            Assert.False(d.ComplementoDetallista02_SpecialInstruction(detallistaSpecialInstructionCode.ZZZ, "ANTES DEL DOCUMENTO"));
             d.ComplementoDetallista01_Detallista(detallistaDocumentStatus.ORIGINAL, detallistaRequestForPaymentIdentificationEntityType.INVOICE);
             Assert.True(d.ComplementoDetallista02_SpecialInstruction(detallistaSpecialInstructionCode.ZZZ, "ENTREGAR EN ANDEN 3"));
 
