@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using QuasaRo;
-using QuasaRo.Reportes;
 using QuasaRo.WebServices;
 using QuaviRix.CancelacionRespuestas;
 

@@ -18,7 +18,7 @@ namespace QuasaRo.WebServices.Sat
             set;
         }
 
-        public Utilerias.Cfd.Estatus EstatusCodeNum
+        public QuasaRo.Utilerias.Cfd.Estatus EstatusCodeNum
         {
             get;
             set;
