@@ -44,6 +44,14 @@ namespace QuasaRo
             return r != null && r.Length > longitudMaxima ? r.Substring(0, longitudMaxima) : r;
         }
 
+        /// <summary>
+        /// Importe con dos decimales.
+        /// </summary>
+        public static decimal GetSafeDecimal(decimal valor)
+        {
+            return GetSafeDecimal(valor, 2);
+        }
+
         public static decimal GetSafeDecimal(decimal valor, int decimales)
         {
             return GetSafeDecimal(valor, decimales, true);
