@@ -40,6 +40,8 @@ namespace FenlaTix.Utilerias.Lector
 
         private CfdV40.TimbreFiscalDigital _cfdi40Complemento;
 
+        private Complementos.Comprobante.Pagos20.Pagos _cfdi40ComplementoPago;
+
         private Pagos _cfdi33ComplementoPago;
         private List<FenlaTix.Complementos.Comprobante.Pagos10.Pagos> _cfdi33ComplementosPagos;
 
@@ -194,11 +196,7 @@ namespace FenlaTix.Utilerias.Lector
                 documento.QrImagen = qrCode.QrImage;
             }
 
-            if (_cfdi33ComplementoPago != null)
-            {
-                documento.ComplementoPago = _cfdi33ComplementoPago;
-                documento.ComplementosPagos = _cfdi33ComplementosPagos;
-            }
+            documento.ComplementoPago20 = _cfdi40ComplementoPago;
 
             if (_cfdi33ComplementoNomina != null)
             {
@@ -376,18 +374,18 @@ namespace FenlaTix.Utilerias.Lector
                 {
 
                     documento.TotalIsrRetenido =
-                        _cfdi32.Impuestos.Retenciones.Where(x => string.Equals(x.impuesto, "001")).Sum(x => x.importe);
+                        _cfdi32.Impuestos.Retenciones.Where(x => string.Equals(x.impuesto, "ISR")).Sum(x => x.importe);
                     documento.TotalIvaRetenido =
-                        _cfdi32.Impuestos.Retenciones.Where(x => string.Equals(x.impuesto, "002")).Sum(x => x.importe);
+                        _cfdi32.Impuestos.Retenciones.Where(x => string.Equals(x.impuesto, "IVA")).Sum(x => x.importe);
                 }
 
                 //Traslados
                 if (_cfdi32.Impuestos.Traslados != null)
                 {
                     documento.TotalIvaTraslado =
-                        _cfdi32.Impuestos.Traslados.Where(x => string.Equals(x.impuesto, "002")).Sum(x => x.importe);
+                        _cfdi32.Impuestos.Traslados.Where(x => string.Equals(x.impuesto, "IVA")).Sum(x => x.importe);
                     documento.TotalIepsTraslado =
-                        _cfdi32.Impuestos.Traslados.Where(x => string.Equals(x.impuesto, "003")).Sum(x => x.importe);
+                        _cfdi32.Impuestos.Traslados.Where(x => string.Equals(x.impuesto, "IEPS")).Sum(x => x.importe);
                 }
             }
 
@@ -787,6 +785,8 @@ namespace FenlaTix.Utilerias.Lector
             set => _complementosPagos = value;
         }
 
+        public Complementos.Comprobante.Pagos20.Pagos ComplementoPago20 { get; set; }
+
         /// <summary>
         /// Gets or sets the complemento nomina.
         /// </summary>
@@ -865,11 +865,11 @@ namespace FenlaTix.Utilerias.Lector
                         where string.Equals(attrib.LocalName, attVersion, StringComparison.InvariantCultureIgnoreCase)
                         select attrib).SingleOrDefault()?.Value;
                     if (string.Equals(version, Cfdv32.Comprobante.Version32))
-                        return LeerXml32(xmlFile);
+                        return new LectorCfdi().LeerXml32(xmlFile);
                     if (string.Equals(version, Cfdv33.Comprobante.Version33))
-                        return LeerXml33(xmlFile);
+                        return new LectorCfdi().LeerXml33(xmlFile);
                     if (string.Equals(version, CfdV40.Comprobante.Version40))
-                        return LeerXml40(xmlFile);
+                        return new LectorCfdi().LeerXml40(xmlFile);
                 }
 
                 throw new Exception("No se reconoce el CFDI, verifique la versión de CFDI y proporcione nuevamente el archivo para exportar.");
@@ -896,12 +896,9 @@ namespace FenlaTix.Utilerias.Lector
                     continue;
                 }
 
-                if (string.Equals(localElement1.Name, "pago10:Pagos", StringComparison.InvariantCultureIgnoreCase))
+                if (string.Equals(localElement1.Name, "pago20:Pagos", StringComparison.InvariantCultureIgnoreCase))
                 {
-                    _cfdi33ComplementoPago = Pagos.Deserialize(localElement1.OuterXml);
-                    if (_cfdi33ComplementosPagos == null)
-                        _cfdi33ComplementosPagos = new List<Pagos>();
-                    _cfdi33ComplementosPagos.Add(_cfdi33ComplementoPago);
+                    _cfdi40ComplementoPago = Complementos.Comprobante.Pagos20.Pagos.Deserialize(localElement1.OuterXml);
                     continue;
                 }
 
