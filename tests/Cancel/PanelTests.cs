@@ -1,0 +1,49 @@
+using System;
+using Xunit;
+
+namespace Tests.Cancel
+{
+    // The distributor panel (HTTP/XML and SOAP) and the PAC account utilities that 007 offers, against the stand-in.
+    public class PanelTests
+    {
+        private static string NuevoRfc()
+        {
+            return "CLI" + new Random().Next(100000, 999999) + "AB1";
+        }
+
+        [Fact]
+        public void ClienteNuevoTimbresAgregadosYRestantes()
+        {
+            var u = StandInCancel.Url;
+            var p = new QuasaRo.Panel.FachadaPanel();
+            string apiKey = p.GetApiKey(StandInCancel.Rfc, "distribuidor", StandInCancel.Clave), rfc = NuevoRfc();
+            p.AltaCliente(StandInCancel.Rfc, apiKey, rfc, "CLIENTE SA DE CV", null, 10); // no e-mail: its null comes back in the answer
+            p.AgregarTimbres(StandInCancel.Rfc, apiKey, rfc, 5);
+            Assert.Equal("15", p.ConsultaTimbresRestantes(StandInCancel.Rfc, apiKey, rfc));
+        }
+
+        [Fact]
+        public void ContrasenaIncorrectaSeRechaza()
+        {
+            var u = StandInCancel.Url;
+            var e = Assert.ThrowsAny<Exception>(() => new QuasaRo.Panel.FachadaPanel().GetApiKey(StandInCancel.Rfc, "distribuidor", "otra"));
+            Assert.Contains("incorrectos", e.Message);
+        }
+
+        // Stamps added through the SOAP panel show in the plan that QuaviRix's utilities read.
+        [Fact]
+        public void TimbresPorSoapSeVenEnLasUtileriasDe007()
+        {
+            var u = StandInCancel.Url;
+            var p = new QuasaRo.Panel.FachadaPanel();
+            string apiKey = p.GetApiKey(StandInCancel.Rfc, "distribuidor", StandInCancel.Clave), rfc = NuevoRfc();
+            p.AltaCliente(StandInCancel.Rfc, apiKey, rfc, "CLIENTE SA DE CV", "cliente@example.com", 1);
+
+            Assert.Equal("True, ", QuasaRo.WebServices.PanelControl.FachadaPanel.PanelAgregarTimbres(StandInCancel.Rfc, StandInCancel.Clave, rfc, 3));
+            dynamic w = StandInCancel.Crear("QuaviRix.WebServices.Utilerias.FachadaUtileriasWs");
+            Assert.True(w.ExisteRfc(rfc));
+            Assert.Equal("2|4", w.GetIdPlanTimbresRestantes(rfc));
+            Assert.StartsWith("False, ", QuasaRo.WebServices.PanelControl.FachadaPanel.PanelAgregarTimbres(StandInCancel.Rfc, "otra", rfc, 3));
+        }
+    }
+}
