@@ -57,6 +57,26 @@ namespace Tests.Pdf
         }
 
         [Fact]
+        public void FachadaRpt_ReporteLibreDeUnaPlantilla_ConParametrosEImagen()
+        {
+            string dir = Path.GetTempPath();
+            File.WriteAllText(Path.Combine(dir, "etiqueta.trdx"), "<Report Name=\"Etiqueta de envío\" />");
+            File.WriteAllBytes(Path.Combine(dir, "logo.png"), new byte[] { 0x89, 0x50, 0x4E, 0x47 });
+            string pdf = Path.Combine(dir, "etiqueta.pdf");
+
+            dynamic rpt = FachadaRpt();
+            rpt.P01IniciarDisenador(Path.Combine(dir, "etiqueta.trdx"), "");
+            rpt.AddParameterS("Destinatario", "PUBLICO EN GENERAL");
+            rpt.AddImage("Logo", Path.Combine(dir, "logo.png"));
+            rpt.SavePdf(pdf);
+
+            string texto = Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(pdf));
+            Assert.Contains("(Etiqueta de envío - Reporte)", texto);
+            Assert.Contains("Destinatario: PUBLICO EN GENERAL", texto);
+            Assert.Contains("Logo: imagen de 4 bytes", texto);
+        }
+
+        [Fact]
         public void FachadaRpt_ArchivoQueNoEsCfdi_SeRechazaSinPdf()
         {
             string xml = Path.Combine(Path.GetTempPath(), "no_es_cfdi.xml");
