@@ -43,6 +43,17 @@ namespace Tests.Cancel
             Assert.Contains("contraseña", r.MensajeError);
         }
 
+        // The "llave de uso" (PFX) overload: the key taken out of the PFX goes with the PFX's password.
+        [Fact]
+        public void CancelaConLaLlaveDeUsoPfx()
+        {
+            string uuid = StandInCancel.Timbrar33("XAXX010101000");
+            byte[] pfx = new QuasaRo.Utilerias.SelloDigital.SelloDigital().GenerarLlaveUso(File.ReadAllBytes(Cer), File.ReadAllBytes(Key), StandInCancel.Clave, null);
+            var r = new QuasaRo.FachadaCancelacionCfdi33().CancelarCfdi33("XAXX010101000", "1060.00", uuid, "02", null, pfx, StandInCancel.Clave, true);
+            Assert.True(r.OperacionExitosa, r.MensajeError);
+            Assert.Equal("201", r.Folios[0].Codigo);
+        }
+
         // A CFDI to the test RFC itself needs its acceptance: pending until the receiver accepts; a CFDI that
         // another one relates to is not cancelable, and both show as related.
         [Fact]
