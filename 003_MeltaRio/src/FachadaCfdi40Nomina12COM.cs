@@ -1,15 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
 using MeltaRio.Models.Cfdi;
-using FenlaTix.Services.Cfdi;
 using System.Reflection;
 using FenlaTix;
-using FenlaTix.Services.Certificates.Models;
 using FenlaTix.Complementos.Comprobante.Nomina;
-using FenlaTix.Complementos.Comprobante.Nomina.V12.Models.Enums;
 using FenlaTix.Models.Cfdi;
-using FenlaTix.Complementos.Comprobante.Nomina.V12;
-using FenlaTix.CfdV40.Models.Complementos.Nomina;
 
 namespace MeltaRio
 {
