@@ -7,6 +7,111 @@ using System.Xml.Serialization;
 [DebuggerStepThroughAttribute()]
 [SerializableAttribute()]
 [XmlType(Namespace="http://schemas.datacontract.org/2004/07/Cfdis.Soap")]
+public class RespuestaDocumentosRelacionadosCancelacionResponseFolioSoap
+{
+    private string rfcEmisorField;
+    private string rfcReceptorField;
+    private string uuidField;
+
+    [XmlElementAttribute(IsNullable=true)]
+    public string RfcEmisor
+    {
+        get => rfcEmisorField;
+        set => rfcEmisorField = value;
+    }
+
+    [XmlElementAttribute(IsNullable=true)]
+    public string RfcReceptor
+    {
+        get => rfcReceptorField;
+        set => rfcReceptorField = value;
+    }
+
+    [XmlElementAttribute(IsNullable=true)]
+    public string Uuid
+    {
+        get => uuidField;
+        set => uuidField = value;
+    }
+}
+
+[GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+[DebuggerStepThroughAttribute()]
+[SerializableAttribute()]
+[XmlType(Namespace="http://schemas.datacontract.org/2004/07/Cfdis.Soap")]
+public class RespuestaDocumentosRelacionadosCancelacionResponseSoap
+{
+    private RespuestaDocumentosRelacionadosCancelacionResponseFolioSoap[] hijosField;
+    private RespuestaDocumentosRelacionadosCancelacionResponseFolioSoap[] padresField;
+
+    private string resultadoField;
+
+    [XmlArrayAttribute(IsNullable=true)]
+    public RespuestaDocumentosRelacionadosCancelacionResponseFolioSoap[] Hijos
+    {
+        get => hijosField;
+        set => hijosField = value;
+    }
+
+    [XmlArrayAttribute(IsNullable=true)]
+    public RespuestaDocumentosRelacionadosCancelacionResponseFolioSoap[] Padres
+    {
+        get => padresField;
+        set => padresField = value;
+    }
+
+    [XmlElementAttribute(IsNullable=true)]
+    public string Resultado
+    {
+        get => resultadoField;
+        set => resultadoField = value;
+    }
+}
+
+[GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+[DebuggerStepThroughAttribute()]
+[SerializableAttribute()]
+[XmlType(Namespace="http://schemas.datacontract.org/2004/07/Cfdis.Soap")]
+public class RespuestaEstatusCancelacionResponseSoap
+{
+    private string codigoEstatusField;
+    private string esCancelableField;
+    private string estadoField;
+    private string estatusCancelacionField;
+
+    [XmlElementAttribute(IsNullable=true)]
+    public string CodigoEstatus
+    {
+        get => codigoEstatusField;
+        set => codigoEstatusField = value;
+    }
+
+    [XmlElementAttribute(IsNullable=true)]
+    public string EsCancelable
+    {
+        get => esCancelableField;
+        set => esCancelableField = value;
+    }
+
+    [XmlElementAttribute(IsNullable=true)]
+    public string Estado
+    {
+        get => estadoField;
+        set => estadoField = value;
+    }
+
+    [XmlElementAttribute(IsNullable=true)]
+    public string EstatusCancelacion
+    {
+        get => estatusCancelacionField;
+        set => estatusCancelacionField = value;
+    }
+}
+
+[GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+[DebuggerStepThroughAttribute()]
+[SerializableAttribute()]
+[XmlType(Namespace="http://schemas.datacontract.org/2004/07/Cfdis.Soap")]
 public class ResultadoPeticionesPendientesCancelacionResponseSoap
 {
     private string codigoField;
