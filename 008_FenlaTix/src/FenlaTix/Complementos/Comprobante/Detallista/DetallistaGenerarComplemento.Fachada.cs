@@ -1181,7 +1181,7 @@ namespace FenlaTix.Complementos.Comprobante.Detallista
 
             if (this.mComplementoIdentificacionOrdenReferencia != null)
             {
-                if (this.mComplemento.orderIdentification?.referenceIdentification == null)
+                if (this.mComplemento.orderIdentification == null)
                 {
                     this.mComplemento.orderIdentification = new detallistaOrderIdentification();
                 }
@@ -1196,7 +1196,7 @@ namespace FenlaTix.Complementos.Comprobante.Detallista
 
             if (this.mComplementoNotasDeEntrega_referencias != null)
             {
-                if (this.mComplemento.DeliveryNote?.referenceIdentification == null)
+                if (this.mComplemento.DeliveryNote == null)
                 {
                     this.mComplemento.DeliveryNote = new detallistaDeliveryNote();
                 }
@@ -1206,7 +1206,7 @@ namespace FenlaTix.Complementos.Comprobante.Detallista
 
             if (this.mComplementoEnvioA_valores != null)
             {
-                if (this.mComplemento.shipTo?.nameAndAddress == null)
+                if (this.mComplemento.shipTo == null)
                 {
                     this.mComplemento.shipTo = new detallistaShipTo();
                 }

@@ -232,10 +232,6 @@ namespace FenlaTix.Complementos.Comprobante.CartaPorte.V2 {
         public decimal PesoBrutoTotal { get; set; }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PesoBrutoTotalSpecified { get; set; }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string UnidadPeso { get; set; }
 
