@@ -275,7 +275,7 @@ public class FachadaCfdv33 : IFachadaCfdv33
     [ComVisible(true)]
     public RespuestaTFD P09TimbrarDocumentoXml(string rutaXml, bool esPrueba, bool validacionPrevia, string key, string referencia)
     {
-        QuasaRo.WebServices.TimbradoCfdi.v33.RespuestaTFD respuesta = _fachada.P09TimbrarDocumento(rutaXml, esPrueba, validacionPrevia, key);
+        QuasaRo.WebServices.TimbradoCfdi.v33.RespuestaTFD respuesta = _fachada.P09TimbrarDocumento(rutaXml, esPrueba, validacionPrevia, key, referencia);
         _respuestaTfd = new RespuestaTFD
         {
             CodigoRespuesta = respuesta.CodigoRespuesta,
