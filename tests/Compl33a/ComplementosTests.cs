@@ -37,12 +37,13 @@ namespace Tests.Compl33a
         }
 
         [Fact]
-        public void AcreditamientoIepsEIeduEnSusConceptos()
+        public void AcreditamientoIepsIeduYVentaDeVehiculosEnSusConceptos()
         {
             var f = Cfdi33.Factura();
             f.P05ConceptosAgregarAcreditamientoIeps("15101514", null, "10", "LTR", null, "Diesel", "10.00", "100.00", null, "0.300000");
             f.P05ConceptosIeduAgregar("86121700", null, "1", "E48", null, "Colegiatura", "50.00", "50.00", null,
                 "ALUMNO", "XEXX010101HNEXXXA4", "Bachillerato o su equivalente", "ES-123", null);
+            f.P05ConceptosVentaVehiculosAgregar("25101503", null, "1", "H87", null, "Auto", "200.00", "200.00", null, "1234567", "3VWFE21C04M000001");
             f.P07Totalizar();
 
             var xml = Cfdi33.Timbrar(f);
@@ -51,6 +52,9 @@ namespace Tests.Compl33a
             var iedu = Cfdi33.Nodo(xml, "//cfdi:ComplementoConcepto/iedu:instEducativas", "iedu", "http://www.sat.gob.mx/iedu");
             Assert.Equal("Bachillerato o su equivalente", iedu.GetAttribute("nivelEducativo"));
             Assert.Contains("|1.0|ALUMNO|XEXX010101HNEXXXA4|Bachillerato o su equivalente|ES-123", f.CadenaOriginalCfd);
+            var vv = Cfdi33.Nodo(xml, "//cfdi:ComplementoConcepto/ventavehiculos:VentaVehiculos", "ventavehiculos", "http://www.sat.gob.mx/ventavehiculos");
+            Assert.Equal("1234567", vv.GetAttribute("ClaveVehicular"));
+            Assert.Contains("|1.1|1234567|3VWFE21C04M000001", f.CadenaOriginalCfd);
             var xsi = xml.DocumentElement.GetAttribute("schemaLocation", "http://www.w3.org/2001/XMLSchema-instance");
             Assert.Contains("http://www.sat.gob.mx/acreditamiento http://www.sat.gob.mx/sitio_internet/cfd/acreditamiento/acreditamientoIEPSv10.xsd", xsi);
             Assert.Contains("http://www.sat.gob.mx/iedu http://www.sat.gob.mx/sitio_internet/cfd/iedu/iedu.xsd", xsi);
