@@ -296,10 +296,26 @@ namespace Tests.Compl40
             "<tfd:TimbreFiscalDigital Version=\"1.1\" UUID=\"5E2D6AFF-2DD7-43D1-83D3-14C1ACA396D9\" FechaTimbrado=\"2021-06-15T10:05:00\" RfcProvCertif=\"SAT970701NN3\" SelloCFD=\"QUJDREVGR0hJSktMTU5PUA==\" NoCertificadoSAT=\"00001000000505211329\" SelloSAT=\"U0VMTE9TQVQ=\"/>" +
             "</cfdi:Complemento></cfdi:Comprobante>";
 
+        // A stamped CFDI 3.2: its taxes are named, not keyed.
+        private const string Factura32 =
+            "<cfdi:Comprobante xmlns:cfdi=\"http://www.sat.gob.mx/cfd/3\" xmlns:tfd=\"http://www.sat.gob.mx/TimbreFiscalDigital\" version=\"3.2\" serie=\"A\" folio=\"1\" " +
+            "fecha=\"2016-06-15T10:00:00\" sello=\"QUJDREVGR0hJSktMTU5PUA==\" formaDePago=\"Pago en una sola exhibicion\" subTotal=\"100.00\" total=\"116.00\" " +
+            "tipoDeComprobante=\"ingreso\" metodoDePago=\"01\" LugarExpedicion=\"Mexico\" Moneda=\"MXN\">" +
+            "<cfdi:Emisor rfc=\"EKU9003173C9\" nombre=\"ESCUELA KEMPER URGATE\"><cfdi:RegimenFiscal Regimen=\"General de Ley\"/></cfdi:Emisor><cfdi:Receptor rfc=\"XAXX010101000\"/>" +
+            "<cfdi:Conceptos><cfdi:Concepto cantidad=\"1\" unidad=\"pieza\" descripcion=\"Producto\" valorUnitario=\"100.00\" importe=\"100.00\"/></cfdi:Conceptos>" +
+            "<cfdi:Impuestos totalImpuestosTrasladados=\"16.00\"><cfdi:Traslados><cfdi:Traslado impuesto=\"IVA\" tasa=\"16.00\" importe=\"16.00\"/></cfdi:Traslados></cfdi:Impuestos>" +
+            "<cfdi:Complemento><tfd:TimbreFiscalDigital version=\"1.0\" UUID=\"9B1C3D2E-4F5A-4B6C-8D7E-1F2A3B4C5D6E\" FechaTimbrado=\"2016-06-15T10:05:00\" " +
+            "selloCFD=\"QUJDREVGR0hJSktMTU5PUA==\" noCertificadoSAT=\"00001000000505211329\" selloSAT=\"U0VMTE9TQVQ=\"/></cfdi:Complemento></cfdi:Comprobante>";
+
         [Fact]
-        public void LectorLee33Y40ConSusComplementosSinArrastrarLosDelAnterior()
+        public void LectorLee32Y33Y40ConSusComplementosSinArrastrarLosDelAnterior()
         {
             var lector = new LectorCfdi();
+            var f = lector.LeerXml(Encoding.UTF8.GetBytes(Factura32));
+            Assert.Equal(16m, f.TotalIvaTraslado);
+            Assert.Equal("General de Ley", f.RegimenFiscal);
+            Assert.StartsWith("||1.0|9B1C3D2E-4F5A-4B6C-8D7E-1F2A3B4C5D6E|2016-06-15T10:05:00|", f.TfdCadenaOriginal);
+
             var n = lector.LeerXml(Encoding.UTF8.GetBytes(Nomina33));
             Assert.Equal("3.3", n.Version);
             Assert.Equal("N", n.TipoComprobante);

@@ -15,10 +15,10 @@ namespace FenlaTix.Cfdv32 {
 
         private static XmlSerializer serializer;
 
-        [XmlElement(Order=0)] public ComprobanteEmisor Emisor { get; set; }
-        [XmlElement(Order=1)] public ComprobanteReceptor Receptor { get; set; }
-        [XmlElement(Order=2)] public ComprobanteImpuestos Impuestos { get; set; }
-        [XmlElement(Order=3)] public ComprobanteComplemento Complemento { get; set; }
+        [XmlElement()] public ComprobanteEmisor Emisor { get; set; }
+        [XmlElement()] public ComprobanteReceptor Receptor { get; set; }
+        [XmlElement()] public ComprobanteImpuestos Impuestos { get; set; }
+        [XmlElement()] public ComprobanteComplemento Complemento { get; set; }
         [XmlAttribute()] public string version { get; set; }
         [XmlAttribute()] public string serie { get; set; }
         [XmlAttribute()] public string folio { get; set; }
@@ -95,8 +95,8 @@ namespace FenlaTix.Cfdv32 {
     [Serializable()]
     [XmlType(AnonymousType=true, Namespace="http://www.sat.gob.mx/cfd/3")]
     public partial class ComprobanteImpuestos {
-        [XmlArray(Order=0)] [XmlArrayItem("Retencion", IsNullable=false)] public ComprobanteImpuestosRetencion[] Retenciones { get; set; }
-        [XmlArray(Order=1)] [XmlArrayItem("Traslado", IsNullable=false)] public ComprobanteImpuestosTraslado[] Traslados { get; set; }
+        [XmlArray()] [XmlArrayItem("Retencion", IsNullable=false)] public ComprobanteImpuestosRetencion[] Retenciones { get; set; }
+        [XmlArray()] [XmlArrayItem("Traslado", IsNullable=false)] public ComprobanteImpuestosTraslado[] Traslados { get; set; }
         [XmlAttribute()] public decimal totalImpuestosRetenidos { get; set; }
         [XmlAttribute()] public decimal totalImpuestosTrasladados { get; set; }
     }

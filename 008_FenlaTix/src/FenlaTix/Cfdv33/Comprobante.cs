@@ -15,11 +15,11 @@ namespace FenlaTix.Cfdv33 {
 
         private static XmlSerializer serializer;
 
-        [XmlElement(Order=0)] public ComprobanteEmisor Emisor { get; set; }
-        [XmlElement(Order=1)] public ComprobanteReceptor Receptor { get; set; }
-        [XmlArray(Order=2)] [XmlArrayItem("Concepto", IsNullable=false)] public List<ComprobanteConcepto> Conceptos { get; set; }
-        [XmlElement(Order=3)] public ComprobanteImpuestos Impuestos { get; set; }
-        [XmlElement("Complemento", Order=4)] public List<ComprobanteComplemento> Complemento { get; set; }
+        [XmlElement()] public ComprobanteEmisor Emisor { get; set; }
+        [XmlElement()] public ComprobanteReceptor Receptor { get; set; }
+        [XmlArray()] [XmlArrayItem("Concepto", IsNullable=false)] public List<ComprobanteConcepto> Conceptos { get; set; }
+        [XmlElement()] public ComprobanteImpuestos Impuestos { get; set; }
+        [XmlElement("Complemento")] public List<ComprobanteComplemento> Complemento { get; set; }
         [XmlAttribute()] public string Version { get; set; }
         [XmlAttribute()] public string Serie { get; set; }
         [XmlAttribute()] public string Folio { get; set; }
@@ -89,8 +89,8 @@ namespace FenlaTix.Cfdv33 {
     [Serializable()]
     [XmlType(AnonymousType=true, Namespace="http://www.sat.gob.mx/cfd/3")]
     public partial class ComprobanteConceptoImpuestos {
-        [XmlArray(Order=0)] [XmlArrayItem("Traslado", IsNullable=false)] public List<ComprobanteConceptoImpuestosTraslado> Traslados { get; set; }
-        [XmlArray(Order=1)] [XmlArrayItem("Retencion", IsNullable=false)] public List<ComprobanteConceptoImpuestosRetencion> Retenciones { get; set; }
+        [XmlArray()] [XmlArrayItem("Traslado", IsNullable=false)] public List<ComprobanteConceptoImpuestosTraslado> Traslados { get; set; }
+        [XmlArray()] [XmlArrayItem("Retencion", IsNullable=false)] public List<ComprobanteConceptoImpuestosRetencion> Retenciones { get; set; }
     }
 
     /// <remarks/>
