@@ -319,7 +319,7 @@ namespace Tests.Compl40
             var n = lector.LeerXml(Encoding.UTF8.GetBytes(Nomina33));
             Assert.Equal("3.3", n.Version);
             Assert.Equal("N", n.TipoComprobante);
-            Assert.Equal(5000m, n.ComplementoNomina.TotalPercepciones);
+            Assert.Equal(5000m, n.ComplementoNomina.Percepciones.TotalSueldos);
             Assert.Equal("5E2D6AFF-2DD7-43D1-83D3-14C1ACA396D9", n.Uuid);
             Assert.StartsWith("||1.1|5E2D6AFF-2DD7-43D1-83D3-14C1ACA396D9|2021-06-15T10:05:00|SAT970701NN3|", n.TfdCadenaOriginal);
 
