@@ -222,14 +222,14 @@ namespace StandIn
             foreach (var c in lista)
             {
                 string datos = c.Uuid.ToString(), cancelacion = c.FechaCancelacion?.ToString("yyyy-MM-ddTHH:mm:ss") ?? "";
+                var estatus = CancelacionSat.Estatus(c.RfcEmisor, c.RfcReceptor, c.Total.ToString(CultureInfo.InvariantCulture), datos);
                 tabla.Append("<tr><td><span id=\"BtnDescarga\" onclick=\"return AccionCfdi('RecuperaCfdi.aspx?Datos=" + datos + "','Recuperacion');\"></span>")
                     .Append("<span id=\"BtnRI\" onclick=\"recuperaRepresentacionImpresa('RepresentacionImpresa.aspx?Datos=" + datos + "');\"></span>")
                     .Append(c.FechaCancelacion == null ? "" : "<span id=\"BtnRecuperaAcuse\" onclick=\"AccionCfdi('AcuseCancelacion.aspx?Datos=" + datos + "','Acuse');\"></span>")
                     .Append("</td>");
                 foreach (var v in new[] { c.Uuid.ToString().ToUpper(), c.RfcEmisor, c.NombreEmisor, c.RfcReceptor, c.NombreReceptor, c.Fecha.ToString("yyyy-MM-ddTHH:mm:ss"),
                     c.FechaTimbrado.ToString("yyyy-MM-ddTHH:mm:ss"), c.RfcPac, c.Total.ToString("$#,##0.00", CultureInfo.InvariantCulture), c.Efecto,
-                    c.FechaCancelacion == null ? "Cancelable sin aceptación" : "Cancelado", cancelacion, c.FechaCancelacion == null ? "Vigente" : "Cancelado",
-                    c.FechaCancelacion == null ? "" : "Cancelado sin aceptación", cancelacion })
+                    estatus[2], cancelacion, estatus[1], estatus[3], cancelacion })
                     tabla.Append("<td><span>").Append(HttpUtility.HtmlEncode(v)).Append("</span></td>");
                 tabla.Append("</tr>");
             }
