@@ -38,6 +38,18 @@ namespace StandIn
             return c == null ? null : c.IdPlan + "|" + c.Timbres;
         }
 
+        // Stamps left of the account of rfc (0 for an RFC with no account); a stamping takes one off while it has any.
+        public static int Restantes(string rfc, bool timbrado)
+        {
+            lock (cuentas)
+            {
+                var c = cuentas.FirstOrDefault(x => x.Rfc == rfc);
+                if (c == null) return 0;
+                if (timbrado && c.Timbres > 0) c.Timbres--;
+                return c.Timbres;
+            }
+        }
+
         public static string NuevaApiKey(CuentaPac distribuidor)
         {
             lock (cuentas) return distribuidor.ApiKey = Guid.NewGuid().ToString("N");

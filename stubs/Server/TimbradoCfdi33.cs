@@ -1,8 +1,9 @@
 // Stands in for the PAC's CFDI 3.3 stamping service (SOAP 1.1, tempuri, WsTimbrado33.Timbrar33 of QuasaRo):
 // takes the document's bytes, checks its seal against the certificate it carries (cadena original by QuasaRo's
 // CFDI 3.3 stylesheet), adds a Timbre Fiscal Digital 1.1 sealed with the stand-in's own certificate and answers
-// Timbrar33Result (RespuestaTFD) with the stamped XML; a document it refuses gets OperacionExitosa=false with the
-// reason. What it stamps is kept in AlmacenCfdi.
+// Timbrar33Result (RespuestaTFD) with the stamped XML and the issuer's stamps left in CuentasPac (one taken off per
+// stamping; 0 for an RFC with no account, which is stamped all the same); a document it refuses gets
+// OperacionExitosa=false with the reason. What it stamps is kept in AlmacenCfdi.
 using System;
 using System.IO;
 using System.Linq;
@@ -31,10 +32,10 @@ namespace StandIn
             var ns = new XmlNamespaceManager(sobre.NameTable);
             ns.AddNamespace("t", Tempuri);
             var peticion = sobre.SelectSingleNode("//t:Timbrar33", ns);
-            string codigo = "200", error = null, xml = null;
+            string codigo = "200", error = null, xml = null, rfcEmisor = null;
             try
             {
-                xml = Convert.ToBase64String(Timbrar(Convert.FromBase64String(peticion.SelectSingleNode("t:xmlBytes", ns).InnerText)));
+                xml = Convert.ToBase64String(Timbrar(Convert.FromBase64String(peticion.SelectSingleNode("t:xmlBytes", ns).InnerText), out rfcEmisor));
             }
             catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is XmlException)
             {
@@ -47,7 +48,7 @@ namespace StandIn
             r.Append("<CodigoRespuesta>").Append(codigo).Append("</CodigoRespuesta>");
             if (error != null) r.Append("<MensajeError>").Append(SecurityElement.Escape(error)).Append("</MensajeError>");
             r.Append("<OperacionExitosa>").Append(error == null ? "true" : "false").Append("</OperacionExitosa>");
-            r.Append("<CreditosRestantes>0</CreditosRestantes>");
+            r.Append("<CreditosRestantes>").Append(CuentasPac.Restantes(rfcEmisor, xml != null)).Append("</CreditosRestantes>");
             if (xml != null) r.Append("<XmlFile>").Append(xml).Append("</XmlFile>");
             r.Append("</Timbrar33Result></Timbrar33Response></soap:Body></soap:Envelope>");
             Servidor.Responder(ctx, 200, "text/xml; charset=utf-8", r.ToString());
@@ -58,13 +59,16 @@ namespace StandIn
             public SelloInvalido() : base("Sello mal formado o inválido: no corresponde a la cadena original con el certificado del documento.") { }
         }
 
-        public static byte[] Timbrar(byte[] xml)
+        // rfcEmisor: the issuer's RFC, given as soon as it is read (also when the document is then refused).
+        public static byte[] Timbrar(byte[] xml, out string rfcEmisor)
         {
             var doc = new XmlDocument { PreserveWhitespace = true };
+            rfcEmisor = null;
             using (var ms = new MemoryStream(xml)) doc.Load(ms);
             var raiz = doc.DocumentElement;
             if (raiz.LocalName != "Comprobante" || raiz.NamespaceURI != Cfdi || raiz.GetAttribute("Version") != "3.3")
                 throw new ArgumentException("El documento no es un CFDI 3.3.");
+            rfcEmisor = raiz["Emisor", Cfdi]?.GetAttribute("Rfc");
             if (doc.GetElementsByTagName("TimbreFiscalDigital", "http://www.sat.gob.mx/TimbreFiscalDigital").Count > 0)
                 throw new ArgumentException("El CFDI ya está timbrado.");
             string sello = raiz.GetAttribute("Sello"), certificado = raiz.GetAttribute("Certificado");
