@@ -1,6 +1,8 @@
 // Stands in for the PAC's accounts: distributors (login, password, api key) and the clients they register for
 // stamping, each with a plan and the stamps it has left. The distributor panels and the utilities answer from here.
-// It starts with one distributor, the test RFC (login "distribuidor", password "12345678a").
+// It starts with one distributor, the test RFC (login "distribuidor", password "12345678a"), with no stamps: the stamps
+// it assigns to its clients come off its own balance, and beyond it are refused (buying them is not stood in for; only
+// a test sets a distributor's Timbres).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -63,6 +65,7 @@ namespace StandIn
             lock (cuentas)
             {
                 if (cuentas.Any(c => c.Rfc == rfc)) throw new ArgumentException("El RFC " + rfc + " ya está registrado.");
+                Cobrar(distribuidor, timbres);
                 var cliente = new CuentaPac { Rfc = rfc, RazonSocial = razonSocial, Correo = correo, Distribuidor = distribuidor.Rfc, IdPlan = 2, Timbres = timbres };
                 cuentas.Add(cliente);
                 return cliente;
@@ -76,9 +79,17 @@ namespace StandIn
             {
                 var cliente = cuentas.FirstOrDefault(c => c.Rfc == rfcCliente && c.Distribuidor == distribuidor.Rfc);
                 if (cliente == null) throw new ArgumentException("El cliente " + rfcCliente + " no pertenece al distribuidor.");
+                Cobrar(distribuidor, timbres);
                 cliente.Timbres += timbres;
                 return cliente;
             }
+        }
+
+        private static void Cobrar(CuentaPac distribuidor, int timbres)
+        {
+            if (timbres > distribuidor.Timbres)
+                throw new ArgumentException("El distribuidor no tiene timbres suficientes: le quedan " + distribuidor.Timbres + ".");
+            distribuidor.Timbres -= timbres;
         }
     }
 }

@@ -17,9 +17,20 @@ namespace Tests.Cancel
             var u = StandInCancel.Url;
             var p = new QuasaRo.Panel.FachadaPanel();
             string apiKey = p.GetApiKey(StandInCancel.Rfc, "distribuidor", StandInCancel.Clave), rfc = NuevoRfc();
+            Distribuidor().Timbres = 15;
             p.AltaCliente(StandInCancel.Rfc, apiKey, rfc, "CLIENTE SA DE CV", null, 10); // no e-mail: its null comes back in the answer
             p.AgregarTimbres(StandInCancel.Rfc, apiKey, rfc, 5);
             Assert.Equal("15", p.ConsultaTimbresRestantes(StandInCancel.Rfc, apiKey, rfc));
+
+            // The distributor's stamps are spent: more are refused.
+            var e = Assert.ThrowsAny<Exception>(() => p.AgregarTimbres(StandInCancel.Rfc, apiKey, rfc, 1));
+            Assert.Contains("timbres suficientes", e.Message);
+        }
+
+        // The stand-in distributor's balance, which only a test may set (the stand-in sells no stamps).
+        private static StandIn.CuentaPac Distribuidor()
+        {
+            return StandIn.CuentasPac.Buscar(c => c.Rfc == StandInCancel.Rfc);
         }
 
         [Fact]
@@ -37,6 +48,7 @@ namespace Tests.Cancel
             var u = StandInCancel.Url;
             var p = new QuasaRo.Panel.FachadaPanel();
             string apiKey = p.GetApiKey(StandInCancel.Rfc, "distribuidor", StandInCancel.Clave), rfc = NuevoRfc();
+            Distribuidor().Timbres = 4;
             p.AltaCliente(StandInCancel.Rfc, apiKey, rfc, "CLIENTE SA DE CV", "cliente@example.com", 1);
 
             Assert.Equal("True, ", QuasaRo.WebServices.PanelControl.FachadaPanel.PanelAgregarTimbres(StandInCancel.Rfc, StandInCancel.Clave, rfc, 3));
