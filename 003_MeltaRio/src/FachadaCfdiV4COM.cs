@@ -385,8 +385,7 @@ namespace MeltaRio
         public bool SalvarXML(string xmlfile)
         {
             if (_fachada == null) return false;
-            _fachada.CfdV4.SaveToFile(xmlfile);
-            return true;
+            return _fachada.SalvarXML(xmlfile);
         }
 
         #endregion
@@ -398,13 +397,7 @@ namespace MeltaRio
             {
                 _fachada = new FachadaCfdiV4();
             }
-            Certificado certificado = Certificado.LeerCertificado(cerPath);
-            if (!certificado.Success) return false;
-            RFC = certificado.Rfc;
-            NumCertificado = certificado.NoCertificado;
-            Validfrom = certificado.ValidoDesde.ToString("s");
-            ValidTo = certificado.ValidoHasta.ToString("s");
-            return true;
+            return _fachada.datosCertificado(ref RFC, ref NumCertificado, ref Validfrom, ref ValidTo, cerPath);
         }
         #endregion
 
@@ -417,10 +410,7 @@ namespace MeltaRio
                 _fachada = new FachadaCfdiV4();
             }
 
-            byte[] qr = ResumenCfdi.LeerCfdi(File.ReadAllBytes(xmlFile)).QrImage;
-            if (qr == null) return false;
-            File.WriteAllBytes(imgFile, qr);
-            return true;
+            return _fachada.generaQR(imgFile, xmlFile);
         }
 
         #endregion

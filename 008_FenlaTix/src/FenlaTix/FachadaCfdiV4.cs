@@ -831,6 +831,44 @@ namespace FenlaTix
                 throw new Exception(CGlobal.EnvuelveException(ex).Message);
             }
         }
+
+        /// <summary>
+        /// Guarda el comprobante en la ruta indicada.
+        /// </summary>
+        public bool SalvarXML(string xmlfile)
+        {
+            CfdV4.SaveToFile(xmlfile);
+            return true;
+        }
+
+        /// <summary>
+        /// Lee del certificado su RFC, número y vigencia (fechas en formato yyyy-MM-ddTHH:mm:ss).
+        /// </summary>
+        public bool datosCertificado(ref string RFC, ref string NumCertificado, ref string Validfrom, ref string ValidTo, string cerPath)
+        {
+            var certificado = Certificado.LeerCertificado(cerPath);
+            if (certificado.Success == false)
+            {
+                ErrorMessage = certificado.ErrorMessage;
+                return false;
+            }
+            RFC = certificado.Rfc;
+            NumCertificado = certificado.NoCertificado;
+            Validfrom = certificado.ValidoDesde.ToString("s");
+            ValidTo = certificado.ValidoHasta.ToString("s");
+            return true;
+        }
+
+        /// <summary>
+        /// Guarda en imgFile la imagen del código QR del CFDI timbrado xmlFile.
+        /// </summary>
+        public bool generaQR(string imgFile, string xmlFile)
+        {
+            byte[] qr = ResumenCfdi.LeerCfdi(System.IO.File.ReadAllBytes(xmlFile)).QrImage;
+            if (qr == null) return false;
+            System.IO.File.WriteAllBytes(imgFile, qr);
+            return true;
+        }
         #endregion
     }
 }
