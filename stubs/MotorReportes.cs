@@ -3,6 +3,7 @@
 // images, to PDF; it is not served here). This renders no template: it writes the report's data as text
 // lines (parameters, the objects' and the collections' fields, the images' sizes) on the pages of a plain
 // PDF, titled with the template's root Name attribute (when the template is XML) and the report name.
+// Also linked into the stand-in server, whose portal writes its printed forms with Pdf.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -90,7 +91,7 @@ internal static class MotorReportes
     }
 
     // A PDF 1.4 with one standard font (Courier, WinAnsi) and one uncompressed content stream per page.
-    private static byte[] Pdf(List<string> lineas)
+    internal static byte[] Pdf(List<string> lineas)
     {
         Encoding latin1 = Encoding.GetEncoding("ISO-8859-1");
         var paginas = new List<List<string>>();

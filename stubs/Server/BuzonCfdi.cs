@@ -26,16 +26,10 @@ namespace StandIn
             }
             catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is XmlException)
             {
-                Servidor.Responder(ctx, 500, "text/xml; charset=utf-8", Sobre("<soap:Fault><faultcode>soap:Client</faultcode><faultstring>"
-                    + System.Security.SecurityElement.Escape(ex.Message) + "</faultstring></soap:Fault>"));
+                Soap.Falla(ctx, ex.Message);
                 return;
             }
-            Servidor.Responder(ctx, 200, "text/xml; charset=utf-8", Sobre(respuesta));
-        }
-
-        private static string Sobre(string cuerpo)
-        {
-            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" + cuerpo + "</soap:Body></soap:Envelope>";
+            Servidor.Responder(ctx, 200, "text/xml; charset=utf-8", Soap.Sobre(respuesta));
         }
     }
 }

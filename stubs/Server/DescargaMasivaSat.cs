@@ -42,7 +42,7 @@ namespace StandIn
                 var m = Regex.Match(ctx.Request.Headers["Authorization"] ?? "", "^WRAP access_token=\"(.*)\"$");
                 if (!m.Success || !tokens.TryGetValue(m.Groups[1].Value, out Tuple<string, DateTime> token) || token.Item2 < DateTime.UtcNow)
                 {
-                    Falla(ctx, "Token invalido.");
+                    Soap.Falla(ctx, "Token invalido.");
                     return;
                 }
                 var datos = cuerpo.ChildNodes.OfType<XmlElement>().First();
@@ -50,7 +50,7 @@ namespace StandIn
                 if (servicio == "SolicitaDescargaService.svc") Solicita(ctx, datos, rfc, error);
                 else if (servicio == "VerificaSolicitudDescargaService.svc") Verifica(ctx, datos, rfc, error);
                 else if (servicio == "DescargaMasivaService.svc") Descarga(ctx, datos, rfc, error);
-                else Falla(ctx, "Servicio no disponible: " + servicio);
+                else Soap.Falla(ctx, "Servicio no disponible: " + servicio);
             }
         }
 
@@ -97,16 +97,16 @@ namespace StandIn
             var ts = doc.GetElementsByTagName("Timestamp", U).OfType<XmlElement>().FirstOrDefault();
             var bst = doc.GetElementsByTagName("BinarySecurityToken", "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd").OfType<XmlElement>().FirstOrDefault();
             var firma = doc.GetElementsByTagName("Signature", Ds).OfType<XmlElement>().FirstOrDefault();
-            if (ts == null || bst == null || firma == null) { Falla(ctx, "Falta el encabezado de seguridad."); return; }
+            if (ts == null || bst == null || firma == null) { Soap.Falla(ctx, "Falta el encabezado de seguridad."); return; }
             var cert = new X509Certificate2(Convert.FromBase64String(bst.InnerText));
             DateTime creado = DateTime.Parse(ts.GetElementsByTagName("Created", U)[0].InnerText, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal);
             DateTime expira = DateTime.Parse(ts.GetElementsByTagName("Expires", U)[0].InnerText, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal);
             if (((XmlElement)firma.GetElementsByTagName("Reference", Ds)[0]).GetAttribute("URI") != "#" + ts.GetAttribute("Id", U) || !FirmaValida(ts, firma, cert))
-                Falla(ctx, "La firma del encabezado de seguridad no es válida.");
+                Soap.Falla(ctx, "La firma del encabezado de seguridad no es válida.");
             else if (creado > DateTime.UtcNow.AddMinutes(5) || expira < DateTime.UtcNow)
-                Falla(ctx, "El encabezado de seguridad ha expirado.");
+                Soap.Falla(ctx, "El encabezado de seguridad ha expirado.");
             else if (DateTime.Now < cert.NotBefore || DateTime.Now > cert.NotAfter || cert.Subject.Contains("OU="))
-                Falla(ctx, "El certificado no es una FIEL vigente.");
+                Soap.Falla(ctx, "El certificado no es una FIEL vigente.");
             else
             {
                 string token = Guid.NewGuid().ToString("N");
@@ -171,13 +171,7 @@ namespace StandIn
 
         private static void Sobre(HttpListenerContext ctx, string encabezado, string cuerpo)
         {
-            Servidor.Responder(ctx, 200, "text/xml; charset=utf-8", "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Header>" + encabezado + "</s:Header><s:Body>" + cuerpo + "</s:Body></s:Envelope>");
-        }
-
-        private static void Falla(HttpListenerContext ctx, string mensaje)
-        {
-            Servidor.Responder(ctx, 500, "text/xml; charset=utf-8", "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><s:Fault><faultcode>s:Client</faultcode><faultstring>"
-                + SecurityElement.Escape(mensaje) + "</faultstring></s:Fault></s:Body></s:Envelope>");
+            Servidor.Responder(ctx, 200, "text/xml; charset=utf-8", Soap.Sobre(cuerpo, encabezado));
         }
     }
 }

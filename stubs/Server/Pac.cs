@@ -1,5 +1,9 @@
-// The stand-in PAC's own certificate and key (stubs/certs/pac.*, embedded in the server): it seals the stamps (SelloSAT).
+// The stand-in PAC's own certificate and key (stubs/certs/pac.*, embedded in the server): it seals the stamps (SelloSAT);
+// and the placing of a stamp into the document.
 using System.IO;
+using System.Linq;
+using System.Text;
+using System.Xml;
 
 namespace StandIn
 {
@@ -8,6 +12,32 @@ namespace StandIn
         public const string Password = "12345678a";
         public static readonly byte[] Cer = Recurso("pac.cer");
         public static readonly byte[] Key = Recurso("pac.key");
+
+        // The TFD goes into the Complemento (namespace ns) of the document as it came, which stays as it was otherwise;
+        // gives the stamped document (UTF-8).
+        public static byte[] AgregarTimbre(byte[] xml, string ns, string tfd)
+        {
+            var doc = new XmlDocument { PreserveWhitespace = true };
+            using (var ms = new MemoryStream(xml)) doc.Load(ms);
+            var raiz = doc.DocumentElement;
+            var complemento = raiz.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "Complemento" && e.NamespaceURI == ns);
+            if (complemento == null)
+            {
+                complemento = doc.CreateElement(raiz.Prefix, "Complemento", ns);
+                var addenda = raiz.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "Addenda" && e.NamespaceURI == ns);
+                raiz.InsertBefore(complemento, addenda);
+            }
+            var tfdXml = new XmlDocument();
+            tfdXml.LoadXml(tfd);
+            complemento.AppendChild(doc.ImportNode(tfdXml.DocumentElement, true));
+
+            using (var ms = new MemoryStream())
+            {
+                using (var w = XmlWriter.Create(ms, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
+                    doc.Save(w);
+                return ms.ToArray();
+            }
+        }
 
         private static byte[] Recurso(string nombre)
         {

@@ -267,7 +267,7 @@ namespace StandIn
             {
                 var p = propios.FirstOrDefault(x => x.Folio == f["ctl00$MainContent$hfFolio"]);
                 if (p == null) { Servidor.Responder(ctx, 404, "text/plain", "Solicitud de descarga no encontrada"); return; }
-                Bytes(ctx, "application/zip", AlmacenCfdi.Zip(new[] { new KeyValuePair<string, string>(p.Folio + ".txt", AlmacenCfdi.Metadata(p.Cfdis)) }));
+                Servidor.Responder(ctx, 200, "application/zip", AlmacenCfdi.Zip(new[] { new KeyValuePair<string, string>(p.Folio + ".txt", AlmacenCfdi.Metadata(p.Cfdis)) }));
                 return;
             }
             s.Estado = Guid.NewGuid().ToString("N");
@@ -289,28 +289,8 @@ namespace StandIn
                 Servidor.Responder(ctx, 200, "text/xml", "<?xml version=\"1.0\" encoding=\"utf-8\"?><Acuse Fecha=\"" + c.FechaCancelacion.Value.ToString("yyyy-MM-ddTHH:mm:ss")
                     + "\" RfcEmisor=\"" + c.RfcEmisor + "\"><Folios><UUID>" + c.Uuid.ToString().ToUpper() + "</UUID><EstatusUUID>201</EstatusUUID></Folios></Acuse>");
             else
-                Bytes(ctx, "application/pdf", Pdf(new[] { "Folio fiscal: " + c.Uuid.ToString().ToUpper(), "Emisor: " + c.RfcEmisor + " " + c.NombreEmisor,
+                Servidor.Responder(ctx, 200, "application/pdf", MotorReportes.Pdf(new List<string> { "Folio fiscal: " + c.Uuid.ToString().ToUpper(), "Emisor: " + c.RfcEmisor + " " + c.NombreEmisor,
                     "Receptor: " + c.RfcReceptor + " " + c.NombreReceptor, "Fecha: " + c.Fecha.ToString("yyyy-MM-ddTHH:mm:ss"), "Total: " + c.Total.ToString("0.00", CultureInfo.InvariantCulture) }));
-        }
-
-        // A one-page PDF with the given lines of text.
-        private static byte[] Pdf(string[] lineas)
-        {
-            string texto = "BT /F1 11 Tf 50 740 Td 14 TL " + string.Concat(lineas.Select(l => "(" + l.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)") + ") Tj T* ")) + "ET";
-            string pdf = "%PDF-1.4\n1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj\n2 0 obj<</Type/Pages/Kids[3 0 R]/Count 1>>endobj\n"
-                + "3 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 612 792]/Contents 4 0 R/Resources<</Font<</F1 5 0 R>>>>>>endobj\n"
-                + "4 0 obj<</Length " + Encoding.GetEncoding("ISO-8859-1").GetByteCount(texto) + ">>stream\n" + texto + "\nendstream endobj\n"
-                + "5 0 obj<</Type/Font/Subtype/Type1/BaseFont/Helvetica/Encoding/WinAnsiEncoding>>endobj\ntrailer<</Root 1 0 R>>\n%%EOF";
-            return Encoding.GetEncoding("ISO-8859-1").GetBytes(pdf);
-        }
-
-        public static void Bytes(HttpListenerContext ctx, string tipo, byte[] datos)
-        {
-            ctx.Response.StatusCode = 200;
-            ctx.Response.ContentType = tipo;
-            ctx.Response.ContentLength64 = datos.Length;
-            ctx.Response.OutputStream.Write(datos, 0, datos.Length);
-            ctx.Response.OutputStream.Close();
         }
     }
 }

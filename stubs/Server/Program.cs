@@ -62,7 +62,11 @@ namespace StandIn
 
         public static void Responder(HttpListenerContext contexto, int estado, string tipo, string cuerpo)
         {
-            byte[] datos = Encoding.UTF8.GetBytes(cuerpo);
+            Responder(contexto, estado, tipo, Encoding.UTF8.GetBytes(cuerpo));
+        }
+
+        public static void Responder(HttpListenerContext contexto, int estado, string tipo, byte[] datos)
+        {
             contexto.Response.StatusCode = estado;
             contexto.Response.ContentType = tipo;
             contexto.Response.ContentLength64 = datos.Length;

@@ -52,9 +52,11 @@ namespace StandIn
                 + SecurityElement.Escape(mensaje) + "</faultstring></soap:Fault>"));
         }
 
-        private static string Sobre(string cuerpo)
+        // The envelope, with a header when one is given.
+        public static string Sobre(string cuerpo, string encabezado = null)
         {
-            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" + cuerpo + "</soap:Body></soap:Envelope>";
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\">"
+                + (encabezado == null ? "" : "<soap:Header>" + encabezado + "</soap:Header>") + "<soap:Body>" + cuerpo + "</soap:Body></soap:Envelope>";
         }
     }
 }

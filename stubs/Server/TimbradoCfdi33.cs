@@ -8,7 +8,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Security;
 using System.Text;
 using System.Xml;
 using QuasaRo.Utilerias.CadenaOriginal;
@@ -21,37 +20,24 @@ namespace StandIn
     public class TimbradoCfdi33 : IServicio
     {
         private const string Cfdi = "http://www.sat.gob.mx/cfd/3";
-        private const string Tempuri = "http://tempuri.org/";
 
         public string Ruta => "/WsTimbrado33.asmx";
 
         public void Atender(HttpListenerContext ctx)
         {
-            var sobre = new XmlDocument();
-            sobre.LoadXml(Servidor.LeerCuerpo(ctx));
-            var ns = new XmlNamespaceManager(sobre.NameTable);
-            ns.AddNamespace("t", Tempuri);
-            var peticion = sobre.SelectSingleNode("//t:Timbrar33", ns);
+            var op = Soap.Operacion(ctx);
             string codigo = "200", error = null, xml = null, rfcEmisor = null;
             try
             {
-                xml = Convert.ToBase64String(Timbrar(Convert.FromBase64String(peticion.SelectSingleNode("t:xmlBytes", ns).InnerText), out rfcEmisor));
+                xml = Convert.ToBase64String(Timbrar(Convert.FromBase64String(Soap.Valor(op, "xmlBytes") ?? ""), out rfcEmisor));
             }
             catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is XmlException)
             {
                 codigo = ex is SelloInvalido ? "302" : "301";
                 error = ex.Message;
             }
-            var r = new StringBuilder();
-            r.Append("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>");
-            r.Append("<Timbrar33Response xmlns=\"").Append(Tempuri).Append("\"><Timbrar33Result>");
-            r.Append("<CodigoRespuesta>").Append(codigo).Append("</CodigoRespuesta>");
-            if (error != null) r.Append("<MensajeError>").Append(SecurityElement.Escape(error)).Append("</MensajeError>");
-            r.Append("<OperacionExitosa>").Append(error == null ? "true" : "false").Append("</OperacionExitosa>");
-            r.Append("<CreditosRestantes>").Append(CuentasPac.Restantes(rfcEmisor, xml != null)).Append("</CreditosRestantes>");
-            if (xml != null) r.Append("<XmlFile>").Append(xml).Append("</XmlFile>");
-            r.Append("</Timbrar33Result></Timbrar33Response></soap:Body></soap:Envelope>");
-            Servidor.Responder(ctx, 200, "text/xml; charset=utf-8", r.ToString());
+            Soap.Responder(ctx, op, Soap.E("CodigoRespuesta", codigo) + Soap.E("MensajeError", error) + Soap.E("OperacionExitosa", error == null)
+                + Soap.E("CreditosRestantes", CuentasPac.Restantes(rfcEmisor, xml != null)) + Soap.E("XmlFile", xml));
         }
 
         private class SelloInvalido : ArgumentException
@@ -97,25 +83,9 @@ namespace StandIn
                 throw new ArgumentException(sd.MensajeError);
             tfd.SelloSAT = sd.Sello;
 
-            // The TFD goes into cfdi:Complemento of the document as it came, which stays as it was otherwise.
-            var complemento = raiz.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "Complemento" && e.NamespaceURI == Cfdi);
-            if (complemento == null)
-            {
-                complemento = doc.CreateElement(raiz.Prefix, "Complemento", Cfdi);
-                var addenda = raiz.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "Addenda" && e.NamespaceURI == Cfdi);
-                raiz.InsertBefore(complemento, addenda);
-            }
-            var tfdXml = new XmlDocument();
-            tfdXml.LoadXml(tfd.Serialize());
-            complemento.AppendChild(doc.ImportNode(tfdXml.DocumentElement, true));
-
-            using (var ms = new MemoryStream())
-            {
-                using (var w = XmlWriter.Create(ms, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
-                    doc.Save(w);
-                AlmacenCfdi.Agregar(Encoding.UTF8.GetString(ms.ToArray()));
-                return ms.ToArray();
-            }
+            byte[] timbrado = Pac.AgregarTimbre(xml, Cfdi, tfd.Serialize());
+            AlmacenCfdi.Agregar(Encoding.UTF8.GetString(timbrado));
+            return timbrado;
         }
 
         // SHA256withRSA check of the seal with the public key of the document's certificate.

@@ -3,8 +3,6 @@
 // document, adds a Timbre Fiscal Digital 1.1 sealed with the stand-in's own certificate and answers
 // {Success, Base64XmlFile, ErrorMessages}. What it stamps is kept in AlmacenCfdi.
 using System;
-using System.IO;
-using System.Linq;
 using System.Net;
 using System.Text;
 using System.Xml;
@@ -63,28 +61,9 @@ namespace StandIn
             var cadenaTfd = CadenaOriginalGenerador.GenerarCadenaTimbreFiscal(tfd);
             tfd.SelloSAT = OpenSslKey.SignString(Pac.Key, Pac.Password, cadenaTfd.CadenaOriginal).SelloDigital;
 
-            // The TFD goes into cfdi:Complemento of the document as it came, which stays as it was otherwise.
-            var doc = new XmlDocument { PreserveWhitespace = true };
-            using (var ms = new MemoryStream(xml)) doc.Load(ms);
-            var raiz = doc.DocumentElement;
-            var complemento = raiz.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "Complemento" && e.NamespaceURI == Cfdi);
-            if (complemento == null)
-            {
-                complemento = doc.CreateElement(raiz.Prefix, "Complemento", Cfdi);
-                var addenda = raiz.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "Addenda" && e.NamespaceURI == Cfdi);
-                raiz.InsertBefore(complemento, addenda);
-            }
-            var tfdXml = new XmlDocument();
-            tfdXml.LoadXml(tfd.Serialize());
-            complemento.AppendChild(doc.ImportNode(tfdXml.DocumentElement, true));
-
-            using (var ms = new MemoryStream())
-            {
-                using (var w = XmlWriter.Create(ms, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
-                    doc.Save(w);
-                AlmacenCfdi.Agregar(Encoding.UTF8.GetString(ms.ToArray()));
-                return ms.ToArray();
-            }
+            byte[] timbrado = Pac.AgregarTimbre(xml, Cfdi, tfd.Serialize());
+            AlmacenCfdi.Agregar(Encoding.UTF8.GetString(timbrado));
+            return timbrado;
         }
     }
 
