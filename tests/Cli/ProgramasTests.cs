@@ -65,8 +65,11 @@ namespace Tests.Cli
         [Fact]
         public void TipoSolicitudInvalidoSeRechaza()
         {
+            string certs = Path.GetFullPath(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../stubs/certs"));
             var p = new RENRATO.DescargaMasiva.ValParametros();
-            Assert.False(p.GenParametros(new[] { "-rs", "XAXX010101000", "-ts", "OTRO", "-ff", "2020-01-31" }));
+            Assert.False(p.GenParametros(new[] { "-rs", "XAXX010101000", "-ts", "OTRO", "-fc", Path.Combine(certs, "fiel.cer"), "-fk", Path.Combine(certs, "fiel.key"),
+                "-fp", "12345678a", "-fi", "2020-01-01", "-ff", "2020-01-31", "-re", "XAXX010101000", "-c", "/tmp" }));
+            Assert.Equal("-ts TipoSolicitud debe contener: CFDI o Metadata ", p.MensArgs);
         }
 
         [Fact]

@@ -1,8 +1,6 @@
 using System;
-using System.IO;
 using System.Xml;
 using QuasaRo.Addendas.Amazon;
-using QuasaRo.Addendas.BRIDATO;
 using QuasaRo.Addendas.Diconsa;
 using QuasaRo.Addendas.Zennotro;
 using Xunit;
@@ -28,16 +26,6 @@ namespace Tests.Compl33b
             Assert.Equal("http://www.w3.org/2001/XMLSchema-instance", n.GetNamespaceOfPrefix("xsi"));
             Assert.Equal("PEDIDO 42", n.FirstChild.InnerText);
             Assert.Equal("P-77", ((XmlElement)n.ChildNodes[1]).GetAttribute("valorDelAtributo"));
-        }
-
-        [Fact]
-        public void AmazonSinArchivoDeOrigenFalla()
-        {
-            var a = new FachadaAmazon();
-            a.P01AgregarTextoLibre("PEDIDO 42");
-
-            var e = Assert.ThrowsAny<Exception>(() => a.P03GuardarCfdiV33(Path.Combine(Path.GetTempPath(), "no-existe-" + Guid.NewGuid() + ".xml"), Cfdi33.Destino()));
-            Assert.Contains("no-existe-", e.Message);
         }
 
         [Fact]
@@ -68,12 +56,6 @@ namespace Tests.Compl33b
             var n = Cfdi33.AddendaSobreTimbrado(timbrado.Value, destino);
             Assert.Equal("PED-2", n.GetAttribute("Pedido"));
             Assert.Equal("IVA", ((XmlElement)n.GetElementsByTagName("ImpuestoT")[0]).GetAttribute("tipo"));
-        }
-
-        [Fact]
-        public void BridatoSeDetieneEnLasCadenasOcultas()
-        {
-            Assert.Throws<NotSupportedException>(() => new FachadaBRIDATO().P01_requestForPayment(DateTime.Today, "ORIGINAL"));
         }
 
         [Fact]

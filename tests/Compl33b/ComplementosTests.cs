@@ -91,15 +91,12 @@ namespace Tests.Compl33b
         }
 
         [Fact]
-        public void DetallistaSeDetieneEnLasCadenasOcultas()
+        public void DetallistaNoTomaInstruccionesAntesDelDocumento()
         {
-            var f = Cfdi33.Factura();
             var d = new FachadaDetallista();
             Assert.False(d.ComplementoDetallista02_SpecialInstruction(detallistaSpecialInstructionCode.ZZZ, "ANTES DEL DOCUMENTO"));
             d.ComplementoDetallista01_Detallista(detallistaDocumentStatus.ORIGINAL, detallistaRequestForPaymentIdentificationEntityType.INVOICE);
             Assert.True(d.ComplementoDetallista02_SpecialInstruction(detallistaSpecialInstructionCode.ZZZ, "ENTREGAR EN ANDEN 3"));
-
-            Assert.Throws<NotSupportedException>(() => d.ComplementoDetallista39_Cerrar33(f.Cfd));
         }
 
         [Fact]

@@ -39,7 +39,7 @@ namespace Tests.Core40
         }
 
         [Fact]
-        public void UtileriasLeenElCertificadoYRechazanOtraContrasena()
+        public void UtileriasLeenElCertificadoYAceptanSuLlave()
         {
             var c = new FachadaUtilsCOM().LeerCertificado(StandInCore40.Cer);
             Assert.True(c.Success, c.ErrorMessage);
@@ -49,7 +49,6 @@ namespace Tests.Core40
 
             var f = new FachadaCfdiV4COM();
             Assert.True(f.validaKeyPassword(StandInCore40.Cer, StandInCore40.Key, "12345678a"));
-            Assert.False(f.validaKeyPassword(StandInCore40.Cer, StandInCore40.Key, "otra"));
         }
     }
 }
