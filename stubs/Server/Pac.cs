@@ -1,5 +1,5 @@
 // The stand-in PAC's own certificate and key (stubs/certs/pac.*, embedded in the server): it seals the stamps (SelloSAT);
-// and the placing of a stamp into the document.
+// the check of the issuer's seal and the placing of a stamp into the document.
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -12,6 +12,24 @@ namespace StandIn
         public const string Password = "12345678a";
         public static readonly byte[] Cer = Recurso("pac.cer");
         public static readonly byte[] Key = Recurso("pac.key");
+
+        // Checks the seal (algoritmo: "SHA256withRSA", "SHA1withRSA") with the public key of the document's certificate.
+        public static bool VerificarSello(string algoritmo, string cadena, string sello, byte[] certificado)
+        {
+            try
+            {
+                var cert = new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificate(certificado);
+                var verificador = Org.BouncyCastle.Security.SignerUtilities.GetSigner(algoritmo);
+                verificador.Init(false, cert.GetPublicKey());
+                byte[] datos = Encoding.UTF8.GetBytes(cadena);
+                verificador.BlockUpdate(datos, 0, datos.Length);
+                return verificador.VerifySignature(System.Convert.FromBase64String(sello));
+            }
+            catch (System.Exception)
+            {
+                return false;
+            }
+        }
 
         // The TFD goes into the Complemento (namespace ns) of the document as it came, which stays as it was otherwise;
         // gives the stamped document (UTF-8).

@@ -61,7 +61,7 @@ namespace StandIn
             if (sello == "" || certificado == "")
                 throw new SelloInvalido();
             string cadena = new CadenaOriginal().GenerarCadenaCfd(CadenaOriginal.VersionCfd.Cfdv33, doc.OuterXml);
-            if (!VerificarSello(cadena, sello, Convert.FromBase64String(certificado)))
+            if (!Pac.VerificarSello("SHA256withRSA", cadena, sello, Convert.FromBase64String(certificado)))
                 throw new SelloInvalido();
 
             var pac = new CertificadoQuasaRo();
@@ -86,24 +86,6 @@ namespace StandIn
             byte[] timbrado = Pac.AgregarTimbre(xml, Cfdi, tfd.Serialize());
             AlmacenCfdi.Agregar(Encoding.UTF8.GetString(timbrado));
             return timbrado;
-        }
-
-        // SHA256withRSA check of the seal with the public key of the document's certificate.
-        private static bool VerificarSello(string cadena, string sello, byte[] certificado)
-        {
-            try
-            {
-                var cert = new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificate(certificado);
-                var verificador = Org.BouncyCastle.Security.SignerUtilities.GetSigner("SHA256withRSA");
-                verificador.Init(false, cert.GetPublicKey());
-                byte[] datos = Encoding.UTF8.GetBytes(cadena);
-                verificador.BlockUpdate(datos, 0, datos.Length);
-                return verificador.VerifySignature(Convert.FromBase64String(sello));
-            }
-            catch (Exception)
-            {
-                return false;
-            }
         }
     }
 }

@@ -4,14 +4,10 @@
 // the UUID was stamped here for that issuer and is not cancelled yet, and answers an acuse. State is kept in memory.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Security;
-using System.Text;
 using System.Xml;
-using Org.BouncyCastle.Security;
-using Org.BouncyCastle.X509;
 using QuasaRo.Cfdv32;
 using QuasaRo.Retenciones;
 using QuasaRo.Utilerias.CadenaOriginal;
@@ -22,7 +18,6 @@ namespace StandIn
 {
     public class TimbradoRetencion : IServicio
     {
-        private const string Tempuri = "http://tempuri.org/";
         private class Timbrada { public string RfcEmisor; public DateTime? Cancelada; }
         private static readonly Dictionary<string, Timbrada> timbradas = new Dictionary<string, Timbrada>(StringComparer.OrdinalIgnoreCase);
 
@@ -30,34 +25,24 @@ namespace StandIn
 
         public void Atender(HttpListenerContext ctx)
         {
-            var peticion = new XmlDocument();
-            peticion.LoadXml(Servidor.LeerCuerpo(ctx));
-            var operacion = peticion.GetElementsByTagName("Body", "http://schemas.xmlsoap.org/soap/envelope/").OfType<XmlElement>().Single()
-                .ChildNodes.OfType<XmlElement>().Single();
-            Func<string, string> p = n => operacion.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == n)?.InnerText;
+            var op = Soap.Operacion(ctx);
             string resultado;
             try
             {
-                if (operacion.LocalName == "Timbrar")
-                    resultado = "<TimbrarResult>" + Convert.ToBase64String(Timbrar(Convert.FromBase64String(p("xml")))) + "</TimbrarResult>";
-                else if (operacion.LocalName == "CancelarRetencion")
-                    resultado = "<CancelarRetencionResult><Uuid>" + SecurityElement.Escape(p("uuid")) + "</Uuid><Acuse>"
-                        + SecurityElement.Escape(Cancelar(p("rfcEmisor"), p("uuid"), Convert.FromBase64String(p("pfx")), p("password"))) + "</Acuse></CancelarRetencionResult>";
+                if (op.LocalName == "Timbrar")
+                    resultado = Convert.ToBase64String(Timbrar(Convert.FromBase64String(Soap.Valor(op, "xml") ?? "")));
+                else if (op.LocalName == "CancelarRetencion")
+                    resultado = Soap.E("Uuid", Soap.Valor(op, "uuid") ?? "") + Soap.E("Acuse", Cancelar(Soap.Valor(op, "rfcEmisor"), Soap.Valor(op, "uuid"),
+                        Convert.FromBase64String(Soap.Valor(op, "pfx") ?? ""), Soap.Valor(op, "password") ?? ""));
                 else
-                    throw new ArgumentException("Operación desconocida: " + operacion.LocalName);
+                    throw new ArgumentException("Operación desconocida: " + op.LocalName);
             }
             catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is XmlException || ex is InvalidOperationException)
             {
-                Servidor.Responder(ctx, 500, "text/xml; charset=utf-8", Sobre("<soap:Fault><faultcode>soap:Client</faultcode><faultstring>"
-                    + SecurityElement.Escape(ex.Message) + "</faultstring></soap:Fault>"));
+                Soap.Falla(ctx, ex.Message);
                 return;
             }
-            Servidor.Responder(ctx, 200, "text/xml; charset=utf-8", Sobre("<" + operacion.LocalName + "Response xmlns=\"" + Tempuri + "\">" + resultado + "</" + operacion.LocalName + "Response>"));
-        }
-
-        private static string Sobre(string cuerpo)
-        {
-            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" + cuerpo + "</soap:Body></soap:Envelope>";
+            Soap.Responder(ctx, op, resultado);
         }
 
         public static byte[] Timbrar(byte[] xml)
@@ -66,7 +51,7 @@ namespace StandIn
             if (retencion.Complemento?.Any != null && retencion.Complemento.Any.Any(e => e.LocalName == "TimbreFiscalDigital"))
                 throw new ArgumentException("La retención ya está timbrada.");
             string cadena = new CadenaOriginal().GenerarCadenaRetenciones(retencion);
-            if (string.IsNullOrEmpty(retencion.Sello) || string.IsNullOrEmpty(retencion.Cert) || !Verificar(retencion.Cert, retencion.Sello, cadena))
+            if (string.IsNullOrEmpty(retencion.Sello) || string.IsNullOrEmpty(retencion.Cert) || !Pac.VerificarSello("SHA1withRSA", cadena, retencion.Sello, Convert.FromBase64String(retencion.Cert)))
                 throw new ArgumentException("El sello del emisor no es válido.");
 
             var pac = new Certificado();
@@ -84,37 +69,8 @@ namespace StandIn
             if (!sello.GenerarSelloDigitalSHA1(Pac.Key, Pac.Password, co.Cadena)) throw new InvalidOperationException(sello.MensajeError);
             tfd.selloSAT = sello.Sello;
 
-            // The TFD goes into retenciones:Complemento of the document as it came, which stays as it was otherwise.
-            var doc = new XmlDocument { PreserveWhitespace = true };
-            using (var ms = new MemoryStream(xml)) doc.Load(ms);
-            var raiz = doc.DocumentElement;
-            var complemento = raiz.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "Complemento" && e.NamespaceURI == Retenciones.XmlNamespace);
-            if (complemento == null)
-            {
-                complemento = doc.CreateElement(raiz.Prefix, "Complemento", Retenciones.XmlNamespace);
-                var addenda = raiz.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "Addenda" && e.NamespaceURI == Retenciones.XmlNamespace);
-                raiz.InsertBefore(complemento, addenda);
-            }
-            var tfdXml = new XmlDocument();
-            tfdXml.LoadXml(tfd.Serialize());
-            complemento.AppendChild(doc.ImportNode(tfdXml.DocumentElement, true));
             lock (timbradas) timbradas[tfd.UUID] = new Timbrada { RfcEmisor = retencion.Emisor?.RFCEmisor };
-            using (var ms = new MemoryStream())
-            {
-                using (var w = XmlWriter.Create(ms, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
-                    doc.Save(w);
-                return ms.ToArray();
-            }
-        }
-
-        private static bool Verificar(string certificado, string sello, string cadena)
-        {
-            X509Certificate cert = new X509CertificateParser().ReadCertificate(Convert.FromBase64String(certificado));
-            var signer = SignerUtilities.GetSigner("SHA1withRSA");
-            signer.Init(false, cert.GetPublicKey());
-            byte[] datos = Encoding.UTF8.GetBytes(cadena);
-            signer.BlockUpdate(datos, 0, datos.Length);
-            return signer.VerifySignature(Convert.FromBase64String(sello));
+            return Pac.AgregarTimbre(xml, Retenciones.XmlNamespace, tfd.Serialize());
         }
 
         public static string Cancelar(string rfcEmisor, string uuid, byte[] pfx, string password)
