@@ -196,6 +196,11 @@ namespace FenlaTix.Utilerias.Lector
                 documento.QrImagen = qrCode.QrImage;
             }
 
+            if (_cfdi33ComplementoPago != null)
+            {
+                documento.ComplementoPago = _cfdi33ComplementoPago;
+                documento.ComplementosPagos = _cfdi33ComplementosPagos;
+            }
             documento.ComplementoPago20 = _cfdi40ComplementoPago;
 
             if (_cfdi33ComplementoNomina != null)
@@ -893,6 +898,15 @@ namespace FenlaTix.Utilerias.Lector
                 if (string.Equals(localElement1.Name, "tfd:TimbreFiscalDigital", StringComparison.InvariantCultureIgnoreCase))
                 {
                     _cfdi40Complemento = CfdV40.TimbreFiscalDigital.Deserialize(localElement1.OuterXml);
+                    continue;
+                }
+
+                if (string.Equals(localElement1.Name, "pago10:Pagos", StringComparison.InvariantCultureIgnoreCase))
+                {
+                    _cfdi33ComplementoPago = Pagos.Deserialize(localElement1.OuterXml);
+                    if (_cfdi33ComplementosPagos == null)
+                        _cfdi33ComplementosPagos = new List<Pagos>();
+                    _cfdi33ComplementosPagos.Add(_cfdi33ComplementoPago);
                     continue;
                 }
 
