@@ -180,9 +180,11 @@ namespace FenlaTix.Complementos.Comprobante.Nomina
                 _nominaList.ForEach(x => { x.OtrosPagos = null; });
                 _nominaList.ForEach(x => { x.TotalOtrosPagosSpecified = false; });
             }
-
-            Cfd.SubTotal = CGlobal.GetSafeDecimal(decimal.Round(_nominaList.Sum(x => x.TotalPercepciones) + _nominaList.Sum(x => x.TotalOtrosPagos), 2), 2, false);
-            Cfd.Total = decimal.Round(_nominaList.Sum(x => x.TotalPercepciones) + _nominaList.Sum(x => x.TotalOtrosPagos) - _nominaList.Sum(x => x.TotalDeducciones), 2);
+            if (_nominaList.Any(x => x.Percepciones != null))
+            {
+                Cfd.SubTotal = CGlobal.GetSafeDecimal(decimal.Round(_nominaList.Sum(x => x.TotalPercepciones) + _nominaList.Sum(x => x.TotalOtrosPagos), 2), 2, false);
+                Cfd.Total = decimal.Round(_nominaList.Sum(x => x.TotalPercepciones) + _nominaList.Sum(x => x.TotalOtrosPagos) - _nominaList.Sum(x => x.TotalDeducciones), 2);
+            }
 
             if (_nominaList.All(x => x.TotalOtrosPagos <= 0))
             {
