@@ -14,30 +14,30 @@ namespace Tests.Cancel
         [Fact]
         public void ClienteNuevoTimbresAgregadosYRestantes()
         {
-            var u = StandInCancel.Url;
+            var u = StandInComun.Url;
             var p = new QuasaRo.Panel.FachadaPanel();
-            string apiKey = p.GetApiKey(StandInCancel.Rfc, "distribuidor", StandInCancel.Clave), rfc = NuevoRfc();
+            string apiKey = p.GetApiKey(StandInComun.Rfc, "distribuidor", StandInComun.Clave), rfc = NuevoRfc();
             Distribuidor().Timbres = 15;
-            p.AltaCliente(StandInCancel.Rfc, apiKey, rfc, "CLIENTE SA DE CV", null, 10); // no e-mail: its null comes back in the answer
-            p.AgregarTimbres(StandInCancel.Rfc, apiKey, rfc, 5);
-            Assert.Equal("15", p.ConsultaTimbresRestantes(StandInCancel.Rfc, apiKey, rfc));
+            p.AltaCliente(StandInComun.Rfc, apiKey, rfc, "CLIENTE SA DE CV", null, 10); // no e-mail: its null comes back in the answer
+            p.AgregarTimbres(StandInComun.Rfc, apiKey, rfc, 5);
+            Assert.Equal("15", p.ConsultaTimbresRestantes(StandInComun.Rfc, apiKey, rfc));
 
             // The distributor's stamps are spent: more are refused.
-            var e = Assert.ThrowsAny<Exception>(() => p.AgregarTimbres(StandInCancel.Rfc, apiKey, rfc, 1));
+            var e = Assert.ThrowsAny<Exception>(() => p.AgregarTimbres(StandInComun.Rfc, apiKey, rfc, 1));
             Assert.Contains("timbres suficientes", e.Message);
         }
 
         // The stand-in distributor's balance, which only a test may set (the stand-in sells no stamps).
         private static StandIn.CuentaPac Distribuidor()
         {
-            return StandIn.CuentasPac.Buscar(c => c.Rfc == StandInCancel.Rfc);
+            return StandIn.CuentasPac.Buscar(c => c.Rfc == StandInComun.Rfc);
         }
 
         [Fact]
         public void ContrasenaIncorrectaSeRechaza()
         {
-            var u = StandInCancel.Url;
-            var e = Assert.ThrowsAny<Exception>(() => new QuasaRo.Panel.FachadaPanel().GetApiKey(StandInCancel.Rfc, "distribuidor", "otra"));
+            var u = StandInComun.Url;
+            var e = Assert.ThrowsAny<Exception>(() => new QuasaRo.Panel.FachadaPanel().GetApiKey(StandInComun.Rfc, "distribuidor", "otra"));
             Assert.Contains("incorrectos", e.Message);
         }
 
@@ -45,17 +45,17 @@ namespace Tests.Cancel
         [Fact]
         public void TimbresPorSoapSeVenEnLasUtileriasDe007()
         {
-            var u = StandInCancel.Url;
+            var u = StandInComun.Url;
             var p = new QuasaRo.Panel.FachadaPanel();
-            string apiKey = p.GetApiKey(StandInCancel.Rfc, "distribuidor", StandInCancel.Clave), rfc = NuevoRfc();
+            string apiKey = p.GetApiKey(StandInComun.Rfc, "distribuidor", StandInComun.Clave), rfc = NuevoRfc();
             Distribuidor().Timbres = 4;
-            p.AltaCliente(StandInCancel.Rfc, apiKey, rfc, "CLIENTE SA DE CV", "cliente@example.com", 1);
+            p.AltaCliente(StandInComun.Rfc, apiKey, rfc, "CLIENTE SA DE CV", "cliente@example.com", 1);
 
-            Assert.Equal("True, ", QuasaRo.WebServices.PanelControl.FachadaPanel.PanelAgregarTimbres(StandInCancel.Rfc, StandInCancel.Clave, rfc, 3));
-            dynamic w = StandInCancel.Crear("QuaviRix.WebServices.Utilerias.FachadaUtileriasWs");
+            Assert.Equal("True, ", QuasaRo.WebServices.PanelControl.FachadaPanel.PanelAgregarTimbres(StandInComun.Rfc, StandInComun.Clave, rfc, 3));
+            dynamic w = StandInComun.Crear("QuaviRix.WebServices.Utilerias.FachadaUtileriasWs");
             Assert.True(w.ExisteRfc(rfc));
             Assert.Equal("2|4", w.GetIdPlanTimbresRestantes(rfc));
-            Assert.StartsWith("False, ", QuasaRo.WebServices.PanelControl.FachadaPanel.PanelAgregarTimbres(StandInCancel.Rfc, "otra", rfc, 3));
+            Assert.StartsWith("False, ", QuasaRo.WebServices.PanelControl.FachadaPanel.PanelAgregarTimbres(StandInComun.Rfc, "otra", rfc, 3));
         }
     }
 }

@@ -10,9 +10,9 @@ namespace Tests.Cancel
         [Fact]
         public void TicketConDosConceptosSeGuardaYSeLista()
         {
-            var u = StandInCancel.Url;
-            dynamic z = StandInCancel.Crear("QuaviRix.FachadaZendanexSdk");
-            z.IniciarSesion("cajero", StandInCancel.Clave, null);
+            var u = StandInComun.Url;
+            dynamic z = StandInComun.Crear("QuaviRix.FachadaZendanexSdk");
+            z.IniciarSesion("cajero", StandInComun.Clave, null);
             z.CrearNuevoTicket("", "01");
             z.AgregarConcepto("2", "50.00", "100.00", "0", "P1", "Producto uno", "Pieza", "H87", "01010101", "0.16", "16.00", false, "0", "0");
             z.AgregarConcepto("1", "200.00", "200.00", "0", "P2", "Producto dos", "Pieza", "H87", "01010101", "0.16", "32.00", false, "0.08", "16.00");
@@ -27,8 +27,8 @@ namespace Tests.Cancel
         [Fact]
         public void ContrasenaIncorrectaSeRechaza()
         {
-            var u = StandInCancel.Url;
-            dynamic z = StandInCancel.Crear("QuaviRix.FachadaZendanexSdk");
+            var u = StandInComun.Url;
+            dynamic z = StandInComun.Crear("QuaviRix.FachadaZendanexSdk");
             Exception e = Assert.ThrowsAny<Exception>(() => { z.IniciarSesion("cajero", "otra", null); });
             Assert.Contains("incorrectos", e.Message);
         }

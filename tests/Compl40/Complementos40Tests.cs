@@ -40,20 +40,14 @@ namespace Tests.Compl40
             return raiz.SelectSingleNode(xpath, ns)?.Value;
         }
 
-        private static object Com(string progId)
-        {
-            // As CreateObject would: the class by its ProgId.
-            return Activator.CreateInstance(typeof(FachadaCfdiV4COM).Assembly.GetType(progId, true));
-        }
-
         // Two payments: the first pays an invoice with IVA 16 %, the second one with IVA 0 % and one exempt.
         internal static CfdiResponseCOM PagoTimbrado()
         {
-            Assert.NotNull(StandInCore40.Url);
-            var f = (FachadaCfdi40Pagos20COM)Com("MeltaRio.FachadaCfdi40Pagos20COM");
-            Assert.True(f.P00Setup(StandInCore40.Cer, StandInCore40.Key, Pwd), f.getLastError());
+            Assert.NotNull(StandInComun.Url);
+            var f = (FachadaCfdi40Pagos20COM)StandInComun.Crear("MeltaRio.FachadaCfdi40Pagos20COM");
+            Assert.True(f.P00Setup(StandInComun.Cer, StandInComun.Key, Pwd), f.getLastError());
             f.P01DatosGenerales("P", "7", "2024-01-15T10:00:00", "06000", null);
-            f.P02Emisor(StandInCore40.Rfc, "ESCUELA KEMPER URGATE", "601", null);
+            f.P02Emisor(StandInComun.Rfc, "ESCUELA KEMPER URGATE", "601", null);
             f.P03Receptor("XAXX010101000", "PUBLICO EN GENERAL", "06000", null, null, "616", "CP01");
             string p1 = f.P04Pago("2024-01-14T09:00:00", "03", "MXN", "1", "116", null, null, null, null, null, null, null, null, null, null);
             f.P05DoctoRelacionado(p1, "0E3E4D23-8C5A-4D1F-9E9B-2B1E3B7A4C11", "A", "1", "MXN", "1", 1, "116", "116", "0", "02");
@@ -93,10 +87,10 @@ namespace Tests.Compl40
         [Fact]
         public void PagoSinCertificadoNoSeTimbra()
         {
-            Assert.NotNull(StandInCore40.Url);
-            var f = (FachadaCfdi40Pagos20COM)Com("MeltaRio.FachadaCfdi40Pagos20COM");
+            Assert.NotNull(StandInComun.Url);
+            var f = (FachadaCfdi40Pagos20COM)StandInComun.Crear("MeltaRio.FachadaCfdi40Pagos20COM");
             f.P01DatosGenerales("P", "8", "2024-01-15T10:00:00", "06000", null);
-            f.P02Emisor(StandInCore40.Rfc, "ESCUELA KEMPER URGATE", "601", null);
+            f.P02Emisor(StandInComun.Rfc, "ESCUELA KEMPER URGATE", "601", null);
             f.P03Receptor("XAXX010101000", "PUBLICO EN GENERAL", "06000", null, null, "616", "CP01");
             string p = f.P04Pago("2024-01-14T09:00:00", "03", "MXN", "1", "10", null, null, null, null, null, null, null, null, null, null);
             f.P05DoctoRelacionado(p, "0E3E4D23-8C5A-4D1F-9E9B-2B1E3B7A4C11", "A", "1", "MXN", "1", 1, "10", "10", "0", "01");
@@ -108,9 +102,9 @@ namespace Tests.Compl40
         // Sueldo (gravado) and a premio only exempt; ISR and IMSS; no otros pagos.
         private static FachadaCfdi40Nomina12COM Nomina()
         {
-            var f = (FachadaCfdi40Nomina12COM)Com("MeltaRio.FachadaCfdi40Nomina12COM");
+            var f = (FachadaCfdi40Nomina12COM)StandInComun.Crear("MeltaRio.FachadaCfdi40Nomina12COM");
             f.P01CfdGenerales("N", "15", "2024-01-15T10:00:00", "06000");
-            f.P02CfdEmisor(StandInCore40.Rfc, "ESCUELA KEMPER URGATE", "601");
+            f.P02CfdEmisor(StandInComun.Rfc, "ESCUELA KEMPER URGATE", "601");
             f.P03CfdReceptor("XOJI740919U48", "INGRID XODAR JIMENEZ", "88965", "605");
             f.P04NominaGenerales("O", "2024-01-15", "2024-01-01", "2024-01-15", "15");
             f.P05NominaEmisor(null, "B5510768108", null);
@@ -119,17 +113,17 @@ namespace Tests.Compl40
             f.P09NominaPercepcionesAgregar("010", "010", "Premio de puntualidad", "0", "300");
             f.P12NominaDeduccionesAgregarDeduccion("002", "002", "ISR", "400");
             f.P12NominaDeduccionesAgregarDeduccion("001", "001", "IMSS", "100");
-            Assert.True(f.P20DatosGenerales(StandInCore40.Cer));
+            Assert.True(f.P20DatosGenerales(StandInComun.Cer));
             return f;
         }
 
         [Fact]
         public void NominaSoloConPercepcionesSeTimbraConSusTotales()
         {
-            Assert.NotNull(StandInCore40.Url);
+            Assert.NotNull(StandInComun.Url);
             var f = Nomina();
             Assert.True(f.P21GenerarCadenaOriginal());
-            Assert.True(f.P22GenerarSelloDigital(StandInCore40.Key, Pwd));
+            Assert.True(f.P22GenerarSelloDigital(StandInComun.Key, Pwd));
             var r = f.P23TimbrarDocumento(true, "servicio", "nomina-15");
             Assert.True(r.Success, r.ErrorMessages);
 
@@ -149,17 +143,17 @@ namespace Tests.Compl40
         [Fact]
         public void NominaConContrasenaDeLlaveEquivocadaNoSeSella()
         {
-            Assert.False(Nomina().P22GenerarSelloDigital(StandInCore40.Key, "otra"));
+            Assert.False(Nomina().P22GenerarSelloDigital(StandInComun.Key, "otra"));
         }
 
         // A 4.0 document built as a .NET caller does, to which the complement facades add their node.
         private static FachadaCfdiV4 Comprobante(string tipo, string exportacion)
         {
-            Assert.NotNull(StandInCore40.Url);
+            Assert.NotNull(StandInComun.Url);
             var f = new FachadaCfdiV4();
-            Assert.True(f.P00Setup(StandInCore40.Cer, StandInCore40.Key, Pwd), f.ErrorMessage);
+            Assert.True(f.P00Setup(StandInComun.Cer, StandInComun.Key, Pwd), f.ErrorMessage);
             f.P01DatosGenerales("C", "1", new DateTime(2024, 1, 15, 10, 0, 0), "01", null, 100m, 0m, "MXN", null, 100m, tipo, exportacion, "PUE", "06000", null);
-            f.P04Emisor(StandInCore40.Rfc, "ESCUELA KEMPER URGATE", "601", null);
+            f.P04Emisor(StandInComun.Rfc, "ESCUELA KEMPER URGATE", "601", null);
             f.P05Receptor("XEXX010101000", "CLIENTE EXTRANJERO", "06000", "USA", "123456789", "616", "S01");
             f.P06Concepto("24101501", "P1", 1m, "H87", "Pieza", "Carretilla", 100m, 100m, 0m, "01");
             return f;
@@ -178,9 +172,9 @@ namespace Tests.Compl40
         public void CartaPorteSeTimbraConElPesoBrutoDeLasMercancias()
         {
             var cfdi = Comprobante("I", "01");
-            var cp = (FachadaCartaPorteV2)Com("MeltaRio.FachadaCartaPorteV2");
+            var cp = (FachadaCartaPorteV2)StandInComun.Crear("MeltaRio.FachadaCartaPorteV2");
             cp.CartaPorte("No", null, null, null, "0");
-            cp.CartaPorteUbicacionConDomicilioAgregar("Origen", "OR000001", StandInCore40.Rfc, null, null, null, null, null, null, "2024-01-15T08:00:00", null, "0",
+            cp.CartaPorteUbicacionConDomicilioAgregar("Origen", "OR000001", StandInComun.Rfc, null, null, null, null, null, null, "2024-01-15T08:00:00", null, "0",
                 "Calle 1", "10", null, null, null, null, "015", "CMX", "MEX", "06000");
             cp.CartaPorteUbicacionConDomicilioAgregar("Destino", "DE000001", "XAXX010101000", null, null, null, null, null, null, "2024-01-15T18:00:00", null, "250",
                 "Calle 2", "20", null, null, null, null, "039", "JAL", "MEX", "44100");
@@ -213,7 +207,7 @@ namespace Tests.Compl40
         public void ComercioExteriorSeTimbraEnUnaExportacion()
         {
             var cfdi = Comprobante("I", "02");
-            var ce = (FachadaComercioExterior)Com("MeltaRio.FachadaComercioExterior");
+            var ce = (FachadaComercioExterior)StandInComun.Crear("MeltaRio.FachadaComercioExterior");
             ce.P01Generales(null, "0", null, null, "FOB", "0", null, "17.50", "5.71");
             ce.P02Emisor(null);
             ce.P03EmisorDomicilio("Calle 1", "10", null, null, null, null, "015", "CMX", "MEX", "06000");
@@ -234,11 +228,11 @@ namespace Tests.Compl40
         [Fact]
         public void DonatariaSeAgregaDesdeLaFachadaCom()
         {
-            Assert.NotNull(StandInCore40.Url);
-            var f = (FachadaCfdiV4COM)Com("MeltaRio.FachadaCfdiV4COM");
-            Assert.True(f.P00Setup(StandInCore40.Cer, StandInCore40.Key, Pwd), f.getLastError());
+            Assert.NotNull(StandInComun.Url);
+            var f = (FachadaCfdiV4COM)StandInComun.Crear("MeltaRio.FachadaCfdiV4COM");
+            Assert.True(f.P00Setup(StandInComun.Cer, StandInComun.Key, Pwd), f.getLastError());
             f.P01DatosGenerales("D", "1", "2024-01-15T10:00:00", "01", null, "100", "0", "MXN", null, "100", "I", "01", "PUE", "06000", null);
-            f.P04Emisor(StandInCore40.Rfc, "ESCUELA KEMPER URGATE", "603", null);
+            f.P04Emisor(StandInComun.Rfc, "ESCUELA KEMPER URGATE", "603", null);
             f.P05Receptor("XAXX010101000", "PUBLICO EN GENERAL", "06000", null, null, "616", "D04");
             f.P06Concepto("84101700", null, "1", "ACT", null, "Donativo", "100", "100", "0", "01");
             f.AgregaComplementoDonataria("0123", "2020-05-04", "Este comprobante ampara un donativo");

@@ -1,52 +1,20 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Xml;
-using Org.BouncyCastle.Security;
-using Org.BouncyCastle.X509;
 using QuasaRo;
 using Xunit;
 
 namespace Tests.Core33
 {
-    // The stand-in on a free port, with the CFDI 3.3 stamping setting pointed at it; the test CSD of stubs/certs.
+    // The shared stand-in and test CSD under the names the 3.3 tests use.
     public static class StandIn33
     {
-        public static readonly string Certs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../stubs/certs"));
-        private static string url;
+        public static string Url => StandInComun.Url;
 
-        public static string Url
-        {
-            get
-            {
-                lock (Certs)
-                {
-                    if (url != null) return url;
-                    var l = new TcpListener(IPAddress.Loopback, 0);
-                    l.Start();
-                    int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
-                    l.Stop();
-                    StandIn.Servidor.Iniciar(puerto);
-                    url = "http://127.0.0.1:" + puerto + "/";
-                    QuasaRo.Properties.Settings.Default["QuasaRo_WebServices_TimbradoCfdi_v33_WsTimbrado33"] = url + "WsTimbrado33.asmx";
-                    return url;
-                }
-            }
-        }
+        public static string Archivo(string nombre) { return Path.Combine(StandInComun.Certs, nombre); }
 
-        public static string Archivo(string nombre) { return Path.Combine(Certs, nombre); }
-
-        // SHA256withRSA check of a seal with a certificate file.
-        public static bool Verifica(string cadena, string sello, byte[] cer)
-        {
-            var v = SignerUtilities.GetSigner("SHA256withRSA");
-            v.Init(false, new X509CertificateParser().ReadCertificate(cer).GetPublicKey());
-            var datos = Encoding.UTF8.GetBytes(cadena);
-            v.BlockUpdate(datos, 0, datos.Length);
-            return v.VerifySignature(Convert.FromBase64String(sello));
-        }
+        public static bool Verifica(string cadena, string sello, byte[] cer) { return StandInComun.Verifica(cer, sello, cadena, "SHA256withRSA"); }
     }
 
     public class FachadaCfdv33Tests

@@ -1,7 +1,4 @@
 using System;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using FenlaTix;
 using FenlaTix.Utilerias;
@@ -9,45 +6,15 @@ using Xunit;
 
 namespace Tests.Core40
 {
-    // The stand-in on a free port, with FenlaTix's stamping address pointed at it.
-    public static class StandInCore40
-    {
-        public const string Rfc = "EKU9003173C9";
-        public static readonly string Certs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../stubs/certs"));
-        private static string url;
-
-        public static string Url
-        {
-            get
-            {
-                lock (Certs)
-                {
-                    if (url != null) return url;
-                    var l = new TcpListener(IPAddress.Loopback, 0);
-                    l.Start();
-                    int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
-                    l.Stop();
-                    StandIn.Servidor.Iniciar(puerto);
-                    url = "http://127.0.0.1:" + puerto + "/";
-                    FenlaTix.Properties.Settings.Default["UrlTimbradoCfdi"] = url + "cfdi40/timbrar";
-                    return url;
-                }
-            }
-        }
-
-        public static string Cer => Path.Combine(Certs, "csd.cer");
-        public static string Key => Path.Combine(Certs, "csd.key");
-    }
-
     public class FachadaCfdiV4Tests
     {
         // A small invoice, P00 to P09: one concept with IVA 16 %.
         private static FachadaCfdiV4 Factura(string moneda = "MXN", decimal? tipoCambio = null)
         {
             var f = new FachadaCfdiV4();
-            Assert.True(f.P00Setup(StandInCore40.Cer, StandInCore40.Key, "12345678a"), f.ErrorMessage);
+            Assert.True(f.P00Setup(StandInComun.Cer, StandInComun.Key, "12345678a"), f.ErrorMessage);
             f.P01DatosGenerales("A", "1", new DateTime(2024, 1, 15, 10, 0, 0), "01", null, 100m, 0m, moneda, tipoCambio, 116m, "I", "01", "PUE", "06000", null);
-            f.P04Emisor(StandInCore40.Rfc, "ESCUELA KEMPER URGATE", "601", null);
+            f.P04Emisor(StandInComun.Rfc, "ESCUELA KEMPER URGATE", "601", null);
             f.P05Receptor("XAXX010101000", "PUBLICO EN GENERAL", "06000", null, null, "616", "S01");
             string id = f.P06Concepto("01010101", "P1", 1m, "H87", "Pieza", "Producto", 100m, 100m, 0m, "02");
             f.P06ConceptoImpuestosTraslados(100m, "002", "Tasa", 0.16m, 16m, id);
@@ -78,7 +45,7 @@ namespace Tests.Core40
         [Fact]
         public void TimbraContraElPacYDaResumenConUuidYQr()
         {
-            Assert.NotNull(StandInCore40.Url);
+            Assert.NotNull(StandInComun.Url);
             var f = Factura();
             var r = f.P10TimbrarCfdi(true, "servicio", "ref-1");
             Assert.True(r.Success, r.ErrorMessages);
@@ -89,14 +56,14 @@ namespace Tests.Core40
             Assert.True(CRegularExpression.ValidaUuid(tfd.UUID));
             Assert.Equal(f.CfdV4.Sello, tfd.SelloCFD);
             Assert.StartsWith("||1.1|" + tfd.UUID + "|", f.ResumenCfdi.TimbreFiscalDigitalCadenaOriginal);
-            Assert.Contains("?id=" + tfd.UUID + "&re=" + StandInCore40.Rfc + "&rr=XAXX010101000&tt=", f.ResumenCfdi.QrCadena);
+            Assert.Contains("?id=" + tfd.UUID + "&re=" + StandInComun.Rfc + "&rr=XAXX010101000&tt=", f.ResumenCfdi.QrCadena);
             Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, new ArraySegment<byte>(f.ResumenCfdi.QrImage, 0, 4));
         }
 
         [Fact]
         public void SelloQueNoCorrespondeEsRechazado()
         {
-            Assert.NotNull(StandInCore40.Url);
+            Assert.NotNull(StandInComun.Url);
             var f = Factura();
             f.CfdV4.Total = 1000m;
             var r = f.P10TimbrarCfdi(f.CfdV4, true, "servicio", "ref-2");
@@ -109,7 +76,7 @@ namespace Tests.Core40
         public void ContrasenaDeLlaveEquivocadaDetieneElSetup()
         {
             var f = new FachadaCfdiV4();
-            var ex = Assert.Throws<Exception>(() => f.P00Setup(StandInCore40.Cer, StandInCore40.Key, "otra"));
+            var ex = Assert.Throws<Exception>(() => f.P00Setup(StandInComun.Cer, StandInComun.Key, "otra"));
             Assert.Contains("Error al desencriptar la llave", ex.Message);
         }
 

@@ -10,11 +10,11 @@ namespace Tests.Core40
         [Fact]
         public void FacturaCfdi40ConArgumentosDeTextoSeTimbraYGuarda()
         {
-            Assert.NotNull(StandInCore40.Url);
+            Assert.NotNull(StandInComun.Url);
             var f = new FachadaCfdiV4COM();
-            Assert.True(f.P00Setup(StandInCore40.Cer, StandInCore40.Key, "12345678a"), f.getLastError());
+            Assert.True(f.P00Setup(StandInComun.Cer, StandInComun.Key, "12345678a"), f.getLastError());
             f.P01DatosGenerales("A", "2", "2024-01-15T10:00:00", "01", null, "100", "0", "MXN", "1", "116", "I", "01", "PUE", "06000", null);
-            f.P04Emisor(StandInCore40.Rfc, "ESCUELA KEMPER URGATE", "601", null);
+            f.P04Emisor(StandInComun.Rfc, "ESCUELA KEMPER URGATE", "601", null);
             f.P05Receptor("XAXX010101000", "PUBLICO EN GENERAL", "06000", null, null, "616", "S01");
             string id = f.P06Concepto("01010101", null, "2", "H87", null, "Producto", "50", "100", "0", "02");
             f.P06ConceptoImpuestosTraslados("100", "002", "Tasa", "0.16", "16", id);
@@ -41,14 +41,14 @@ namespace Tests.Core40
         [Fact]
         public void UtileriasLeenElCertificadoYAceptanSuLlave()
         {
-            var c = new FachadaUtilsCOM().LeerCertificado(StandInCore40.Cer);
+            var c = new FachadaUtilsCOM().LeerCertificado(StandInComun.Cer);
             Assert.True(c.Success, c.ErrorMessage);
-            Assert.Equal(StandInCore40.Rfc, c.Rfc);
+            Assert.Equal(StandInComun.Rfc, c.Rfc);
             Assert.Equal("30001000000500003416", c.NoCertificado);
             Assert.Equal("CSD", c.TipoCertificado);
 
             var f = new FachadaCfdiV4COM();
-            Assert.True(f.validaKeyPassword(StandInCore40.Cer, StandInCore40.Key, "12345678a"));
+            Assert.True(f.validaKeyPassword(StandInComun.Cer, StandInComun.Key, "12345678a"));
         }
     }
 }

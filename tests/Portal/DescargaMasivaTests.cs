@@ -12,8 +12,8 @@ namespace Tests.Portal
         private static RENRATO.DescargaMasiva.ValParametros Parametros(string carpeta, string clave, params string[] mas)
         {
             var p = new RENRATO.DescargaMasiva.ValParametros();
-            Assert.True(p.GenParametros(new[] { "-rs", StandInPortal.Rfc, "-fc", Path.Combine(StandInPortal.Certs, "fiel.cer"), "-fk", Path.Combine(StandInPortal.Certs, "fiel.key"),
-                "-fp", clave, "-ff", "2022-02-28", "-rr", StandInPortal.Rfc, "-c", carpeta }.Concat(mas).ToArray()));
+            Assert.True(p.GenParametros(new[] { "-rs", StandInComun.Rfc, "-fc", Path.Combine(StandInComun.Certs, "fiel.cer"), "-fk", Path.Combine(StandInComun.Certs, "fiel.key"),
+                "-fp", clave, "-ff", "2022-02-28", "-rr", StandInComun.Rfc, "-c", carpeta }.Concat(mas).ToArray()));
             return p;
         }
 
@@ -29,9 +29,9 @@ namespace Tests.Portal
         [Fact]
         public void SolicitaVerificaYGuardaElPaqueteZipYSeReanudaConElIdSolicitud()
         {
-            Assert.NotNull(StandInPortal.Url);
-            var recibido = StandInPortal.Cfdi("BBB010101BBB", StandInPortal.Rfc, new DateTime(2022, 2, 14, 8, 0, 0), 99m);
-            StandInPortal.Cfdi("BBB010101BBB", StandInPortal.Rfc, new DateTime(2022, 3, 1, 8, 0, 0), 1m);
+            Assert.NotNull(StandInComun.Url);
+            var recibido = StandInPortal.Cfdi("BBB010101BBB", StandInComun.Rfc, new DateTime(2022, 2, 14, 8, 0, 0), 99m);
+            StandInPortal.Cfdi("BBB010101BBB", StandInComun.Rfc, new DateTime(2022, 3, 1, 8, 0, 0), 1m);
             string carpeta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 
             Assert.True(0 == Descargar(Parametros(carpeta, "12345678a", "-fi", "2022-02-01"), out string salida), salida);
@@ -49,7 +49,7 @@ namespace Tests.Portal
         [Fact]
         public void SolicitudRechazadaSeReportaSinDescargar()
         {
-            Assert.NotNull(StandInPortal.Url);
+            Assert.NotNull(StandInComun.Url);
             string carpeta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             var p = Parametros(carpeta, "12345678a", "-fi", "2022-02-01");
             p.RFCReceptor = "XEXX010101000";

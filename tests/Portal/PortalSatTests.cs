@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Xml;
 using QuasaRo.Utilerias.PortalSAT.DescargaCfdi;
@@ -11,40 +9,8 @@ using Xunit;
 
 namespace Tests.Portal
 {
-    // The stand-in on a free port, with QuasaRo's portal and mass-download settings pointed at it.
     public static class StandInPortal
     {
-        public const string Rfc = "EKU9003173C9";
-        public static readonly string Certs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../stubs/certs"));
-        private static string url;
-
-        public static string Url
-        {
-            get
-            {
-                lock (Certs)
-                {
-                    if (url != null) return url;
-                    var l = new TcpListener(IPAddress.Loopback, 0);
-                    l.Start();
-                    int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
-                    l.Stop();
-                    StandIn.Servidor.Iniciar(puerto);
-                    url = "http://127.0.0.1:" + puerto + "/";
-                    var s = QuasaRo.Properties.Settings.Default;
-                    s["UrlPortalCfdi"] = url + "portalcfdi/";
-                    s["UrlLoginFiel"] = url + "portalcfdi/login/fiel";
-                    s["UrlLoginCiec"] = url + "portalcfdi/login/ciec";
-                    s["QuasaRo_Utilerias_PortalSAT_BuzonCfdis"] = url + "BuzonCFDIService.svc";
-                    s["UrlAutenticacionDescargaMasiva"] = url + "DescargaMasiva/Autenticacion.svc";
-                    s["UrlSolicitaDescarga"] = url + "DescargaMasiva/SolicitaDescargaService.svc";
-                    s["UrlVerificaSolicitudDescarga"] = url + "DescargaMasiva/VerificaSolicitudDescargaService.svc";
-                    s["UrlDescargaMasiva"] = url + "DescargaMasiva/DescargaMasivaService.svc";
-                    return url;
-                }
-            }
-        }
-
         // A stamped CFDI 3.3 as the SAT would hold it; it enters the stand-in through the mailbox import.
         public static Guid Cfdi(string emisor, string receptor, DateTime fecha, decimal total)
         {
@@ -62,18 +28,18 @@ namespace Tests.Portal
     {
         public PortalSatTests()
         {
-            Assert.NotNull(StandInPortal.Url);
-            StandIn.PortalSat.Ciec[StandInPortal.Rfc] = "ciec123";
+            Assert.NotNull(StandInComun.Url);
+            StandIn.PortalSat.Ciec[StandInComun.Rfc] = "ciec123";
         }
 
         [Fact]
         public void DownloadCfdiDescargaLosRecibidosDelMesYEscribeElListado()
         {
-            var dentro = StandInPortal.Cfdi("AAA010101AAA", StandInPortal.Rfc, new DateTime(2021, 3, 10, 12, 0, 0), 1160m);
-            StandInPortal.Cfdi("AAA010101AAA", StandInPortal.Rfc, new DateTime(2021, 4, 1, 0, 0, 1), 10m);
+            var dentro = StandInPortal.Cfdi("AAA010101AAA", StandInComun.Rfc, new DateTime(2021, 3, 10, 12, 0, 0), 1160m);
+            StandInPortal.Cfdi("AAA010101AAA", StandInComun.Rfc, new DateTime(2021, 4, 1, 0, 0, 1), 10m);
             string carpeta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             var p = new DownloadCFDI.ValParametros();
-            Assert.True(p.GenParametros(new[] { "-a", "2021", "-m", "3", "-e", StandInPortal.Rfc, "-c", "ciec123", "-t", "R", "-p", carpeta }));
+            Assert.True(p.GenParametros(new[] { "-a", "2021", "-m", "3", "-e", StandInComun.Rfc, "-c", "ciec123", "-t", "R", "-p", carpeta }));
 
             Assert.Equal(0, DownloadCFDI.Program.Descargar(p));
 
@@ -89,10 +55,10 @@ namespace Tests.Portal
         [Fact]
         public void ConRangoDeDiasSoloBajanLosDeEsosDias()
         {
-            var dias = new[] { 9, 10, 11, 12 }.Select(d => StandInPortal.Cfdi("DDD010101DDD", StandInPortal.Rfc, new DateTime(2021, 8, d, 23, 0, 0), d)).ToArray();
+            var dias = new[] { 9, 10, 11, 12 }.Select(d => StandInPortal.Cfdi("DDD010101DDD", StandInComun.Rfc, new DateTime(2021, 8, d, 23, 0, 0), d)).ToArray();
             string carpeta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             var p = new DownloadCFDI.ValParametros();
-            Assert.True(p.GenParametros(new[] { "-a", "2021", "-m", "8", "-di", "10", "-df", "11", "-e", StandInPortal.Rfc, "-c", "ciec123", "-t", "R", "-p", carpeta, "-o", Path.Combine(carpeta, "l.xml") }));
+            Assert.True(p.GenParametros(new[] { "-a", "2021", "-m", "8", "-di", "10", "-df", "11", "-e", StandInComun.Rfc, "-c", "ciec123", "-t", "R", "-p", carpeta, "-o", Path.Combine(carpeta, "l.xml") }));
 
             Assert.Equal(0, DownloadCFDI.Program.Descargar(p));
 
@@ -104,16 +70,16 @@ namespace Tests.Portal
         [Fact]
         public void CiecIncorrectaSeRechaza()
         {
-            var ex = Assert.Throws<Exception>(() => new DescargaMasivaCfdi().IniciarSesionCiec(StandInPortal.Rfc, "otra"));
+            var ex = Assert.Throws<Exception>(() => new DescargaMasivaCfdi().IniciarSesionCiec(StandInComun.Rfc, "otra"));
             Assert.Contains("contraseña son incorrectos", ex.Message);
         }
 
         [Fact]
         public void FielBuscaEmitidosYDescargaXmlYPdf()
         {
-            var emitido = StandInPortal.Cfdi(StandInPortal.Rfc, "XEXX010101000", new DateTime(2021, 5, 20, 9, 30, 0), 50m);
+            var emitido = StandInPortal.Cfdi(StandInComun.Rfc, "XEXX010101000", new DateTime(2021, 5, 20, 9, 30, 0), 50m);
             var d = new DescargaMasivaCfdi();
-            d.IniciarSesionFiel(Path.Combine(StandInPortal.Certs, "fiel.cer"), Path.Combine(StandInPortal.Certs, "fiel.key"), "12345678a");
+            d.IniciarSesionFiel(Path.Combine(StandInComun.Certs, "fiel.cer"), Path.Combine(StandInComun.Certs, "fiel.key"), "12345678a");
 
             // The portal reads the dates in the browser's (English) form whatever the culture of the machine.
             var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
@@ -133,9 +99,9 @@ namespace Tests.Portal
         [Fact]
         public void MetadataSeSolicitaYSuPaqueteSeRecupera()
         {
-            var uuid = StandInPortal.Cfdi("CCC010101CCC", StandInPortal.Rfc, new DateTime(2021, 7, 7, 7, 0, 0), 7m);
+            var uuid = StandInPortal.Cfdi("CCC010101CCC", StandInComun.Rfc, new DateTime(2021, 7, 7, 7, 0, 0), 7m);
             var d = new DescargaMasivaCfdi();
-            d.IniciarSesionFiel(Path.Combine(StandInPortal.Certs, "fiel.cer"), Path.Combine(StandInPortal.Certs, "fiel.key"), "12345678a");
+            d.IniciarSesionFiel(Path.Combine(StandInComun.Certs, "fiel.cer"), Path.Combine(StandInComun.Certs, "fiel.key"), "12345678a");
 
             string folio = d.BuscarMetadata(new BusquedaRecibidos(2021, 7));
             var solicitud = Assert.Single(d.RecuperarDescargasCfdi(), s => folio.Contains(s.FolioDescarga));
@@ -148,7 +114,7 @@ namespace Tests.Portal
         [Fact]
         public void CsdEnLugarDeFielSeRechaza()
         {
-            var ex = Assert.Throws<Exception>(() => new DescargaMasivaCfdi().IniciarSesionFiel(Path.Combine(StandInPortal.Certs, "csd.cer"), Path.Combine(StandInPortal.Certs, "csd.key"), "12345678a"));
+            var ex = Assert.Throws<Exception>(() => new DescargaMasivaCfdi().IniciarSesionFiel(Path.Combine(StandInComun.Certs, "csd.cer"), Path.Combine(StandInComun.Certs, "csd.key"), "12345678a"));
             Assert.Contains("no es una FIEL", ex.Message);
         }
     }

@@ -16,13 +16,13 @@ namespace Tests.RetCont
         private static XmlElement GuardaYVerifica(dynamic f, string cadena)
         {
             string ruta = StandInRetCont.Temporal(".xml");
-            Assert.Equal("", (string)f.Guardar(StandInRetCont.Cer, StandInRetCont.Key, StandInRetCont.Password, ruta));
+            Assert.Equal("", (string)f.Guardar(StandInComun.Cer, StandInComun.Key, StandInComun.Clave, ruta));
             var doc = new XmlDocument();
             doc.Load(ruta);
             var raiz = doc.DocumentElement;
-            byte[] cer = File.ReadAllBytes(StandInRetCont.Cer);
+            byte[] cer = File.ReadAllBytes(StandInComun.Cer);
             Assert.Equal(Convert.ToBase64String(cer), raiz.GetAttribute("Certificado"));
-            Assert.True(StandInRetCont.Verifica(cer, raiz.GetAttribute("Sello"), cadena, "SHA256withRSA"), "sello de " + cadena);
+            Assert.True(StandInComun.Verifica(cer, raiz.GetAttribute("Sello"), cadena, "SHA256withRSA"), "sello de " + cadena);
             return raiz;
         }
 
@@ -30,7 +30,7 @@ namespace Tests.RetCont
         public void CatalogoDeCuentas()
         {
             var f = Com("CatalogoCuentas.FachadaCatalogoCuentas13");
-            f.P01Generales(StandInRetCont.Rfc, "1", "2024");
+            f.P01Generales(StandInComun.Rfc, "1", "2024");
             f.P02Ctas("100", "1000", "Activo", "", "1", "D");
             f.P02Ctas("101.01", "1001", "Caja  y  efectivo", "1000", "2", "D");
             var raiz = GuardaYVerifica(f, "||1.3|EKU9003173C9|01|2024|100|1000|Activo|1|D|101.01|1001|Caja y efectivo|1000|2|D||");
@@ -41,7 +41,7 @@ namespace Tests.RetCont
         public void BalanzaDeComprobacion()
         {
             var f = Com("BalanzaComprobacion.FachadaBalanzaComprobacion13");
-            f.P01Generales(StandInRetCont.Rfc, "02", "2024", "C", "2024-03-10");
+            f.P01Generales(StandInComun.Rfc, "02", "2024", "C", "2024-03-10");
             f.P02Ctas("1000", "100", "50.5", "20", "130.5");
             GuardaYVerifica(f, "||1.3|EKU9003173C9|02|2024|C|2024-03-10|1000|100.00|50.50|20.00|130.50||");
         }
@@ -50,7 +50,7 @@ namespace Tests.RetCont
         public void PolizasDelPeriodo()
         {
             var f = Com("PolizasPeriodo.FachadaPolizasPeriodo13");
-            f.P01Generales(StandInRetCont.Rfc, "03", "2024", "AF", "ABC6912345/15", "");
+            f.P01Generales(StandInComun.Rfc, "03", "2024", "AF", "ABC6912345/15", "");
             f.P02Poliza("P-1", "2024-03-05", "Venta");
             f.P03Transaccion("P-1", "1000", "Caja", "Cobro", "116", "0");
             f.P04TransaccionCompNal("P-1", "1000", "6F1B2D3C-0000-4000-8000-000000000001", "XAXX010101000", "116", "", "");
@@ -63,7 +63,7 @@ namespace Tests.RetCont
         public void AuxiliarDeCuentas()
         {
             var f = Com("AuxiliarCtas.FachadaAuxiliarCtas13");
-            f.P01Generales(StandInRetCont.Rfc, "04", "2024", "DE", "", "AB123456789012");
+            f.P01Generales(StandInComun.Rfc, "04", "2024", "DE", "", "AB123456789012");
             f.P02CuentasAgregar("1000", "Caja", "0", "80", "2024-04-01", "P-7", "Cobro", "100", "0");
             f.P03CuentasDetalleAuxAgregar("1000", "2024-04-02", "P-8", "Pago", "0", "20");
             GuardaYVerifica(f, "||1.3|EKU9003173C9|04|2024|DE|AB123456789012|1000|Caja|0.00|80.00|2024-04-01|P-7|Cobro|100.00|0.00|2024-04-02|P-8|Pago|0.00|20.00||");
@@ -73,7 +73,7 @@ namespace Tests.RetCont
         public void AuxiliarDeFolios()
         {
             var f = Com("AuxiliarFolios.FachadaAuxiliarFolios13");
-            f.P01Generales(StandInRetCont.Rfc, "05", "2024", "CO", "", "AB123456789012");
+            f.P01Generales(StandInComun.Rfc, "05", "2024", "CO", "", "AB123456789012");
             f.P02DetAuxFolComprNal("P-9", "2024-05-01", "6F1B2D3C-0000-4000-8000-000000000002", "58", "XAXX010101000", "03", "", "");
             f.P02DetAuxFolComprExt("P-9", "2024-05-01", "INV-1", "", "10", "03", "USD", "17.5");
             var raiz = GuardaYVerifica(f, "||1.3|EKU9003173C9|05|2024|CO|AB123456789012|P-9|2024-05-01|6F1B2D3C-0000-4000-8000-000000000002|58.00|XAXX010101000|03|INV-1|10.00|03|USD|17.50000||");
@@ -87,7 +87,7 @@ namespace Tests.RetCont
             f.P01Generales("", "01", "2024");
             f.P02Ctas("100", "1000", "Activo", "", "1", "D");
             string ruta = StandInRetCont.Temporal(".xml");
-            Assert.NotEqual("", (string)f.Guardar(StandInRetCont.Cer, StandInRetCont.Key, StandInRetCont.Password, ruta));
+            Assert.NotEqual("", (string)f.Guardar(StandInComun.Cer, StandInComun.Key, StandInComun.Clave, ruta));
             Assert.False(File.Exists(ruta));
         }
 
@@ -95,10 +95,10 @@ namespace Tests.RetCont
         public void ConClaveIncorrectaNoSeGuarda()
         {
             var f = Com("BalanzaComprobacion.FachadaBalanzaComprobacion13");
-            f.P01Generales(StandInRetCont.Rfc, "02", "2024", "N", "");
+            f.P01Generales(StandInComun.Rfc, "02", "2024", "N", "");
             f.P02Ctas("1000", "100", "0", "0", "100");
             string ruta = StandInRetCont.Temporal(".xml");
-            Assert.Contains("contraseña no corresponde", (string)f.Guardar(StandInRetCont.Cer, StandInRetCont.Key, "otra", ruta));
+            Assert.Contains("contraseña no corresponde", (string)f.Guardar(StandInComun.Cer, StandInComun.Key, "otra", ruta));
             Assert.False(File.Exists(ruta));
         }
     }
