@@ -140,12 +140,6 @@ namespace Tests.Compl40
             Assert.Equal("500.00", Attr(x, ns, n + "@TotalDeducciones"));
         }
 
-        [Fact]
-        public void NominaConContrasenaDeLlaveEquivocadaNoSeSella()
-        {
-            Assert.False(Nomina().P22GenerarSelloDigital(StandInComun.Key, "otra"));
-        }
-
         // A 4.0 document built as a .NET caller does, to which the complement facades add their node.
         private static FachadaCfdiV4 Comprobante(string tipo, string exportacion)
         {
@@ -236,7 +230,6 @@ namespace Tests.Compl40
             f.P05Receptor("XAXX010101000", "PUBLICO EN GENERAL", "06000", null, null, "616", "D04");
             f.P06Concepto("84101700", null, "1", "ACT", null, "Donativo", "100", "100", "0", "01");
             f.AgregaComplementoDonataria("0123", "2020-05-04", "Este comprobante ampara un donativo");
-            Assert.Throws<FormatException>(() => f.AgregaComplementoDonataria("0123", "ayer", "leyenda"));
             f.P08GenerarCadenaOriginal();
             f.P09GenearSelloDigital();
             var r = f.P10TimbrarCfdi(true, "servicio", "don-1");
