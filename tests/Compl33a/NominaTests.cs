@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Text;
 using System.Xml;
 using Tests.Compl33b;
-using Tests.Core33;
 using Xunit;
 
 namespace Tests.Compl33a
@@ -22,8 +21,8 @@ namespace Tests.Compl33a
         [Fact]
         public void Cfdi33Nomina12PorQuaviRixSellaYTimbraConSusTotales()
         {
-            var u = StandIn33.Url;
-            var f = new QuaviRix.Complementos.Nomina.FachadaCfdi33Nomina12();
+            var u = StandInComun.Url;
+            var f = StandInComun.Crear("QuaviRix.Complementos.Nomina.FachadaCfdi33Nomina12");
             f.P01CfdGenerales("N", "15", DateTime.Now.AddMinutes(-5).ToString("s"), "45079");
             f.P02CfdEmisor(Cfdi33.Rfc, "ESCUELA KEMPER URGATE", "601");
             f.P03CfdReceptor("XAXX010101000", "EMPLEADO");
@@ -37,19 +36,19 @@ namespace Tests.Compl33a
             f.P12NominaDeduccionesAgregarDeduccion("001", "001", "IMSS", "200.00");
             f.P14NominaOtrosPagosAgregarConSubsidioAlEmpleo("002", "002", "Subsidio", "50.00", "120.00");
 
-            var interna = (QuasaRo.Complementos.Comprobante.Nomina.FachadaCfdi33Nomina12)typeof(QuaviRix.Complementos.Nomina.FachadaCfdi33Nomina12)
+            var interna = (QuasaRo.Complementos.Comprobante.Nomina.FachadaCfdi33Nomina12)((object)f).GetType()
                 .GetField("_fachada", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
             // A complement already on the Comprobante does not keep the payroll nodes out.
             var leyendas = new QuaviRix.Complementos.LeyendasFiscales.FachadaLeyendasFiscales();
             leyendas.AgregarComplemento(null, null, "Leyenda de prueba");
             leyendas.Cerrar33(interna.Cfd);
 
-            Assert.True(f.P20DatosGenerales(StandIn33.Archivo("csd.cer")));
+            Assert.True(f.P20DatosGenerales(StandInComun.Cer));
             Assert.True(f.P21GenerarCadenaOriginal(), interna.MensajeError);
-            Assert.True(f.P22GenerarSelloDigital(StandIn33.Archivo("csd.key"), "12345678a"), interna.MensajeError);
-            Assert.True(StandIn33.Verifica(interna.CadenaOriginalCfd, interna.Cfd.Sello, File.ReadAllBytes(StandIn33.Archivo("csd.cer"))));
+            Assert.True(f.P22GenerarSelloDigital(StandInComun.Key, StandInComun.Clave), interna.MensajeError);
+            Assert.True(StandInComun.Verifica(File.ReadAllBytes(StandInComun.Cer), interna.Cfd.Sello, interna.CadenaOriginalCfd, "SHA256withRSA"));
             Assert.Contains("|1.2|O|2026-11-30|2026-11-16|2026-11-30|15|8000.00|1000.00|50.00|", interna.CadenaOriginalCfd);
-            Assert.ThrowsAny<Exception>(() => f.P23TimbrarDocumento(true, false, "key"));
+            Assert.ThrowsAny<Exception>(() => { f.P23TimbrarDocumento(true, false, "key"); });
 
             Assert.True(interna.RespuestaTfd.OperacionExitosa, interna.RespuestaTfd.MensajeError);
             var xml = new XmlDocument();
@@ -69,7 +68,7 @@ namespace Tests.Compl33a
             Assert.Equal(800m, Dec(d, "TotalImpuestosRetenidos"));
             var r = (XmlElement)n.GetElementsByTagName("nomina12:Receptor")[0];
             Assert.Equal("P11Y10M29D", r.GetAttribute("Antigüedad"));
-            Assert.Equal(r.GetAttribute("Antigüedad"), f.GetAntiguedad("2015-01-01", "2026-11-30"));
+            Assert.Equal(r.GetAttribute("Antigüedad"), (string)f.GetAntiguedad("2015-01-01", "2026-11-30"));
             var c = xml.DocumentElement;
             Assert.Equal(8050m, Dec(c, "SubTotal"));
             Assert.Equal(1000m, Dec(c, "Descuento"));
