@@ -14,9 +14,9 @@ namespace Tests.Compl33b
 
         public static FachadaCfdv33 Factura()
         {
-            Assert.NotNull(StandIn33.Url);
+            Assert.NotNull(StandInComun.Url);
             var f = new FachadaCfdv33();
-            f.P00Setup(2, 2, 2, StandIn33.Archivo("csd.cer"), StandIn33.Archivo("csd.key"), "12345678a");
+            f.P00Setup(2, 2, 2, StandInComun.Cer, StandInComun.Key, "12345678a");
             f.P01DatosGenerales("A", "1", DateTime.Now.AddMinutes(-5), "01", null, 100m, null, "MXN", null, 116m, "I", "PUE", "44100", null);
             f.P03Emisor(Rfc, "EMISOR DE PRUEBA", "601");
             f.P04Receptor("XAXX010101000", "PUBLICO EN GENERAL", null, null, "G03");

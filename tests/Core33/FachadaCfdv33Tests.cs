@@ -7,23 +7,13 @@ using Xunit;
 
 namespace Tests.Core33
 {
-    // The shared stand-in and test CSD under the names the 3.3 tests use.
-    public static class StandIn33
-    {
-        public static string Url => StandInComun.Url;
-
-        public static string Archivo(string nombre) { return Path.Combine(StandInComun.Certs, nombre); }
-
-        public static bool Verifica(string cadena, string sello, byte[] cer) { return StandInComun.Verifica(cer, sello, cadena, "SHA256withRSA"); }
-    }
-
     public class FachadaCfdv33Tests
     {
         // A small invoice: one concepto with IVA and ISR withheld, customs data and predial, one related CFDI.
         internal static FachadaCfdv33 Factura()
         {
             var f = new FachadaCfdv33();
-            f.P00Setup(2, 2, 2, StandIn33.Archivo("csd.cer"), StandIn33.Archivo("csd.key"), "12345678a");
+            f.P00Setup(2, 2, 2, StandInComun.Cer, StandInComun.Key, "12345678a");
             f.P01DatosGenerales("A", "101", "2026-12-01T10:00:00", "01", null, "0", null, "MXN", null, "0", "I", "PUE", "45079", null);
             f.P02CfdiRelacionadosAgregarOpcional("04", "5FB2822E-396D-4725-8521-CDC4BDD20CCF");
             f.P03Emisor("EKU9003173C9", "ESCUELA KEMPER URGATE", "601");
@@ -45,9 +35,9 @@ namespace Tests.Core33
             var f = Factura();
             Assert.Equal(1060.00m, f.Cfd.Total);
             Assert.StartsWith("||3.3|A|101|2026-12-01T10:00:00|01|30001000000500003416|", f.CadenaOriginalCfd);
-            Assert.True(StandIn33.Verifica(f.CadenaOriginalCfd, f.Cfd.Sello, File.ReadAllBytes(StandIn33.Archivo("csd.cer"))));
+            Assert.True(StandInComun.Verifica(File.ReadAllBytes(StandInComun.Cer), f.Cfd.Sello, f.CadenaOriginalCfd, "SHA256withRSA"));
 
-            var u = StandIn33.Url;
+            var u = StandInComun.Url;
             // After the stamp, LectorCfdv33 reads through hidden strings and stops there (expected).
             Assert.ThrowsAny<Exception>(() => f.P09TimbrarDocumento(true, true, "key"));
             Assert.True(f.RespuestaTfd.OperacionExitosa, f.RespuestaTfd.MensajeError);
@@ -63,9 +53,9 @@ namespace Tests.Core33
         public void P00_ContrasenaIncorrectaOFielSeRechazan()
         {
             var f = new FachadaCfdv33();
-            var e = Assert.ThrowsAny<Exception>(() => f.P00Setup(2, 2, 2, StandIn33.Archivo("csd.cer"), StandIn33.Archivo("csd.key"), "otra"));
+            var e = Assert.ThrowsAny<Exception>(() => f.P00Setup(2, 2, 2, StandInComun.Cer, StandInComun.Key, "otra"));
             Assert.Contains("contraseña", e.Message);
-            e = Assert.ThrowsAny<Exception>(() => f.P00Setup(2, 2, 2, StandIn33.Archivo("fiel.cer"), StandIn33.Archivo("fiel.key"), "12345678a"));
+            e = Assert.ThrowsAny<Exception>(() => f.P00Setup(2, 2, 2, Path.Combine(StandInComun.Certs, "fiel.cer"), Path.Combine(StandInComun.Certs, "fiel.key"), "12345678a"));
             Assert.Contains("CSD", e.Message);
         }
 
@@ -84,7 +74,7 @@ namespace Tests.Core33
         {
             var f = Factura();
             f.Cfd.Total = 1.00m;
-            var u = StandIn33.Url;
+            var u = StandInComun.Url;
             var r = f.P09TimbrarDocumento(true, false, "key");
             Assert.False(r.OperacionExitosa);
             Assert.Equal("302", r.CodigoRespuesta);

@@ -14,7 +14,7 @@ namespace Tests.Core33
 
         private static string Pasos(dynamic f, string usoCfdi)
         {
-            f.P00Setup(2, 2, 2, StandIn33.Archivo("csd.cer"), StandIn33.Archivo("csd.key"), "12345678a");
+            f.P00Setup(2, 2, 2, StandInComun.Cer, StandInComun.Key, "12345678a");
             f.P01DatosGenerales("B", "7", "2026-12-02T09:30:00", "03", null, "0", null, "MXN", null, "0", "I", "PUE", "06000", null);
             f.P03Emisor("EKU9003173C9", "ESCUELA KEMPER URGATE", "601");
             f.P04Receptor("XAXX010101000", "PUBLICO EN GENERAL", null, null, usoCfdi);
@@ -31,7 +31,7 @@ namespace Tests.Core33
             string cadena = Pasos(f, "G03");
             string sello = f.P08GenerarSelloDigital();
             Assert.Contains("|34.80|I|PUE|06000|", cadena);
-            Assert.True(StandIn33.Verifica(cadena, sello, File.ReadAllBytes(StandIn33.Archivo("csd.cer"))));
+            Assert.True(StandInComun.Verifica(File.ReadAllBytes(StandInComun.Cer), sello, cadena, "SHA256withRSA"));
             string xml = f.Cfdv33.Serialize();
             Assert.Contains("Sello=\"" + sello + "\"", xml);
         }
