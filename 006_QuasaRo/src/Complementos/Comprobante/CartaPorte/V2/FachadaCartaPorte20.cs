@@ -689,7 +689,7 @@ namespace QuasaRo.Complementos.Comprobante.CartaPorte.V2
 
                     if (ComplementoCartaPorte.Mercancias?.TransporteFerroviario != null)
                     {
-                        if (string.Equals(ubicacion.TipoEstacion, "008 Terminal de carga de ferrocarril"))
+                        if (string.Equals(ubicacion.TipoEstacion, "Origen"))
                         {
                             ubicacion.Domicilio = null;
                         }
