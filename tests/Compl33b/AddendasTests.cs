@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Xml;
 using QuasaRo.Addendas.Amazon;
 using QuasaRo.Addendas.Diconsa;
@@ -26,6 +27,16 @@ namespace Tests.Compl33b
             Assert.Equal("http://www.w3.org/2001/XMLSchema-instance", n.GetNamespaceOfPrefix("xsi"));
             Assert.Equal("PEDIDO 42", n.FirstChild.InnerText);
             Assert.Equal("P-77", ((XmlElement)n.ChildNodes[1]).GetAttribute("valorDelAtributo"));
+        }
+
+        [Fact]
+        public void AmazonSinArchivoDeOrigenFalla()
+        {
+            var a = new FachadaAmazon();
+            a.P01AgregarTextoLibre("PEDIDO 42");
+
+            var e = Assert.ThrowsAny<Exception>(() => a.P03GuardarCfdiV33(Path.Combine(Path.GetTempPath(), "no-existe-" + Guid.NewGuid() + ".xml"), Cfdi33.Destino()));
+            Assert.Contains("no-existe-", e.Message);
         }
 
         [Fact]
