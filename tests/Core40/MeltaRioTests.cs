@@ -39,7 +39,7 @@ namespace Tests.Core40
         }
 
         [Fact]
-        public void UtileriasLeenElCertificadoYAceptanSuLlave()
+        public void UtileriasLeenElCertificadoYRechazanOtraContrasena()
         {
             var c = new FachadaUtilsCOM().LeerCertificado(StandInComun.Cer);
             Assert.True(c.Success, c.ErrorMessage);
@@ -49,6 +49,7 @@ namespace Tests.Core40
 
             var f = new FachadaCfdiV4COM();
             Assert.True(f.validaKeyPassword(StandInComun.Cer, StandInComun.Key, "12345678a"));
+            Assert.False(f.validaKeyPassword(StandInComun.Cer, StandInComun.Key, "otra"));
         }
     }
 }
