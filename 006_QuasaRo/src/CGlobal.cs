@@ -122,7 +122,8 @@ namespace QuasaRo
             if (ComprobarCampo(valor) && bool.TryParse(valor.Trim(), out b))
                 return b;
             if (ComprobarCampo(valor))
-                return valor.Trim() == "1" || string.Equals(valor.Trim(), "si", StringComparison.OrdinalIgnoreCase);
+                return valor.Trim() == "1" || string.Equals(valor.Trim(), "si", StringComparison.OrdinalIgnoreCase)
+                    || string.Equals(valor.Trim(), "sí", StringComparison.OrdinalIgnoreCase);
             if (nulable) return null;
             return false;
         }

@@ -192,8 +192,11 @@ namespace StandIn
                 return;
             }
 
-            DateTime desde, hasta;
-            if (recibidos)
+            // A search by folio fiscal leaves the dates aside.
+            string rfcFiltro = f["ctl00$MainContent$FiltroAvanzado2"] ?? "", uuid = f["ctl00$MainContent$RdoLstFiltro"] ?? "";
+            DateTime desde = DateTime.MinValue, hasta = DateTime.MaxValue;
+            if (uuid != "") { }
+            else if (recibidos)
             {
                 int anio = int.Parse(f["ctl00$MainContent$CldFechaInicial2$DdlAnio"]), mes = int.Parse(f["ctl00$MainContent$CldFechaInicial2$DdlMes"]);
                 int dia = int.Parse(f["ctl00$MainContent$CldFechaInicial2$DdlDia"]);
@@ -207,7 +210,6 @@ namespace StandIn
                 desde = Fecha(f["ctl00$MainContent$CldFechaInicial2$Calendario_DateInput"]);
                 hasta = Fecha(f["ctl00$MainContent$CldFechaFinal2$Calendario_DateInput"]);
             }
-            string rfcFiltro = f["ctl00$MainContent$FiltroAvanzado2"] ?? "", uuid = f["ctl00$MainContent$RdoLstFiltro"] ?? "";
             string estadoCfdi = f["ctl00$MainContent$FiltroAvanzado"] ?? "-1", tipo = f["ctl00$MainContent$DdlComprobante"] ?? "-1";
             var lista = AlmacenCfdi.Buscar(c => (recibidos ? c.RfcReceptor : c.RfcEmisor) == s.Rfc
                 && (uuid != "" ? c.Uuid.ToString().Equals(uuid, StringComparison.OrdinalIgnoreCase)

@@ -75,9 +75,9 @@ namespace StandIn
 
         public static string Cancelar(string rfcEmisor, string uuid, byte[] pfx, string password)
         {
-            var sd = new SelloDigital();
-            var llave = sd.ExtractCerKeyFromPfx(pfx, password);
-            if (llave == null) throw new ArgumentException("No se pudo abrir la llave de uso: " + sd.MensajeError);
+            PfxModel llave;
+            try { llave = new SelloDigital().ExtractCerKeyFromPfx(pfx, password); }
+            catch (Exception ex) { throw new ArgumentException("No se pudo abrir la llave de uso: " + ex.Message); }
             var cert = new Certificado();
             if (!cert.LeerCertificado(llave.CerFile) || !string.Equals(cert.Rfc, rfcEmisor, StringComparison.OrdinalIgnoreCase))
                 throw new ArgumentException("El certificado no corresponde al emisor " + rfcEmisor + ".");

@@ -43,7 +43,7 @@ namespace Tests.Cancel
             Assert.Contains("contraseña", r.MensajeError);
         }
 
-        // The "llave de uso" (PFX) overload: the key taken out of the PFX goes with the PFX's password.
+        // The "llave de uso" (PFX) overload: the key taken out of the PFX goes with the PFX's password; a wrong one is refused with its reason.
         [Fact]
         public void CancelaConLaLlaveDeUsoPfx()
         {
@@ -52,6 +52,10 @@ namespace Tests.Cancel
             var r = new QuasaRo.FachadaCancelacionCfdi33().CancelarCfdi33("XAXX010101000", "1060.00", uuid, "02", null, pfx, StandInComun.Clave, true);
             Assert.True(r.OperacionExitosa, r.MensajeError);
             Assert.Equal("201", r.Folios[0].Codigo);
+
+            // A wrong password comes back as the PKCS#12 refusal.
+            var ex = Assert.ThrowsAny<Exception>(() => new QuasaRo.FachadaCancelacionCfdi33().CancelarCfdi33("XAXX010101000", "1060.00", uuid, "02", null, pfx, "otra", true));
+            Assert.Contains("wrong password", ex.Message);
         }
 
         // A CFDI to the test RFC itself needs its acceptance: pending until the receiver accepts; a CFDI that

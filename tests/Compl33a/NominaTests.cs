@@ -28,7 +28,7 @@ namespace Tests.Compl33a
             f.P03CfdReceptor("XAXX010101000", "EMPLEADO");
             f.P04NominaGenerales("O", "2026-11-30", "2026-11-16", "2026-11-30", "15");
             f.P05NominaEmisor(null, "B5510768108", null);
-            f.P07NominaReceptor("XEXX010101HNEXXXA4", "12345678901", "2015-01-01", null, "01", "No", "01", "02", "120", null, null, "1", "04",
+            f.P07NominaReceptor("XEXX010101HNEXXXA4", "12345678901", "2015-01-01", null, "01", "Sí", "01", "02", "120", null, null, "1", "04",
                 null, null, "500.00", "520.00", "JAL");
             f.P09NominaPercepcionesAgregar("001", "001", "Sueldo", "7000.00", "0");
             f.P09NominaPercepcionesAgregar("028", "028", "Comisiones", "500.00", "500.00");
@@ -68,6 +68,7 @@ namespace Tests.Compl33a
             Assert.Equal(800m, Dec(d, "TotalImpuestosRetenidos"));
             var r = (XmlElement)n.GetElementsByTagName("nomina12:Receptor")[0];
             Assert.Equal("P11Y10M29D", r.GetAttribute("Antigüedad"));
+            Assert.Equal("Sí", r.GetAttribute("Sindicalizado"));
             Assert.Equal(r.GetAttribute("Antigüedad"), (string)f.GetAntiguedad("2015-01-01", "2026-11-30"));
             var c = xml.DocumentElement;
             Assert.Equal(8050m, Dec(c, "SubTotal"));

@@ -108,7 +108,7 @@ namespace Tests.Compl40
             f.P03CfdReceptor("XOJI740919U48", "INGRID XODAR JIMENEZ", "88965", "605");
             f.P04NominaGenerales("O", "2024-01-15", "2024-01-01", "2024-01-15", "15");
             f.P05NominaEmisor(null, "B5510768108", null);
-            f.P07NominaReceptor("XOJI740919MDFDMN03", "12345678901", "2020-01-06", null, "01", "No", "01", "02", "7", "Ventas", "Vendedor", "1", "04", null, null, "300", "310", "DIF");
+            f.P07NominaReceptor("XOJI740919MDFDMN03", "12345678901", "2020-01-06", null, "01", "Sí", "01", "02", "7", "Ventas", "Vendedor", "1", "04", null, null, "300", "310", "DIF");
             f.P09NominaPercepcionesAgregar("001", "001", "Sueldo", "5000", "0");
             f.P09NominaPercepcionesAgregar("010", "010", "Premio de puntualidad", "0", "300");
             f.P12NominaDeduccionesAgregarDeduccion("002", "002", "ISR", "400");
@@ -134,6 +134,7 @@ namespace Tests.Compl40
             const string n = "cfdi:Complemento/nomina12:Nomina/";
             Assert.Equal("1.2", Attr(x, ns, n + "@Version"));
             Assert.Equal("P210W", Attr(x, ns, n + "nomina12:Receptor/@Antigüedad"));
+            Assert.Equal("Sí", Attr(x, ns, n + "nomina12:Receptor/@Sindicalizado"));
             Assert.Equal("5300.00", Attr(x, ns, n + "nomina12:Percepciones/@TotalSueldos"));
             Assert.Equal("100.00", Attr(x, ns, n + "nomina12:Deducciones/@TotalOtrasDeducciones"));
             Assert.Equal("400.00", Attr(x, ns, n + "nomina12:Deducciones/@TotalImpuestosRetenidos"));

@@ -96,6 +96,23 @@ namespace Tests.Portal
             Assert.Equal("%PDF-", Encoding.ASCII.GetString(c.PdfFile, 0, 5));
         }
 
+        // A search by folio fiscal alone, without dates, finds that CFDI, emitted or received.
+        [Fact]
+        public void BuscaPorFolioFiscalSinFechas()
+        {
+            var uuid = StandInPortal.Cfdi(StandInComun.Rfc, "EEE010101EEE", new DateTime(2021, 6, 6, 6, 0, 0), 6m);
+            StandInPortal.Cfdi(StandInComun.Rfc, "EEE010101EEE", new DateTime(2021, 6, 6, 6, 0, 0), 8m);
+            var d = new DescargaMasivaCfdi();
+            d.IniciarSesionFiel(Path.Combine(StandInComun.Certs, "fiel.cer"), Path.Combine(StandInComun.Certs, "fiel.key"), "12345678a");
+
+            var lista = d.Buscar(new BusquedaEmitidos(null, null) { FolioFiscal = uuid.ToString() });
+            d.DescargarEnModelo(lista, true, false, null);
+            Assert.Equal(uuid, Assert.Single(lista).FolioFiscal);
+            Assert.Contains(uuid.ToString().ToUpper(), Encoding.UTF8.GetString(lista[0].XmlFile));
+            Assert.Empty(d.Buscar(new BusquedaRecibidos(null, null) { FolioFiscal = uuid.ToString() }));
+            d.CerrarSesion();
+        }
+
         [Fact]
         public void MetadataSeSolicitaYSuPaqueteSeRecupera()
         {

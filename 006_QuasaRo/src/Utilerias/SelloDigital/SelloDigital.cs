@@ -96,27 +96,20 @@ namespace QuasaRo.Utilerias.SelloDigital
 
         /// <summary>
         /// Saca de un PFX el certificado (DER) y la llave privada (PKCS#8 DER cifrada con la misma contraseña).
+        /// Un PFX que no abre con la contraseña lanza la excepción con el motivo.
         /// </summary>
         public PfxModel ExtractCerKeyFromPfx(byte[] pfxFile, string password)
         {
-            try
-            {
-                Pkcs12Store store = new Pkcs12StoreBuilder().Build();
-                using (MemoryStream ms = new MemoryStream(pfxFile))
-                    store.Load(ms, password.ToCharArray());
-                string alias = store.Aliases.Cast<string>().First(a => store.IsKeyEntry(a));
-                AsymmetricKeyParameter llave = store.GetKey(alias).Key;
-                byte[] cer = store.GetCertificate(alias).Certificate.GetEncoded();
-                EncryptedPrivateKeyInfo info = EncryptedPrivateKeyInfoFactory.CreateEncryptedPrivateKeyInfo(
-                    PkcsObjectIdentifiers.PbeWithShaAnd3KeyTripleDesCbc, password.ToCharArray(), new byte[16], 2048,
-                    llave);
-                return new PfxModel { CerFile = cer, KeyFile = info.GetEncoded(), Password = password };
-            }
-            catch (Exception ex)
-            {
-                MensajeError = CGlobal.EnvuelveException(ex).Message;
-                return null;
-            }
+            Pkcs12Store store = new Pkcs12StoreBuilder().Build();
+            using (MemoryStream ms = new MemoryStream(pfxFile))
+                store.Load(ms, password.ToCharArray());
+            string alias = store.Aliases.Cast<string>().First(a => store.IsKeyEntry(a));
+            AsymmetricKeyParameter llave = store.GetKey(alias).Key;
+            byte[] cer = store.GetCertificate(alias).Certificate.GetEncoded();
+            EncryptedPrivateKeyInfo info = EncryptedPrivateKeyInfoFactory.CreateEncryptedPrivateKeyInfo(
+                PkcsObjectIdentifiers.PbeWithShaAnd3KeyTripleDesCbc, password.ToCharArray(), new byte[16], 2048,
+                llave);
+            return new PfxModel { CerFile = cer, KeyFile = info.GetEncoded(), Password = password };
         }
 
         private bool Firmar(string algoritmo, byte[] keyFile, string password, string cadenaOriginal)
