@@ -38,7 +38,7 @@ namespace DownloadCFDI
             if (CommandLine["a"] != null)
             {
                 Year = CommandLine["a"];
-                xYear = System.Convert.ToInt32(Year);
+                int.TryParse(Year, out xYear);
                 if (xYear < 2014 || xYear > System.DateTime.Today.Year)
                 {
                     MensArgs = MensArgs + "Año definido no es válido! \r\n";
@@ -97,7 +97,7 @@ namespace DownloadCFDI
                 if (CommandLine["m"] != null)
                 {
                     Mes = CommandLine["m"];
-                    xMes = System.Convert.ToInt32(Mes);
+                    int.TryParse(Mes, out xMes);
                     if (xMes < 1 || xMes > 12)
                     {
                         MensArgs = MensArgs + "Mes defindo no es válido!! \r\n";
@@ -125,7 +125,9 @@ namespace DownloadCFDI
                 if (CommandLine["di"] != null)
                 {
                     string xDia = CommandLine["di"];
-                    DiaI = System.Convert.ToInt32(xDia);
+                    int dia;
+                    int.TryParse(xDia, out dia);
+                    DiaI = dia;
                     int ultimoDia = (xYear >= 1 && xYear <= 9999 && xMes >= 1 && xMes <= 12) ? System.DateTime.DaysInMonth(xYear, xMes) : 31;
                     if (DiaI < 1 || DiaI > ultimoDia)
                     {
@@ -141,7 +143,9 @@ namespace DownloadCFDI
                 if (CommandLine["df"] != null)
                 {
                     string xDia = CommandLine["df"];
-                    DiaF = System.Convert.ToInt32(xDia);
+                    int dia;
+                    int.TryParse(xDia, out dia);
+                    DiaF = dia;
                     int ultimoDia = (xYear >= 1 && xYear <= 9999 && xMes >= 1 && xMes <= 12) ? System.DateTime.DaysInMonth(xYear, xMes) : 31;
                     if (DiaF < 1 || DiaF > ultimoDia || DiaI > DiaF)
                     {
