@@ -11,12 +11,16 @@ using System.Security.Cryptography;
 public class EmbeddedAssembly
 {
     static Dictionary<string, Assembly> dic = null; //dictionary of embedded assemblies
+    static HashSet<string> loadedResources = new HashSet<string>(); //embedded resources already loaded
 
     /// <param name="embeddedResource">namespace of dll including its initial folder in the project. eg: MyLibrary.dll located in ProjectFolder/MyAssemblies/MyLibrary.dll
     ///                                ' will be 'MyAssemblies.MyLibrary.dll</param>
     /// <param name="fileName">the name of the executable file e.g: MyLibrary.dll</param>
     public static void Load(string embeddedResource, string fileName)
     {
+        if (loadedResources.Contains(embeddedResource))
+            return;
+
         if (dic == null)
             dic = new Dictionary<string, Assembly>();
 
@@ -41,6 +45,7 @@ public class EmbeddedAssembly
                 {
                     dic.Add(asm.FullName, asm);
                 }
+                loadedResources.Add(embeddedResource);
                 return;
             }
             catch
@@ -97,6 +102,7 @@ public class EmbeddedAssembly
         {
             dic.Add(asm.FullName, asm);
         }
+        loadedResources.Add(embeddedResource);
     }
 
     /// <summary>
