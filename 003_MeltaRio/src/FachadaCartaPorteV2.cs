@@ -18,6 +18,7 @@ namespace MeltaRio
         public FachadaCartaPorteV2()
         {
             EmbeddedAssembly.Load("MeltaRio.FenlaTix.dll", "FenlaTix.dll");
+            AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomain_AssemblyResolve;
             AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
 
             _fachada = new FachadaCartaPorte20();
