@@ -25,6 +25,7 @@ namespace MeltaRio
         public FachadaCfdi40Nomina12COM()
         {
             EmbeddedAssembly.Load("MeltaRio.FenlaTix.dll", "FenlaTix.dll");
+            AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomain_AssemblyResolve;
             AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
 
             _fachada = new FachadaCfdi40Nomina12();
