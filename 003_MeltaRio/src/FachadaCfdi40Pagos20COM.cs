@@ -29,6 +29,7 @@ namespace MeltaRio
             {
                 // LOAD EmbeddedAssembly
                 EmbeddedAssembly.Load("MeltaRio.FenlaTix.dll", "FenlaTix.dll");
+                AppDomain.CurrentDomain.AssemblyResolve -= new ResolveEventHandler(CurrentDomain_AssemblyResolve);
                 AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(CurrentDomain_AssemblyResolve);
                 _fachada = new FachadaCfdi40Pagos20();
             }
