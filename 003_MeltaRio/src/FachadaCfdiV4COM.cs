@@ -371,6 +371,7 @@ namespace MeltaRio
             string fechaAutorizacion,
             string leyenda)
         {
+            if (_fachada == null) return;
             FachadaDonatarias fachada = new FachadaDonatarias();
             fachada.AgregaComplementoDonataria(
                 noAutorizacion,
