@@ -26,6 +26,7 @@ namespace MeltaRio
         public FachadaComercioExterior()
         {
             EmbeddedAssembly.Load("MeltaRio.FenlaTix.dll", "FenlaTix.dll");
+            AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomain_AssemblyResolve;
             AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
 
             _fachada = new FachadaComercioExterior11();
