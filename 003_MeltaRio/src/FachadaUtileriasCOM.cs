@@ -146,6 +146,7 @@ namespace MeltaRio
         public FachadaUtileriasCOM()
         {
             EmbeddedAssembly.Load("MeltaRio.FenlaTix.dll", "FenlaTix.dll");
+            AppDomain.CurrentDomain.AssemblyResolve -= new ResolveEventHandler(CurrentDomain_AssemblyResolve);
             AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(CurrentDomain_AssemblyResolve);
         }
 
