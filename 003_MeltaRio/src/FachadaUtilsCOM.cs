@@ -35,21 +35,24 @@ namespace MeltaRio
                     return false;
                 }
 
-                MemoryStream ms = new MemoryStream(qr.QrImage);
-                ms.Seek(0, SeekOrigin.Begin);
-                System.Drawing.Bitmap image = new System.Drawing.Bitmap(ms);
-
-                if (formato == FormatoQr.Jpg)
+                using (MemoryStream ms = new MemoryStream(qr.QrImage))
                 {
-                    image.Save(destino, System.Drawing.Imaging.ImageFormat.Jpeg);
-                }
-                else if (formato == FormatoQr.Png)
-                {
-                    image.Save(destino, System.Drawing.Imaging.ImageFormat.Png);
-                }
-                else
-                {
-                    image.Save(destino, System.Drawing.Imaging.ImageFormat.Gif);
+                    ms.Seek(0, SeekOrigin.Begin);
+                    using (System.Drawing.Bitmap image = new System.Drawing.Bitmap(ms))
+                    {
+                        if (formato == FormatoQr.Jpg)
+                        {
+                            image.Save(destino, System.Drawing.Imaging.ImageFormat.Jpeg);
+                        }
+                        else if (formato == FormatoQr.Png)
+                        {
+                            image.Save(destino, System.Drawing.Imaging.ImageFormat.Png);
+                        }
+                        else
+                        {
+                            image.Save(destino, System.Drawing.Imaging.ImageFormat.Gif);
+                        }
+                    }
                 }
 
                 return true;
