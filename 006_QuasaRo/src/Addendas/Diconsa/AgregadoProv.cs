@@ -192,7 +192,7 @@ namespace QuasaRo.Addendas.Diconsa
             {
                 string xmlString = Serialize(encoding);
 
-                streamWriter = new StreamWriter(fileName, false, Encoding.UTF8);
+                streamWriter = new StreamWriter(fileName, false, encoding);
 
                 streamWriter.WriteLine(xmlString);
                 streamWriter.Close();
