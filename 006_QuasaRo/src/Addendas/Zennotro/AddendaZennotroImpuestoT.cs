@@ -88,7 +88,7 @@ namespace QuasaRo.Addendas.Zennotro
             try
             {
                 string xml = Serialize(encoding);
-                sw = new StreamWriter(fileName, false, Encoding.UTF8);
+                sw = new StreamWriter(fileName, false, encoding);
                 sw.WriteLine(xml);
                 sw.Close();
             }
