@@ -520,7 +520,7 @@ namespace QuasaRo.Complementos.Comprobante.Detallista
             string periodo,
             detallistaPaymentTermsNetPaymentNetPaymentTermsType tipo)
         {
-            if (detallistaDocumento == null)
+            if (detallistaDocumento == null || detallistaDocumento.paymentTerms == null)
             {
                 return;
             }
@@ -549,7 +549,7 @@ namespace QuasaRo.Complementos.Comprobante.Detallista
             string porcentaje,
             detallistaPaymentTermsDiscountPaymentDiscountType tipoDescuento)
         {
-            if (detallistaDocumento == null)
+            if (detallistaDocumento == null || detallistaDocumento.paymentTerms == null)
             {
                 return;
             }
