@@ -220,7 +220,7 @@ namespace QuasaRo.Complementos.Comprobante.Pagos10
                 pago.Impuestos.Traslados = new List<PagosPagoImpuestosTraslado>();
             }
 
-            PagosPagoImpuestosTraslado trasladado = pago.Impuestos.Traslados.FirstOrDefault(r => r.Impuesto == impuesto);
+            PagosPagoImpuestosTraslado trasladado = pago.Impuestos.Traslados.FirstOrDefault(r => r.Impuesto == impuesto && r.TipoFactor == tipoFactor && r.TasaOCuota == CGlobal.GetSafeDecimal(tasaOCuota, 6, false));
             if (trasladado == null)
             {
                 trasladado = new PagosPagoImpuestosTraslado() { Impuesto = CGlobal.GetSafeString(impuesto), Importe = CGlobal.GetSafeDecimal(importe, 2, false), TasaOCuota = CGlobal.GetSafeDecimal(tasaOCuota, 6, false), TipoFactor = tipoFactor };
@@ -255,7 +255,7 @@ namespace QuasaRo.Complementos.Comprobante.Pagos10
                     {
                         if (documentos.Count > 1)
                         {
-                            int t = documentos.Max(r => Convert.ToInt32(r.NumParcialidad));
+                            int t = documentos.Min(r => Convert.ToInt32(r.NumParcialidad));
                             foreach (PagosPagoDoctoRelacionado documento in documentos)
                             {
                                 documento.NumParcialidad = t.ToString();
