@@ -1,6 +1,7 @@
 namespace QuasaRo.Complementos.Concepto.AcreditamientoIeps
 {
     using System.Xml;
+    using System.Linq;
 
     /// <summary>
     ///     Complemento acreditamiento Ieps
@@ -35,7 +36,7 @@ namespace QuasaRo.Complementos.Concepto.AcreditamientoIeps
                 concepto.ComplementoConcepto = new Cfdv33.ComprobanteConceptoComplementoConcepto();
             }
 
-            concepto.ComplementoConcepto.Any = new[] { ele };
+            concepto.ComplementoConcepto.Any = (concepto.ComplementoConcepto.Any ?? new XmlElement[0]).Concat(new[] { ele }).ToArray();
         }
 
         /// <summary>
