@@ -1,6 +1,7 @@
 namespace QuasaRo.Complementos.Concepto.Iedu
 {
     using System;
+    using System.Linq;
     using System.Xml;
 
     /// <summary>
@@ -69,6 +70,10 @@ namespace QuasaRo.Complementos.Concepto.Iedu
             {
                 education = instEducativasNivelEducativo.Bachilleratoosuequivalente;
             }
+            else
+            {
+                throw new ArgumentException("Nivel educativo no reconocido: " + nivelEducativo, "nivelEducativo");
+            }
 
             return education;
         }
@@ -106,7 +111,7 @@ namespace QuasaRo.Complementos.Concepto.Iedu
                 concepto.ComplementoConcepto = new Cfdv33.ComprobanteConceptoComplementoConcepto();
             }
 
-            concepto.ComplementoConcepto.Any = new[] { ele };
+            concepto.ComplementoConcepto.Any = (concepto.ComplementoConcepto.Any ?? new XmlElement[0]).Concat(new[] { ele }).ToArray();
         }
 
         public void AgregarComplementoIedu(
