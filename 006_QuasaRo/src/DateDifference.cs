@@ -66,10 +66,10 @@ namespace QuasaRo {
 						stage = DiffStage.Days;
 						cursor = cursor.AddMonths(monthCount);
 						// AddMonths clamps to the month's end. This restores the original day
-						// where the landing month has it. For example, 29 Feb 2020 plus one year
+						// where the landing month has it and the end date is not passed. For example, 29 Feb 2020 plus one year
 						// gives 28 Feb 2021, and one more month gives 28 Mar, which becomes 29
 						// Mar.
-						if (cursor.Day < day && day <= DateTime.DaysInMonth(cursor.Year, cursor.Month)) {
+						if (cursor.Day < day && day <= DateTime.DaysInMonth(cursor.Year, cursor.Month) && cursor.AddDays(day - cursor.Day) <= dt2) {
 							cursor = cursor.AddDays(day - cursor.Day);
 							break;
 						}
@@ -118,7 +118,11 @@ namespace QuasaRo {
 						startWeek = calendar.GetWeekOfYear(new DateTime(i, 1, 1), rule, firstDay);
 						endWeek = calendar.GetWeekOfYear(new DateTime(i + 1, 1, 1).AddDays(-1.0), rule, firstDay);
 					}
-					// Each year adds only its own last week minus its first week.
+					if (i != start.Year && startWeek > 1) {
+						startWeek = (i == end.Year && end.Month == 1 && endWeek == startWeek) ? endWeek : 0;
+					}
+					// Each year adds only its own last week minus its first week. A later year that opens in
+					// the previous year's last week counts from week 0.
 					total += endWeek - startWeek;
 				}
 			}
