@@ -119,7 +119,7 @@ namespace QuasaRo
             if (!File.Exists(keyFile))
                 throw new Exception("No se encontr칩 el archivo " + keyFile + ".");
             P00Setup(numeroDecimalesEnTotales, numeroDecimalesEnDetalle, numeroDecimalesEnImpuestos,
-                File.ReadAllBytes(cerFile), File.ReadAllBytes(keyFile), passwordKey);
+                numeroDecimalesEnDescuento, File.ReadAllBytes(cerFile), File.ReadAllBytes(keyFile), passwordKey);
         }
 
         public void P00Setup(int numeroDecimalesEnTotales, int numeroDecimalesEnDetalle,
@@ -719,6 +719,13 @@ namespace QuasaRo
             try
             {
                 var xmlBytes = comprobante.SerializeBytes("utf-8");
+                if (validacionPrevia)
+                {
+                    XmlValidator xmlValidator = new XmlValidator();
+                    bool v = xmlValidator.Validate(xmlBytes);
+                    if (!v)
+                        return new RespuestaTFD { OperacionExitosa = false, MensajeError = xmlValidator.Error };
+                }
                 WsTimbrado33 tr = new WsTimbrado33();
                 RespuestaTfd = tr.Timbrar33(xmlBytes, esPrueba, key, referencia);
                 if (RespuestaTfd.OperacionExitosa)
@@ -776,6 +783,13 @@ namespace QuasaRo
                 if (!File.Exists(rutaXml))
                     throw new Exception("El archivo XML no existe. Ruta = " + rutaXml);
                 var xmlBytes = File.ReadAllBytes(rutaXml);
+                if (validacionPrevia)
+                {
+                    XmlValidator xmlValidator = new XmlValidator();
+                    bool v = xmlValidator.Validate(xmlBytes);
+                    if (!v)
+                        return new RespuestaTFD { OperacionExitosa = false, MensajeError = xmlValidator.Error };
+                }
                 WsTimbrado33 tr = new WsTimbrado33();
                 RespuestaTfd = tr.Timbrar33(xmlBytes, esPrueba, key, referencia);
                 if (RespuestaTfd.OperacionExitosa)
