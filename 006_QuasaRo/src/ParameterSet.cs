@@ -23,6 +23,7 @@ namespace QuasaRo {
 				// Returns the live internal list, so changes to it alter this set.
 				return this.pairs;
 			}
+			name = name.Trim().ToLowerInvariant();
 			if (!byName.ContainsKey(name)) {
 				return new List<KeyValuePair<string, string>>();
 			}
