@@ -287,23 +287,23 @@ namespace QuasaRo.Reporting
                     Reporte.AddParameter(Cadena.NumeroTotalMercancias, lectorCfdi33.ComplementoCartaPorte20.Mercancias.NumTotalMercancias);
                     Reporte.AddParameter(Cadena.CargoPorTasacion, lectorCfdi33.ComplementoCartaPorte20.Mercancias.CargoPorTasacion);
                 }
-                if(lectorCfdi33.ComplementoCartaPorte20.Mercancias.Mercancia != null)
+                if(lectorCfdi33.ComplementoCartaPorte20.Mercancias?.Mercancia != null)
                 {
                     Reporte.AddCollection(Cadena.Mercancias, lectorCfdi33.ComplementoCartaPorte20.Mercancias.Mercancia);
                 }
-                if (lectorCfdi33.ComplementoCartaPorte20.Mercancias.Autotransporte != null)
+                if (lectorCfdi33.ComplementoCartaPorte20.Mercancias?.Autotransporte != null)
                 {
                     Reporte.AddCollection(Cadena.MercanciasAutotransporte, new[] { lectorCfdi33.ComplementoCartaPorte20.Mercancias.Autotransporte });
                 }
-                if (lectorCfdi33.ComplementoCartaPorte20.Mercancias.TransporteMaritimo != null)
+                if (lectorCfdi33.ComplementoCartaPorte20.Mercancias?.TransporteMaritimo != null)
                 {
                     Reporte.AddCollection(Cadena.MercanciasTransporteMaritimo, new[] { lectorCfdi33.ComplementoCartaPorte20.Mercancias.TransporteMaritimo });
                 }
-                if (lectorCfdi33.ComplementoCartaPorte20.Mercancias.TransporteFerroviario != null)
+                if (lectorCfdi33.ComplementoCartaPorte20.Mercancias?.TransporteFerroviario != null)
                 {
                     Reporte.AddCollection(Cadena.MercanciasTransporteFerroviario, new[] { lectorCfdi33.ComplementoCartaPorte20.Mercancias.TransporteFerroviario });
                 }
-                if (lectorCfdi33.ComplementoCartaPorte20.Mercancias.TransporteAereo != null)
+                if (lectorCfdi33.ComplementoCartaPorte20.Mercancias?.TransporteAereo != null)
                 {
                     Reporte.AddCollection(Cadena.MercanciasTransporteAereo, new[] { lectorCfdi33.ComplementoCartaPorte20.Mercancias.TransporteAereo });
                 }
