@@ -116,6 +116,7 @@ namespace QuasaRo.Retenciones
         public void P01DatosGenerales(string folioInt, DateTime fechaExp, string cveRetenc, string descRetenc)
         {
             this.Retenciones = new Retenciones();
+            this.CadenaOriginal = null;
             this.Retenciones.FolioInt = CGlobal.GetSafeString(folioInt);
             this.Retenciones.FechaExp = fechaExp;
             this.Retenciones.CveRetenc = CGlobal.GetSafeString(cveRetenc);
@@ -449,6 +450,9 @@ namespace QuasaRo.Retenciones
                 ms.Seek(0, SeekOrigin.Begin);
                 this.Retenciones = Retenciones.Deserialize(ms);
                 this.NoCertificadoEmisor = this.Retenciones.NumCert;
+                object receptor = this.Retenciones.Receptor != null ? this.Retenciones.Receptor.Item : null;
+                if (receptor is RetencionesReceptorNacional) this.RfcReceptor = ((RetencionesReceptorNacional)receptor).RFCRecep;
+                else if (receptor is RetencionesReceptorExtranjero) this.RfcReceptor = ((RetencionesReceptorExtranjero)receptor).NumRegIdTrib;
                 this.LeerTimbreFiscal(xmlTimbrado);
                 GeneradorCbb qr = new GeneradorCbb();
                 this.QrCadena = qr.GenerarCadenaCbb(this.Retenciones.Totales.montoTotRet, this.Retenciones.Emisor.RFCEmisor, this.RfcReceptor, this.TfdUuid);
@@ -457,6 +461,7 @@ namespace QuasaRo.Retenciones
             catch (Exception ex)
             {
                 this.MensajeError = ex.Message;
+                throw;
             }
         }
         /// <summary>
