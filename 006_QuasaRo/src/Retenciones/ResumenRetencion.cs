@@ -168,6 +168,12 @@ namespace QuasaRo.Retenciones
             var qrString = string.Format(fm.arn(926956498), resultado.Uuid, resultado.RfcEmisor, resultado.RfcReceptorNumRegIdTrib);
             resultado.Qr = generadorQr.ObtenerCbbBytes(qrString);
 
+            var compDividendos = Dividendos_ReadCfdi(ms);
+            if (compDividendos != null)
+            {
+                resultado.ComplementoDividendos = compDividendos;
+            }
+
             var compPlanDeRetiro = PlanDeRetiro_ReadCfdi(ms);
             if (compPlanDeRetiro != null)
             {
