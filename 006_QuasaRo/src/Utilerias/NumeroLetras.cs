@@ -26,6 +26,11 @@ namespace QuasaRo.Utilerias
 				moneda = "EUROS";
 			}
 			int decCifra = System.Convert.ToInt32(System.Math.Round((System.Math.Abs(num) - privLetras) * 100, 2));
+			if (decCifra >= 100)
+			{
+				privLetras++;
+				decCifra -= 100;
+			}
 			if (decCifra <= 0)
 				letras = " " + moneda + " 00/100 " + simbolo;
 			else
