@@ -193,7 +193,7 @@ namespace StandIn
             }
 
             // A search by folio fiscal leaves the dates aside.
-            string rfcFiltro = f["ctl00$MainContent$FiltroAvanzado2"] ?? "", uuid = f["ctl00$MainContent$RdoLstFiltro"] ?? "";
+            string rfcFiltro = f["ctl00$MainContent$FiltroAvanzado2"] ?? "", uuid = f["ctl00$MainContent$TxtUUID"] ?? "";
             DateTime desde = DateTime.MinValue, hasta = DateTime.MaxValue;
             if (uuid != "") { }
             else if (recibidos)

@@ -199,8 +199,8 @@ namespace QuasaRo.Utilerias.PortalSAT.DescargaCfdi.Filters
 
             return new Dictionary<string, string>
             {
-                {"ctl00$MainContent$FiltroCentral","ctl00$MainContent$RdoLstFiltro"},{"ctl00$MainContent$TxtFolioFiscalOrig",string.Empty},{"ctl00$MainContent$RdoLstFiltro",FolioFiscal},
-                {"ctl00$MainContent$TxtUUID", TipoBusqueda},{"ctl00$MainContent$CldFechaInicial2$Calendario_text",fechaInicial},{"ctl00$MainContent$CldFechaInicial2$Calendario_Input", "Entrada de calendario de fecha"},
+                {"ctl00$MainContent$FiltroCentral","ctl00$MainContent$RdoLstFiltro"},{"ctl00$MainContent$TxtFolioFiscalOrig",string.Empty},{"ctl00$MainContent$RdoLstFiltro",TipoBusqueda},
+                {"ctl00$MainContent$TxtUUID", FolioFiscal},{"ctl00$MainContent$CldFechaInicial2$Calendario_text",fechaInicial},{"ctl00$MainContent$CldFechaInicial2$Calendario_Input", "Entrada de calendario de fecha"},
                 {"ctl00$MainContent$CldFechaInicial2$Calendario_DateInput",fechaInicialCompleta},{"ctl00$MainContent$CldFechaInicial2$hfHora", fechaInicialDetallada},{"ctl00$MainContent$CldFechaInicial2$hfMinuto", fechaInicialDetallada2},
                 {"ctl00$MainContent$CldFechaInicial2$hfSegundo", fechaInicialDetallada3},{"ctl00$MainContent$CldFechaFinal2$Calendario_text",  fechaFinal},
                 {"ctl00$MainContent$CldFechaFinal2$Calendario_DateInput", fechaFinalCompleta},{"ctl00$MainContent$CldFechaFinal2$hfHora", fechaFinalDetallada},{"ctl00$MainContent$CldFechaFinal2$hfMinuto", fechaFinalDetallada2},

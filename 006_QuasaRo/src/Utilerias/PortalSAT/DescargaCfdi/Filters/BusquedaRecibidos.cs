@@ -223,8 +223,8 @@ namespace QuasaRo.Utilerias.PortalSAT.DescargaCfdi.Filters
 
             return new Dictionary<string, string>
             {
-                {"ctl00$MainContent$FiltroCentral","ctl00$MainContent$RdoLstFiltro"},{"ctl00$MainContent$TxtFolioFiscalOrig",string.Empty},{"ctl00$MainContent$RdoLstFiltro",FolioFiscal},
-                {"ctl00$MainContent$TxtUUID", TipoBusqueda},{"ctl00$MainContent$CldFechaInicial2$DdlAnio",  _anio},{"ctl00$MainContent$CldFechaInicial2$DdlMes", _mes},
+                {"ctl00$MainContent$FiltroCentral","ctl00$MainContent$RdoLstFiltro"},{"ctl00$MainContent$TxtFolioFiscalOrig",string.Empty},{"ctl00$MainContent$RdoLstFiltro",TipoBusqueda},
+                {"ctl00$MainContent$TxtUUID", FolioFiscal},{"ctl00$MainContent$CldFechaInicial2$DdlAnio",  _anio},{"ctl00$MainContent$CldFechaInicial2$DdlMes", _mes},
                 {"ctl00$MainContent$CldFechaInicial2$DdlDia", _dia},{"ctl00$MainContent$CldFechaInicial2$DdlHora", _horaInicial},{"ctl00$MainContent$CldFechaInicial2$DdlMinuto", _minutoInicial},
                 {"ctl00$MainContent$CldFechaInicial2$DdlSegundo", _segundoInicial},
                 {"ctl00$MainContent$CldFechaFinal2$DdlHora", _horaFinal},{"ctl00$MainContent$CldFechaFinal2$DdlMinuto",_minutoFinal},
