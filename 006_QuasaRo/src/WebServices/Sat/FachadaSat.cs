@@ -66,8 +66,10 @@ namespace QuasaRo.WebServices.Sat
             EstatusCfdi estatusCfdi;
 
             string cadenaCbb;
-            GeneradorCbb cbb = new GeneradorCbb();
-            cadenaCbb = cbb.GenerarCadenaCbb(total, rfcEmisor, rfcReceptor, uuid);
+            using (GeneradorCbb cbb = new GeneradorCbb())
+            {
+                cadenaCbb = cbb.GenerarCadenaCbb(total, rfcEmisor, rfcReceptor, uuid);
+            }
             cadenaCbb = Convert.ToBase64String(Encoding.UTF8.GetBytes(cadenaCbb));
 
 
