@@ -49,7 +49,9 @@ namespace QuasaRo.Zendanex.Sdk.Tickets
             if (sessionResult.Multiple)
             {
                 Guid.TryParse(idSucursal, out Guid guidIdSucursal);
-                loginData.IdSucursal = sessionResult.Sucursales.FirstOrDefault(x => x.IdSucursal == guidIdSucursal).IdSucursal;
+                var sucursal = sessionResult.Sucursales.FirstOrDefault(x => x.IdSucursal == guidIdSucursal);
+                if (sucursal == null) throw new Exception("La sucursal no es válida.");
+                loginData.IdSucursal = sucursal.IdSucursal;
 
                 httpContentPost = new StringContent(JsonConvert.SerializeObject(loginData), Encoding.UTF8, "application/json");
                 response = cliente.PostAsync(urlApi + "Session/Login", httpContentPost).Result;
@@ -269,7 +271,9 @@ namespace QuasaRo.Zendanex.Sdk.Tickets
 
             if (!stringPayload.IsSuccessStatusCode)
             {
-                ErrorMessageResponse error = JsonConvert.DeserializeObject<ErrorMessageResponse>(resultado);
+                ErrorMessageResponse error = null;
+                try { error = JsonConvert.DeserializeObject<ErrorMessageResponse>(resultado); } catch (JsonException) { }
+                if (error == null) throw new Exception((int)stringPayload.StatusCode + " " + stringPayload.ReasonPhrase);
                 throw new Exception(error.Message + ", " + error.MessageDetail);
             }
 
