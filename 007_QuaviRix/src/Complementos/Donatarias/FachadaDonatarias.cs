@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 using QuasaRo;
 using QuasaRo.Complementos.Comprobante.Donatarias;
 
@@ -18,15 +19,25 @@ namespace QuaviRix.Complementos.Donatarias
             return EmbeddedAssembly.Get(args.Name);
         }
 
-        private QuasaRo.Complementos.Comprobante.Donatarias.FachadaDonatarias _fachada = new QuasaRo.Complementos.Comprobante.Donatarias.FachadaDonatarias();
+        private QuasaRo.Complementos.Comprobante.Donatarias.FachadaDonatarias _fachada;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static QuasaRo.Complementos.Comprobante.Donatarias.FachadaDonatarias CrearFachada()
+        {
+            return new QuasaRo.Complementos.Comprobante.Donatarias.FachadaDonatarias();
+        }
 
         public FachadaDonatarias()
         {
             EmbeddedAssembly.Load("QuaviRix.QuasaRo.dll"
                 , "QuasaRo.dll");
 
+            AppDomain.CurrentDomain.AssemblyResolve -=
+                new ResolveEventHandler(CurrentDomain_AssemblyResolve);
             AppDomain.CurrentDomain.AssemblyResolve +=
                 new ResolveEventHandler(CurrentDomain_AssemblyResolve);
+
+            _fachada = CrearFachada();
         }
 
         [ComVisible(true)]
