@@ -2,6 +2,7 @@
 
 using System;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using QuasaRo.Complementos.Comprobante.Ine;
 using QuasaRo.Cfdv32;
@@ -17,7 +18,12 @@ namespace QuaviRix.Complementos.Ine {
  [ComVisible(true)]
  public class FachadaIne : IFachadaIne {
   private QuasaRo.Cfdv33.Comprobante _cfd;
-  private QuasaRo.Complementos.Comprobante.Ine.FachadaIne _fachadaIne = new QuasaRo.Complementos.Comprobante.Ine.FachadaIne();
+  private QuasaRo.Complementos.Comprobante.Ine.FachadaIne _fachadaIne;
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  private static QuasaRo.Complementos.Comprobante.Ine.FachadaIne CrearFachadaIne() {
+   return new QuasaRo.Complementos.Comprobante.Ine.FachadaIne();
+  }
 
   private static Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args) {
    return EmbeddedAssembly.Get(args.Name);
@@ -25,11 +31,14 @@ namespace QuaviRix.Complementos.Ine {
 
   public FachadaIne() {
    EmbeddedAssembly.Load("QuaviRix.QuasaRo.dll", "QuasaRo.dll");
+   AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomain_AssemblyResolve;
    AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
+   _fachadaIne = CrearFachadaIne();
   }
 
   internal FachadaIne(QuasaRo.Cfdv33.Comprobante cfd) {
    _cfd = cfd;
+   _fachadaIne = CrearFachadaIne();
   }
 
   [ComVisible(true)]
