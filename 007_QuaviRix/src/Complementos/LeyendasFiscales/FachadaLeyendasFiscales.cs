@@ -24,6 +24,7 @@ namespace QuaviRix.Complementos.LeyendasFiscales {
 
   public FachadaLeyendasFiscales() {
    EmbeddedAssembly.Load("QuaviRix.QuasaRo.dll", "QuasaRo.dll");
+   AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomain_AssemblyResolve;
    AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
 
    _fachada = new QuasaRo.Complementos.Comprobante.LeyendasFiscales.FachadaLeyendasFiscales();
