@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
 using Microsoft.Win32;
@@ -98,9 +99,16 @@ namespace QuaviRix.Complementos.Nomina
 
             // This handler serves QuasaRo.dll from the embedded resource loaded above when the
             // runtime cannot find it next to this assembly. It must be attached before any QuasaRo
-            // type is used, which is why the wrapped facade is created last.
+            // type is used, which is why the wrapped facade is created last, in a separate method.
+            AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomain_AssemblyResolve;
             AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
 
+            CrearFachada();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void CrearFachada()
+        {
             _fachada = new QuasaRo.Complementos.Comprobante.Nomina.FachadaCfdi33Nomina12();
         }
 
