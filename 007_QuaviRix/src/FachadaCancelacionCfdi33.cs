@@ -24,6 +24,7 @@ namespace QuaviRix
         public FachadaCancelacionCfdi33()
         {
             EmbeddedAssembly.Load("QuaviRix.QuasaRo.dll", "QuasaRo.dll");
+            AppDomain.CurrentDomain.AssemblyResolve -= new ResolveEventHandler(CurrentDomain_AssemblyResolve);
             AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(CurrentDomain_AssemblyResolve);
         }
 
