@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace QuaviRix
 {
@@ -18,6 +19,12 @@ namespace QuaviRix
 			EmbeddedAssembly.Load("QuaviRix.QuasaRo.dll", "QuasaRo.dll");
 			AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
 
+			CrearCartaPorte();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void CrearCartaPorte()
+		{
 			_cartaPorte = new QuasaRo.Complementos.Comprobante.CartaPorte.FachadaCartaPorte();
 		}
 
@@ -29,13 +36,13 @@ namespace QuaviRix
 		[ComVisible(true)]
 		public void CartaPorte(bool transpInternac, string entradaSalidaMerc, string viaEntradaSalida, string totalDistRec)
 		{
-			_cartaPorte.CartaPorte(transpInternac, entradaSalidaMerc, viaEntradaSalida, decimal.Parse(totalDistRec));
+			_cartaPorte.CartaPorte(transpInternac, entradaSalidaMerc, viaEntradaSalida, QuasaRo.CGlobal.GetSafeDecimal(totalDistRec));
 		}
 
 		[ComVisible(true)]
 		public string CartaPorteUbicaciones(string tipoEstacion, string distanciaRecorrida)
 		{
-			return _cartaPorte.CartaPorteUbicaciones(tipoEstacion, decimal.Parse(distanciaRecorrida));
+			return _cartaPorte.CartaPorteUbicaciones(tipoEstacion, QuasaRo.CGlobal.GetSafeDecimal(distanciaRecorrida));
 		}
 
 		[ComVisible(true)]
@@ -77,7 +84,9 @@ namespace QuaviRix
 		[ComVisible(true)]
 		public void CartaPorteMercanciasMercanciaDetalleMercancia(string idMercancia, string unidadPeso, string pesoBruto, string pesoNeto, string pesoTara, string numPiezas)
 		{
-			_cartaPorte.CartaPorteMercanciasMercanciaDetalleMercancia(idMercancia, unidadPeso, QuasaRo.CGlobal.GetSafeDecimal(pesoBruto), QuasaRo.CGlobal.GetSafeDecimal(pesoNeto), QuasaRo.CGlobal.GetSafeDecimal(pesoTara), int.Parse(numPiezas));
+			int piezas;
+			int.TryParse(numPiezas, out piezas);
+			_cartaPorte.CartaPorteMercanciasMercanciaDetalleMercancia(idMercancia, unidadPeso, QuasaRo.CGlobal.GetSafeDecimal(pesoBruto), QuasaRo.CGlobal.GetSafeDecimal(pesoNeto), QuasaRo.CGlobal.GetSafeDecimal(pesoTara), piezas);
 		}
 
 		[ComVisible(true)]
