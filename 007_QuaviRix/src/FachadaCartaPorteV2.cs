@@ -16,6 +16,7 @@ namespace QuaviRix
 		public FachadaCartaPorteV2()
 		{
 			EmbeddedAssembly.Load("QuaviRix.QuasaRo.dll", "QuasaRo.dll");
+			AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomain_AssemblyResolve;
 			AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
 
 			_fachada = new QuasaRo.Complementos.Comprobante.CartaPorte.V2.FachadaCartaPorte20();
