@@ -31,6 +31,7 @@ public class FachadaCfdv33 : IFachadaCfdv33
     {
 
         EmbeddedAssembly.Load("QuaviRix.QuasaRo.dll", "QuasaRo.dll");
+        System.AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomain_AssemblyResolve;
         System.AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
 
     }
