@@ -60,6 +60,7 @@ namespace QuaviRix
         public FachadaPagos()
         {
             EmbeddedAssembly.Load("QuaviRix.QuasaRo.dll", "QuasaRo.dll");
+            AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomain_AssemblyResolve;
             AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
         }
 
@@ -175,6 +176,11 @@ namespace QuaviRix
                 TfdRfcProvCertif = _fachada.ResumenCfdv33.TfdRfcProvCertif;
                 TfdLeyenda = _fachada.ResumenCfdv33.TfdLeyenda;
                 _qrImagen = _fachada.ResumenCfdv33.QrImagen;
+            }
+            else
+            {
+                TfdUuid = null;
+                _qrImagen = null;
             }
 
             return _respuestaTfd;
