@@ -19,6 +19,8 @@ namespace QuaviRix.Utilerias.CBB
             {
                 decimal total;
                 var esValor = decimal.TryParse(totalFactura, out total);
+                if (!esValor)
+                    throw new FormatException("El total de la factura no es un valor numerico valido.");
 
                 var generador = new GeneradorClase();
 
@@ -37,6 +39,8 @@ namespace QuaviRix.Utilerias.CBB
             {
                 decimal total;
                 var esValor = decimal.TryParse(totalFactura, out total);
+                if (!esValor)
+                    throw new FormatException("El total de la factura no es un valor numerico valido.");
 
                 var generador = new GeneradorClase();
                 var cbbImagenBytes = generador.GenerarCbbImagenBytes(total, rfcEmisor, rfcReceptor, uuid);
