@@ -31,7 +31,8 @@ namespace QuaviRix.Utilerias.CadenaOriginal
                 return cadenaOriginalClase.GenerarCadenaCfd(CadenaOriginalClase.VersionCfd.Cfdv33, xmlCfd);
             }
 
-            return "Versión especificada no soportada. Solo 3.2 y 3.3";
+            MensajeError = "Versión especificada no soportada. Solo 3.2 y 3.3";
+            return string.Empty;
         }
 
 
