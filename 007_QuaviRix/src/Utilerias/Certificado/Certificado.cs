@@ -33,6 +33,7 @@ namespace QuaviRix.Utilerias.Certificado
             if (certificado.LeerCertificado(rutaCertificado))
             {
                 CertificadoBase64 = certificado.CertificadoBase64;
+                Issuer = certificado.Issuer;
                 MensajeError = string.Empty;
                 Serie = certificado.Serie;
                 Subject = certificado.Subject;
