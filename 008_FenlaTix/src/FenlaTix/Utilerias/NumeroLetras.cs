@@ -30,7 +30,12 @@ namespace FenlaTix.Utilerias
 
             // Cents of the original amount. Example: 1234.56 gives Numerp 1234 and Decimales 56,
             // so the result is "MIL DOSCIENTOS TREINTA Y CUATRO Pesos 56/100 Mn".
-            int Decimales = Convert.ToInt32(Math.Round((num - Numerp) * 100, 2));
+            int Decimales = Convert.ToInt32(Math.Round((Math.Abs(num) - Numerp) * 100, 2));
+            if (Decimales == 100)
+            {
+                Numerp++;
+                Decimales = 0;
+            }
 
             if (Decimales > 0)
                 resp = " " + moneda + " " + Decimales.ToString(CultureInfo.InvariantCulture).PadLeft(2, '0') + "/100 " + simbolo;
@@ -141,7 +146,7 @@ namespace FenlaTix.Utilerias
             {
                 // The count of millions can be as high as 999999 and is itself written by
                 // recursion.
-                respuesta = Letras(Math.Truncate(a / 1000000)) + " MILLONES ";
+                respuesta = Letras(Math.Truncate(a / 1000000)) + " MILLONES";
                 if ((a - Math.Truncate(a / 1000000) * 1000000) > 0) respuesta = respuesta + " " + Letras(a - Math.Truncate(a / 1000000) * 1000000);
             }
             else if (a == 1000000000000)
