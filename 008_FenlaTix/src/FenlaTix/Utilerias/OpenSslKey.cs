@@ -75,18 +75,20 @@ namespace FenlaTix.Utilerias
             var retorno = new OpenSslKey();
             try 
             {
-                var objCert = new System.Security.Cryptography.X509Certificates.X509Certificate2(Convert.FromBase64String(certificadoBase64));
-                var objPubKey = (RSACryptoServiceProvider) objCert.PublicKey.Key;
+                using (var objCert = new System.Security.Cryptography.X509Certificates.X509Certificate2(Convert.FromBase64String(certificadoBase64)))
+                using (var sha = new SHA256CryptoServiceProvider())
+                {
+                    var objPubKey = (RSACryptoServiceProvider) objCert.PublicKey.Key;
 
-                var originalBytes = System.Text.Encoding.UTF8.GetBytes(cadenaOriginal);
+                    var originalBytes = System.Text.Encoding.UTF8.GetBytes(cadenaOriginal);
 
-                var sha = new SHA256CryptoServiceProvider();
-                var hashed = sha.ComputeHash(originalBytes);
+                    var hashed = sha.ComputeHash(originalBytes);
 
-                var firmaBytes = System.Convert.FromBase64String(selloDigital);
+                    var firmaBytes = System.Convert.FromBase64String(selloDigital);
                    
-                retorno.Success = objPubKey.VerifyHash(hashed, CryptoConfig.MapNameToOID("SHA256"), firmaBytes);
-                return retorno;
+                    retorno.Success = objPubKey.VerifyHash(hashed, CryptoConfig.MapNameToOID("SHA256"), firmaBytes);
+                    return retorno;
+                }
             }
             catch (Exception ex)
             {
