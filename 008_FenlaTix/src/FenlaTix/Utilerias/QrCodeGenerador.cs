@@ -37,23 +37,26 @@ namespace FenlaTix.Utilerias
             if (QrImage == null)
                 return null;
 
-            MemoryStream ms = new MemoryStream(QrImage);
-            ms.Seek(0, SeekOrigin.Begin);
-            var img = Image.FromStream(ms);
+            using (MemoryStream ms = new MemoryStream(QrImage))
+            {
+                ms.Seek(0, SeekOrigin.Begin);
+                using (var img = Image.FromStream(ms))
+                {
+                    var newStream = new MemoryStream();
+                    // Jpeg is also used for any value not matched below.
+                    var formato = ImageFormat.Jpeg;
 
-            var newStream = new MemoryStream();
-            // Jpeg is also used for any value not matched below.
-            var formato = ImageFormat.Jpeg;
-            
-            if (qrFormat == QrFormat.Png)
-                formato = ImageFormat.Png;
-            else if (qrFormat == QrFormat.Gif)
-                formato = ImageFormat.Gif;
-            else if (qrFormat == QrFormat.Bmp)
-                formato = ImageFormat.Bmp;
+                    if (qrFormat == QrFormat.Png)
+                        formato = ImageFormat.Png;
+                    else if (qrFormat == QrFormat.Gif)
+                        formato = ImageFormat.Gif;
+                    else if (qrFormat == QrFormat.Bmp)
+                        formato = ImageFormat.Bmp;
 
-            img.Save(newStream, formato);
-            return newStream.ToArray();
+                    img.Save(newStream, formato);
+                    return newStream.ToArray();
+                }
+            }
         }
 
         private static QrCodeGenerador GenerarQr(string cadena)
