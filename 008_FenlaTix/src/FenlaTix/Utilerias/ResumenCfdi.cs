@@ -35,22 +35,25 @@ namespace FenlaTix.Utilerias
             // invoice.
             if (QrImage == null) return null;
 
-            MemoryStream cQrStream = new MemoryStream(QrImage);
-            cQrStream.Seek(0, SeekOrigin.Begin);
+            using (MemoryStream cQrStream = new MemoryStream(QrImage))
+            {
+                cQrStream.Seek(0, SeekOrigin.Begin);
 
-            // GDI+ needs the source stream open while the image is in use, so cQrStream must stay
-            // alive until Save finishes.
-            Image cQrImage = Image.FromStream(cQrStream);
-            MemoryStream mQrStream = new MemoryStream();
+                // GDI+ needs the source stream open while the image is in use, so cQrStream must stay
+                // alive until Save finishes.
+                using (Image cQrImage = Image.FromStream(cQrStream))
+                using (MemoryStream mQrStream = new MemoryStream())
+                {
+                    // Jpg and any value not listed below fall through to JPEG.
+                    ImageFormat imageFormat = ImageFormat.Jpeg;
+                    if (qrFormat == QrFormat.Png) imageFormat = ImageFormat.Png;
+                    else if (qrFormat == QrFormat.Gif) imageFormat = ImageFormat.Gif;
+                    else if (qrFormat == QrFormat.Bmp) imageFormat = ImageFormat.Bmp;
 
-            // Jpg and any value not listed below fall through to JPEG.
-            ImageFormat imageFormat = ImageFormat.Jpeg;
-            if (qrFormat == QrFormat.Png) imageFormat = ImageFormat.Png;
-            else if (qrFormat == QrFormat.Gif) imageFormat = ImageFormat.Gif;
-            else if (qrFormat == QrFormat.Bmp) imageFormat = ImageFormat.Bmp;
-
-            cQrImage.Save(mQrStream, imageFormat);
-            return mQrStream.ToArray();
+                    cQrImage.Save(mQrStream, imageFormat);
+                    return mQrStream.ToArray();
+                }
+            }
         }
 
         public static ResumenCfdi LeerCfdi(string base64XmlFile)
