@@ -9,12 +9,16 @@ public class EmbeddedAssembly
 {
 
 	private static Dictionary<string, Assembly> dic;
+	private static HashSet<string> loadedResources = new HashSet<string>();
 
 	public EmbeddedAssembly()
 	{
 	}
 
 	public static void Load(string embeddedResource, string fileName) {
+		if (loadedResources.Contains(embeddedResource))
+			return;
+
 		if (dic == null)
 			dic = new Dictionary<string, Assembly>();
 
@@ -35,6 +39,7 @@ public class EmbeddedAssembly
 				if (!dic.Any(a => a.Key == asm.FullName))
 						dic.Add(asm.FullName, asm);
 
+				loadedResources.Add(embeddedResource);
 				return;
 			} catch {}
 		}
@@ -66,6 +71,7 @@ public class EmbeddedAssembly
 
 		if (!dic.Any(a => a.Key == asm.FullName))
 				dic.Add(asm.FullName, asm);
+		loadedResources.Add(embeddedResource);
 	}
 
 	//Just incase Fusion cannot resolve, we are creating one...
