@@ -1,6 +1,7 @@
 using FenlaTix.Complementos.Comprobante.CartaPorte.V2;
 using System;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 using FenlaTix;
 using FenlaTix.CfdV40;
 
@@ -21,6 +22,12 @@ namespace MeltaRio
             AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomain_AssemblyResolve;
             AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
 
+            CrearFachada();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void CrearFachada()
+        {
             _fachada = new FachadaCartaPorte20();
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using MeltaRio.Models.Cfdi;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using FenlaTix;
 using FenlaTix.Complementos.Comprobante.Nomina;
 using FenlaTix.Models.Cfdi;
@@ -28,6 +29,12 @@ namespace MeltaRio
             AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomain_AssemblyResolve;
             AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
 
+            CrearFachada();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void CrearFachada()
+        {
             _fachada = new FachadaCfdi40Nomina12();
         }
 

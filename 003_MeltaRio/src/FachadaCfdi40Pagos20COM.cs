@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 using FenlaTix;
 using FenlaTix.Complementos.Comprobante.Pagos20;
 using MeltaRio.Models.Cfdi;
@@ -31,12 +32,18 @@ namespace MeltaRio
                 EmbeddedAssembly.Load("MeltaRio.FenlaTix.dll", "FenlaTix.dll");
                 AppDomain.CurrentDomain.AssemblyResolve -= new ResolveEventHandler(CurrentDomain_AssemblyResolve);
                 AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(CurrentDomain_AssemblyResolve);
-                _fachada = new FachadaCfdi40Pagos20();
+                CrearFachada();
             }
             finally
             {
 
             }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void CrearFachada()
+        {
+            _fachada = new FachadaCfdi40Pagos20();
         }
 
         #endregion

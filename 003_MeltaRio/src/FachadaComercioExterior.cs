@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using MeltaRio.Models.Cfdi;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using FenlaTix;
 using FenlaTix.Complementos.Comprobante.ComercioExterior11;
 using FenlaTix.Models.Cfdi;
@@ -29,6 +30,12 @@ namespace MeltaRio
             AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomain_AssemblyResolve;
             AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
 
+            CrearFachada();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void CrearFachada()
+        {
             _fachada = new FachadaComercioExterior11();
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace QuaviRix
 {
@@ -19,6 +20,12 @@ namespace QuaviRix
 			AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomain_AssemblyResolve;
 			AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
 
+			CrearFachada();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void CrearFachada()
+		{
 			_fachada = new QuasaRo.Complementos.Comprobante.CartaPorte.V2.FachadaCartaPorte20();
 		}
 

@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 using QuasaRo;
 using QuasaRo.Complementos.Comprobante.ImpLocal;
 
@@ -30,6 +31,12 @@ namespace QuaviRix.Complementos.ImpLocal
             AppDomain.CurrentDomain.AssemblyResolve +=
                 new ResolveEventHandler(CurrentDomain_AssemblyResolve);
 
+            CrearFachada();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void CrearFachada()
+        {
             _fachada = new QuasaRo.Complementos.Comprobante.ImpLocal.FachadaImpLocal();
         }
 

@@ -3,6 +3,7 @@
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 using QuasaRo.Complementos.Comprobante.LeyendasFiscales;
 using QuasaRo.Cfdv32;
 using QuasaRo.Cfdv33;
@@ -27,6 +28,11 @@ namespace QuaviRix.Complementos.LeyendasFiscales {
    AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomain_AssemblyResolve;
    AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
 
+   CrearFachada();
+  }
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  private void CrearFachada() {
    _fachada = new QuasaRo.Complementos.Comprobante.LeyendasFiscales.FachadaLeyendasFiscales();
   }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 using QuasaRo.Cfdv33;
 
 namespace QuaviRix.Complementos.Pagos
@@ -30,6 +31,12 @@ namespace QuaviRix.Complementos.Pagos
             AppDomain.CurrentDomain.AssemblyResolve +=
                 new ResolveEventHandler(CurrentDomain_AssemblyResolve);
 
+            CrearFachada();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void CrearFachada()
+        {
             _fachada = new QuasaRo.Complementos.Comprobante.Pagos10.FachadaPagos10();
         }
 

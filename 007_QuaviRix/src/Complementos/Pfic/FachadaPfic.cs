@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 using QuasaRo.Cfdv33;
 
 namespace QuaviRix.Complementos.Pfic
@@ -27,6 +28,12 @@ namespace QuaviRix.Complementos.Pfic
             AppDomain.CurrentDomain.AssemblyResolve +=
                 new ResolveEventHandler(CurrentDomain_AssemblyResolve);
 
+            CrearFachada();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void CrearFachada()
+        {
             _fachada = new QuasaRo.Complementos.Comprobante.Pfic.FachadaPfic();
         }
 
