@@ -31,6 +31,7 @@ namespace MeltaRio
             {
                 // LOAD EmbeddedAssembly
                 EmbeddedAssembly.Load("MeltaRio.FenlaTix.dll", "FenlaTix.dll");
+                AppDomain.CurrentDomain.AssemblyResolve -= new ResolveEventHandler(CurrentDomain_AssemblyResolve);
                 AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(CurrentDomain_AssemblyResolve);
             }
             finally

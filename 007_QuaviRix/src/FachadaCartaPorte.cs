@@ -17,6 +17,7 @@ namespace QuaviRix
 		public FachadaCartaPorte()
 		{
 			EmbeddedAssembly.Load("QuaviRix.QuasaRo.dll", "QuasaRo.dll");
+			AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomain_AssemblyResolve;
 			AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
 
 			CrearCartaPorte();

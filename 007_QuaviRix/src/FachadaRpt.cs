@@ -24,6 +24,7 @@ namespace QuaviRix
         public FachadaRpt()
         {
             EmbeddedAssembly.Load("QuaviRix.QuasaRo.dll", "QuasaRo.dll");
+            AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomain_AssemblyResolve;
             AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
         }
 

@@ -25,6 +25,8 @@ namespace QuaviRix.Complementos.Pfic
             EmbeddedAssembly.Load("QuaviRix.QuasaRo.dll"
                 , "QuasaRo.dll");
 
+            AppDomain.CurrentDomain.AssemblyResolve -=
+                new ResolveEventHandler(CurrentDomain_AssemblyResolve);
             AppDomain.CurrentDomain.AssemblyResolve +=
                 new ResolveEventHandler(CurrentDomain_AssemblyResolve);
 

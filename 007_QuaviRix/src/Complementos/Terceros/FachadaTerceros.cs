@@ -28,6 +28,8 @@ namespace QuaviRix.Complementos.Terceros
             EmbeddedAssembly.Load("QuaviRix.QuasaRo.dll"
                 , "QuasaRo.dll");
 
+            AppDomain.CurrentDomain.AssemblyResolve -=
+                new ResolveEventHandler(CurrentDomain_AssemblyResolve);
             AppDomain.CurrentDomain.AssemblyResolve +=
                 new ResolveEventHandler(CurrentDomain_AssemblyResolve);
 
