@@ -1,6 +1,7 @@
 namespace QuasaRo.Complementos.Concepto.Terceros
 {
     using System.Collections.Generic;
+    using System.Linq;
     using System.Xml;
 
     /// <summary>
@@ -148,7 +149,7 @@ namespace QuasaRo.Complementos.Concepto.Terceros
                 concepto.ComplementoConcepto = new global::QuasaRo.Cfdv33.ComprobanteConceptoComplementoConcepto();
             }
 
-            concepto.ComplementoConcepto.Any = new[] { ele };
+            concepto.ComplementoConcepto.Any = (concepto.ComplementoConcepto.Any ?? new XmlElement[0]).Concat(new[] { ele }).ToArray();
         }
     }
 }

@@ -4,6 +4,7 @@ namespace QuasaRo.Complementos.Concepto.VentaVehiculos
     using System.CodeDom.Compiler;
     using System.Diagnostics;
     using System.IO;
+    using System.Linq;
     using System.Text;
     using System.Xml;
     using System.Xml.Serialization;
@@ -28,7 +29,7 @@ namespace QuasaRo.Complementos.Concepto.VentaVehiculos
 
             if (concepto.ComplementoConcepto == null)
                 concepto.ComplementoConcepto = new Cfdv33.ComprobanteConceptoComplementoConcepto();
-            concepto.ComplementoConcepto.Any = new[] { d.DocumentElement };
+            concepto.ComplementoConcepto.Any = (concepto.ComplementoConcepto.Any ?? new XmlElement[0]).Concat(new[] { d.DocumentElement }).ToArray();
         }
     }
 
