@@ -518,7 +518,7 @@ namespace FenlaTix.Complementos.Comprobante.Detallista
         /// <param name="tipo"></param>
         public void ComplementoDetallista19_PaymentTerms_NetPayment(string periodo, detallistaPaymentTermsNetPaymentNetPaymentTermsType tipo)
         {
-            if (this.mComplemento == null)
+            if (this.mComplemento == null || this.mComplemento.paymentTerms == null)
             {
                 return;
             }
@@ -544,7 +544,7 @@ namespace FenlaTix.Complementos.Comprobante.Detallista
         /// <param name="tipoDescuento"></param>
         public void ComplementoDetallista20_PaymentTerms_DiscountPayment(string porcentaje, detallistaPaymentTermsDiscountPaymentDiscountType tipoDescuento)
         {
-            if (this.mComplemento == null)
+            if (this.mComplemento == null || this.mComplemento.paymentTerms == null)
             {
                 return;
             }
