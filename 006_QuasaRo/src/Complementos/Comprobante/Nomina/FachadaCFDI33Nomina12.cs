@@ -10,6 +10,7 @@ using QuasaRo.Utilerias.CadenaOriginal;
 using QuasaRo.Utilerias.Certificado;
 using QuasaRo.Utilerias.Lector;
 using QuasaRo.Utilerias.SelloDigital;
+using QuasaRo.Utilerias.Validador;
 using QuasaRo.WebServices.TimbradoCfdi.v33;
 
 namespace QuasaRo.Complementos.Comprobante.Nomina
@@ -883,6 +884,13 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
             try
             {
                 var docBytes = cfd.SerializeBytes("UTF-8");
+                if (validacionPrevia)
+                {
+                    XmlValidator xmlValidator = new XmlValidator();
+                    bool v = xmlValidator.Validate(docBytes);
+                    if (!v)
+                        return new RespuestaTFD { OperacionExitosa = false, MensajeError = xmlValidator.Error };
+                }
                 var timbrado = new WsTimbrado33();
                 SetRespuestaTfd(timbrado.Timbrar33(docBytes, esPrueba, key, referencia));
                 if (!RespuestaTfd.OperacionExitosa)

@@ -5,6 +5,7 @@ using QuasaRo.Cfdv33;
 using QuasaRo.Utilerias.Certificado;
 using QuasaRo.Utilerias.CadenaOriginal;
 using QuasaRo.Utilerias.SelloDigital;
+using QuasaRo.Utilerias.Validador;
 using QuasaRo.WebServices.TimbradoCfdi.v33;
 using QuasaRo.Utilerias.Lector;
 
@@ -430,6 +431,13 @@ namespace QuasaRo.Complementos.Comprobante.Pagos10
                 P09GenerarSelloDigital();
 
                 byte[] cff = Cfd.SerializeBytes(fm.arn(927065348));
+                if (validacionPrevia)
+                {
+                    XmlValidator xmlValidator = new XmlValidator();
+                    bool v = xmlValidator.Validate(cff);
+                    if (!v)
+                        return new RespuestaTFD { OperacionExitosa = false, MensajeError = xmlValidator.Error };
+                }
                 WsTimbrado33 timbradoFactura = new WsTimbrado33();
                 RespuestaTfd = timbradoFactura.Timbrar33(cff, esPrueba, key, referencia);
 
