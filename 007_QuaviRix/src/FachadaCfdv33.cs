@@ -268,6 +268,8 @@ public class FachadaCfdv33 : IFachadaCfdv33
         else
         {
             _respuestaTfd.XmlFile = respuesta.XmlFile != null ? System.Text.Encoding.UTF8.GetString(respuesta.XmlFile) : string.Empty;
+            TfdUuid = null;
+            _qrImagen = null;
         }
 
         return _respuestaTfd;
@@ -305,6 +307,8 @@ public class FachadaCfdv33 : IFachadaCfdv33
         else
         {
             _respuestaTfd.XmlFile = respuesta.XmlFile != null ? System.Text.Encoding.UTF8.GetString(respuesta.XmlFile) : string.Empty;
+            TfdUuid = null;
+            _qrImagen = null;
         }
         return _respuestaTfd;
     }
