@@ -20,6 +20,7 @@ namespace Tests.Cli
         [Theory]
         [InlineData(new[] { "-a", "2020", "-e", "XAXX010101000", "-t", "R", "-p", "/tmp", "-m", "2" }, "-c Clave CIEC")]
         [InlineData(new[] { "-a", "2020", "-e", "XAXX010101000", "-c", "x", "-t", "R", "-p", "/tmp", "-m", "13" }, "Mes defindo no es válido")]
+        [InlineData(new[] { "-a", "2020", "-e", "XAXX010101000", "-c", "x", "-t", "R", "-p", "/tmp", "-m", "feb" }, "Mes defindo no es válido")]
         [InlineData(new[] { "-a", "2020", "-e", "XAXX010101000", "-c", "x", "-t", "R", "-p", "/tmp", "-m", "2", "-di", "30" }, "Día Inicial")]
         [InlineData(new[] { "-a", "2020", "-e", "XAXX010101000", "-c", "x", "-t", "X", "-p", "/tmp", "-m", "2" }, "Tipo de descarga no es válido")]
         public void OpcionFaltanteOInvalidaSeRechaza(string[] args, string mensaje)

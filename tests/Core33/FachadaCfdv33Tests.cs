@@ -50,6 +50,12 @@ namespace Tests.Core33
         }
 
         [Fact]
+        public void ImporteConLetraLlevaLosCentavos()
+        {
+            Assert.Equal("DOS PESOS 00/100 MXN", QuasaRo.Utilerias.NumeroLetras.NumeroALetras(1.999m, "", "MXN"));
+        }
+
+        [Fact]
         public void P00_ContrasenaIncorrectaOFielSeRechazan()
         {
             var f = new FachadaCfdv33();
@@ -65,6 +71,12 @@ namespace Tests.Core33
             var f = Factura();
             f.Cfd.Receptor.UsoCFDI = null;
             var r = f.P09TimbrarDocumento(true, true, "key");
+            Assert.False(r.OperacionExitosa);
+            Assert.Contains("UsoCFDI", r.MensajeError);
+
+            string xml = Path.GetTempFileName();
+            File.WriteAllBytes(xml, f.Cfd.SerializeBytes("utf-8"));
+            r = f.P09TimbrarDocumento(xml, true, true, "key");
             Assert.False(r.OperacionExitosa);
             Assert.Contains("UsoCFDI", r.MensajeError);
         }

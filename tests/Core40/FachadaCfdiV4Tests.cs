@@ -26,6 +26,14 @@ namespace Tests.Core40
         }
 
         [Fact]
+        public void ImporteConLetraLlevaLosCentavosYNoDejaDobleEspacio()
+        {
+            Assert.Equal("DOS Pesos 00/100 Mn", NumeroLetras.NumeroALetras(1.999m, "", "MXN"));
+            Assert.Equal("CINCO Pesos 25/100 Mn", NumeroLetras.NumeroALetras(-5.25m, "", "MXN"));
+            Assert.Equal("DOS MILLONES Pesos 00/100 Mn", NumeroLetras.NumeroALetras(2000000m, "", "MXN"));
+        }
+
+        [Fact]
         public void SelloDelCfdiSeVerificaContraSuCadenaOriginal()
         {
             var f = Factura();

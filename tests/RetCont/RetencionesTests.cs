@@ -12,10 +12,10 @@ namespace Tests.RetCont
 {
     public class RetencionesTests
     {
-        private static FachadaRetenciones Retencion(string cveRetenc = "14")
+        private static FachadaRetenciones Retencion(string cveRetenc = "14", string folio = "R-1", FachadaRetenciones f = null)
         {
-            var f = new FachadaRetenciones();
-            f.P01DatosGenerales("R-1", "2024-03-15T10:30:00", cveRetenc, "Dividendos o utilidades distribuidos");
+            f = f ?? new FachadaRetenciones();
+            f.P01DatosGenerales(folio, "2024-03-15T10:30:00", cveRetenc, "Dividendos o utilidades distribuidos");
             f.P02Emisor(StandInComun.Rfc, "ESCUELA KEMPER URGATE", null);
             f.P03ReceptorNacional("XAXX010101000", "PUBLICO EN GENERAL", null);
             f.P04Periodo("1", "12", "2024");
@@ -74,6 +74,16 @@ namespace Tests.RetCont
             Assert.Contains(t.UUID, Encoding.UTF8.GetString(r.XmlAcuse));
             var otra = Assert.Throws<Exception>(() => f.CancelarRetencionConCerKey(StandInComun.Rfc, t.UUID, StandInComun.Cer, StandInComun.Key, StandInComun.Clave));
             Assert.Contains("ya estaba cancelada", otra.Message);
+        }
+
+        [Fact]
+        public void LaSiguienteRetencionSeSellaConSuPropiaCadena()
+        {
+            var f = Retencion();
+            Assert.True(f.P09GenerarSelloDigital(StandInComun.Key, StandInComun.Clave), f.MensajeError);
+            Retencion(folio: "R-2", f: f);
+            Assert.True(f.P09GenerarSelloDigital(StandInComun.Key, StandInComun.Clave), f.MensajeError);
+            Assert.StartsWith("||1.0|R-2|", f.CadenaOriginal);
         }
 
         [Fact]
