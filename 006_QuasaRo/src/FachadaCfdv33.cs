@@ -719,13 +719,9 @@ namespace QuasaRo
             try
             {
                 var xmlBytes = comprobante.SerializeBytes("utf-8");
-                if (validacionPrevia)
-                {
-                    XmlValidator xmlValidator = new XmlValidator();
-                    bool v = xmlValidator.Validate(xmlBytes);
-                    if (!v)
-                        return new RespuestaTFD { OperacionExitosa = false, MensajeError = xmlValidator.Error };
-                }
+                RespuestaTFD rechazo = XmlValidator.RechazoPrevio(xmlBytes, validacionPrevia);
+                if (rechazo != null)
+                    return rechazo;
                 WsTimbrado33 tr = new WsTimbrado33();
                 RespuestaTfd = tr.Timbrar33(xmlBytes, esPrueba, key, referencia);
                 if (RespuestaTfd.OperacionExitosa)
@@ -747,13 +743,9 @@ namespace QuasaRo
             try
             {
                 var xmlBytes = Cfd.SerializeBytes("utf-8");
-                if (validacionPrevia)
-                {
-                    XmlValidator xmlValidator = new XmlValidator();
-                    bool v = xmlValidator.Validate(xmlBytes);
-                    if (!v)
-                        return new RespuestaTFD { OperacionExitosa = false, MensajeError = xmlValidator.Error };
-                }
+                RespuestaTFD rechazo = XmlValidator.RechazoPrevio(xmlBytes, validacionPrevia);
+                if (rechazo != null)
+                    return rechazo;
                 WsTimbrado33 tr = new WsTimbrado33();
                 RespuestaTfd = tr.Timbrar33(xmlBytes, esPrueba, key, referencia);
                 if (RespuestaTfd.OperacionExitosa)
@@ -783,13 +775,9 @@ namespace QuasaRo
                 if (!File.Exists(rutaXml))
                     throw new Exception("El archivo XML no existe. Ruta = " + rutaXml);
                 var xmlBytes = File.ReadAllBytes(rutaXml);
-                if (validacionPrevia)
-                {
-                    XmlValidator xmlValidator = new XmlValidator();
-                    bool v = xmlValidator.Validate(xmlBytes);
-                    if (!v)
-                        return new RespuestaTFD { OperacionExitosa = false, MensajeError = xmlValidator.Error };
-                }
+                RespuestaTFD rechazo = XmlValidator.RechazoPrevio(xmlBytes, validacionPrevia);
+                if (rechazo != null)
+                    return rechazo;
                 WsTimbrado33 tr = new WsTimbrado33();
                 RespuestaTfd = tr.Timbrar33(xmlBytes, esPrueba, key, referencia);
                 if (RespuestaTfd.OperacionExitosa)

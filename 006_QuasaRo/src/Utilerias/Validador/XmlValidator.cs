@@ -3,6 +3,7 @@ using System.IO;
 using System.Text;
 using System.Xml;
 using System.Xml.Schema;
+using QuasaRo.WebServices.TimbradoCfdi.v33;
 
 namespace QuasaRo.Utilerias.Validador
 {
@@ -36,6 +37,19 @@ namespace QuasaRo.Utilerias.Validador
             }
             Error = errores.ToString().Trim();
             return errores.Length == 0;
+        }
+
+        /// <summary>
+        /// Con validación previa, la respuesta que rechaza un XML que no cumple el esquema; null cuando se puede timbrar.
+        /// </summary>
+        public static RespuestaTFD RechazoPrevio(byte[] xml, bool validacionPrevia)
+        {
+            if (!validacionPrevia)
+                return null;
+            XmlValidator xmlValidator = new XmlValidator();
+            if (xmlValidator.Validate(xml))
+                return null;
+            return new RespuestaTFD { OperacionExitosa = false, MensajeError = xmlValidator.Error };
         }
 
         private static XmlSchemaSet Esquemas()

@@ -884,13 +884,9 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
             try
             {
                 var docBytes = cfd.SerializeBytes("UTF-8");
-                if (validacionPrevia)
-                {
-                    XmlValidator xmlValidator = new XmlValidator();
-                    bool v = xmlValidator.Validate(docBytes);
-                    if (!v)
-                        return new RespuestaTFD { OperacionExitosa = false, MensajeError = xmlValidator.Error };
-                }
+                RespuestaTFD rechazo = XmlValidator.RechazoPrevio(docBytes, validacionPrevia);
+                if (rechazo != null)
+                    return rechazo;
                 var timbrado = new WsTimbrado33();
                 SetRespuestaTfd(timbrado.Timbrar33(docBytes, esPrueba, key, referencia));
                 if (!RespuestaTfd.OperacionExitosa)

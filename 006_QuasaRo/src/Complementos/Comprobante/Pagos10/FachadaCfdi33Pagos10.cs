@@ -431,13 +431,9 @@ namespace QuasaRo.Complementos.Comprobante.Pagos10
                 P09GenerarSelloDigital();
 
                 byte[] cff = Cfd.SerializeBytes(fm.arn(927065348));
-                if (validacionPrevia)
-                {
-                    XmlValidator xmlValidator = new XmlValidator();
-                    bool v = xmlValidator.Validate(cff);
-                    if (!v)
-                        return new RespuestaTFD { OperacionExitosa = false, MensajeError = xmlValidator.Error };
-                }
+                RespuestaTFD rechazo = XmlValidator.RechazoPrevio(cff, validacionPrevia);
+                if (rechazo != null)
+                    return rechazo;
                 WsTimbrado33 timbradoFactura = new WsTimbrado33();
                 RespuestaTfd = timbradoFactura.Timbrar33(cff, esPrueba, key, referencia);
 
