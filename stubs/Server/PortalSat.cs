@@ -195,8 +195,7 @@ namespace StandIn
             // A search by folio fiscal leaves the dates aside.
             string rfcFiltro = f["ctl00$MainContent$FiltroAvanzado2"] ?? "", uuid = f["ctl00$MainContent$TxtUUID"] ?? "";
             DateTime desde = DateTime.MinValue, hasta = DateTime.MaxValue;
-            if (uuid != "") { }
-            else if (recibidos)
+            if (uuid == "" && recibidos)
             {
                 int anio = int.Parse(f["ctl00$MainContent$CldFechaInicial2$DdlAnio"]), mes = int.Parse(f["ctl00$MainContent$CldFechaInicial2$DdlMes"]);
                 int dia = int.Parse(f["ctl00$MainContent$CldFechaInicial2$DdlDia"]);
@@ -205,7 +204,7 @@ namespace StandIn
                 hasta = new DateTime(anio, mes, dia == 0 ? DateTime.DaysInMonth(anio, mes) : dia, int.Parse(f["ctl00$MainContent$CldFechaFinal2$DdlHora"]),
                     int.Parse(f["ctl00$MainContent$CldFechaFinal2$DdlMinuto"]), int.Parse(f["ctl00$MainContent$CldFechaFinal2$DdlSegundo"]));
             }
-            else
+            else if (uuid == "")
             {
                 desde = Fecha(f["ctl00$MainContent$CldFechaInicial2$Calendario_DateInput"]);
                 hasta = Fecha(f["ctl00$MainContent$CldFechaFinal2$Calendario_DateInput"]);
