@@ -1,5 +1,6 @@
 using System;
 using System.Xml;
+using QuasaRo.Complementos.Comprobante.CartaPorte.V2;
 using QuasaRo.Complementos.Comprobante.Detallista;
 using QuasaRo.Complementos.Comprobante.RenovacionySustituciondeVehiculos;
 using Xunit;
@@ -129,6 +130,27 @@ namespace Tests.Compl33b
             var n = Cfdi33.Nodo(xml, "//cfdi:Complemento/pfic:PFintegranteCoordinado", "pfic", "http://www.sat.gob.mx/pfic");
             Assert.Equal("PLC1234", n.GetAttribute("Placa"));
             Assert.Contains("|PEGJ800101AB1|", f.CadenaOriginalCfd);
+        }
+
+        [Fact]
+        public void CartaPorte20ConservaLasMercanciasDadasElSeguroAmbientalYElPesoMaritimo()
+        {
+            var dada = new FachadaCartaPorte20();
+            dada.CartaPorteMercanciaAgregar("24101501", null, "Solvente", 1m, "H87", "Pieza", null, "Sí", "1266", "4G", "Cajas", 100m, 0m, "MXN", null, null);
+            var cp = new FachadaCartaPorte20(dada.ComplementoCartaPorte);
+            cp.CartaPorteMercanciaAgregar("24101501", null, "Refacciones", 1m, "H87", "Pieza", null, "No", null, null, null, 50m, 0m, "MXN", null, null);
+            Assert.Equal(2, cp.ComplementoCartaPorte.Mercancias.Mercancia.Count);
+            cp.CartaPorteMercanciaAutoTransporte("TPAF01", "SCT-1", "C2", "ABC123", 2020, "SEGUROS SA", "1", "AMBIENTAL SA", "2", null, null, 0m);
+            cp.CompletarCartaPorte();
+            Assert.Equal(150m, cp.ComplementoCartaPorte.Mercancias.PesoBrutoTotal);
+            Assert.Equal("AMBIENTAL SA", cp.ComplementoCartaPorte.Mercancias.Autotransporte.Seguros.AseguraMedAmbiente);
+
+            var maritima = new FachadaCartaPorte20();
+            string id = maritima.CartaPorteMercanciaAgregar("24101501", null, "Granos", 1m, "KGM", "Kg", null, "No", null, null, null, 100m, 0m, "MXN", null, null);
+            maritima.CartaPorteMercanciaDetalleMercancia(id, "KGM", 100m, 90m, 10m, 1);
+            maritima.CartaPorteMercanciaTransporteMaritimo("TPTM01", "SCT-2", null, null, "B01", "MAT1", "IMO1234567", 2010, "NAVE", "MEX", 1m, "CGS", "ITC1", 10m, 5m, 2m, null, "AGENTE", "AUT1", null, null);
+            maritima.CompletarCartaPorte();
+            Assert.Equal(100m, maritima.ComplementoCartaPorte.Mercancias.PesoBrutoTotal);
         }
     }
 }

@@ -10,6 +10,7 @@ using FenlaTix.Utilerias.Lector;
 using MeltaRio;
 using MeltaRio.Models.Cfdi;
 using Tests.Core40;
+using FenlaTix.Extensions;
 using Xunit;
 
 namespace Tests.Compl40
@@ -82,6 +83,17 @@ namespace Tests.Compl40
             Assert.Equal(100m, decimal.Parse(Attr(x, ns, t + "TotalTrasladosBaseIVA0")));
             Assert.Equal(50m, decimal.Parse(Attr(x, ns, t + "TotalTrasladosBaseIVAExento")));
             Assert.Equal(266m, decimal.Parse(Attr(x, ns, t + "MontoTotalPagos")));
+        }
+
+        [Fact]
+        public void PagoEnDolaresSumaSuMontoEnPesos()
+        {
+            var pagos = new FenlaTix.Complementos.Comprobante.Pagos20.FachadaPagos20();
+            string id = pagos.P01Pago(new DateTime(2024, 1, 14), "03", "USD", 17.25m, 100m, null, null, null, null, null, null, null, null, null, null);
+            pagos.P02DoctoRelacionado(id, "0E3E4D23-8C5A-4D1F-9E9B-2B1E3B7A4C11", "A", "1", "USD", 1m, 1, 100m, 100m, 0m, "01");
+            var cfd = new FenlaTix.CfdV40.Comprobante();
+            pagos.CerrarCfdv40(cfd);
+            Assert.Equal(1725m, cfd.LeerComplemento<FenlaTix.Complementos.Comprobante.Pagos20.Pagos>().Totales.MontoTotalPagos);
         }
 
         [Fact]
@@ -196,6 +208,20 @@ namespace Tests.Compl40
             cp.CompletarCartaPorte();
             Assert.Equal(2500m, cp.ComplementoCartaPorte.Mercancias.PesoBrutoTotal);
             Assert.Equal(2000m, cp.ComplementoCartaPorte.Mercancias.PesoNetoTotal);
+        }
+
+        [Fact]
+        public void CartaPorte20ConservaLasMercanciasDadasYElSeguroAmbientalDelPeligroso()
+        {
+            var dada = new FachadaCartaPorte20();
+            dada.CartaPorteMercanciaAgregar("24101501", null, "Solvente", 1m, "H87", "Pieza", null, "Sí", "1266", "4G", "Cajas", 100m, 0m, "MXN", null, null);
+            var cp = new FachadaCartaPorte20(dada.ComplementoCartaPorte);
+            cp.CartaPorteMercanciaAgregar("24101501", null, "Refacciones", 1m, "H87", "Pieza", null, "No", null, null, null, 50m, 0m, "MXN", null, null);
+            Assert.Equal(2, cp.ComplementoCartaPorte.Mercancias.Mercancia.Count);
+            cp.CartaPorteMercanciaAutoTransporte("TPAF01", "SCT-1", "C2", "ABC123", 2020, "SEGUROS SA", "1", "AMBIENTAL SA", "2", null, null, 0m);
+            cp.CompletarCartaPorte();
+            Assert.Equal(150m, cp.ComplementoCartaPorte.Mercancias.PesoBrutoTotal);
+            Assert.Equal("AMBIENTAL SA", cp.ComplementoCartaPorte.Mercancias.Autotransporte.Seguros.AseguraMedAmbiente);
         }
 
         [Fact]

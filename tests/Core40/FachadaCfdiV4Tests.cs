@@ -96,5 +96,21 @@ namespace Tests.Core40
             string mxn = Encoding.UTF8.GetString(Factura().CfdV4.SerializeBytes());
             Assert.DoesNotContain("TipoCambio", mxn);
         }
+
+        [Fact]
+        public void TotalizarRedondeaUnaSolaVezALosDecimalesDeLaMoneda()
+        {
+            var f = new FachadaCfdiV4();
+            f.P01DatosGenerales("A", "1", new DateTime(2024, 1, 15, 10, 0, 0), "01", null, 0m, 0m, "JPY", 0.12m, 0m, "I", "01", "PUE", "06000", null);
+            foreach (string clave in new[] { "P1", "P2" })
+            {
+                string id = f.P06Concepto("01010101", clave, 1m, "H87", "Pieza", "Producto", 100.2m, 100.2m, 0m, "02");
+                f.P06ConceptoImpuestoRetencion(100.2m, "001", "Tasa", 0.004m, 0.4m, id);
+            }
+            f.P071OpcionalTotalizar();
+            Assert.Equal(1m, f.CfdV4.Impuestos.TotalImpuestosRetenidos);
+            Assert.Equal(200m, f.CfdV4.SubTotal);
+            Assert.Equal(199m, f.CfdV4.Total);
+        }
     }
 }

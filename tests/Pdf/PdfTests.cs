@@ -3,6 +3,7 @@ using System.IO;
 using System.Text;
 using QuasaRo.Utilerias.Compresor;
 using QuasaRo.Utilerias.Lector33;
+using System.Xml;
 using Xunit;
 
 namespace Tests.Pdf
@@ -40,6 +41,23 @@ namespace Tests.Pdf
                 Assert.StartsWith("||1.1|" + Uuid + "|", l.TfdCadenaOriginal);
                 Assert.NotEmpty(l.QrImagen);
             }
+        }
+
+        [Fact]
+        public void LectorCfdi33_ReutilizadoNoArrastraLosComplementosDelAnterior()
+        {
+            var lector = new LectorCfdi33();
+            lector.LeerArchivo(Archivo);
+            var sinComplementos = new XmlDocument();
+            sinComplementos.Load(Archivo);
+            XmlNode complemento = sinComplementos.GetElementsByTagName("cfdi:Complemento")[0];
+            complemento.ParentNode.RemoveChild(complemento);
+
+            LectorCfdi33 l = lector.LeerXml(Encoding.UTF8.GetBytes(sinComplementos.OuterXml));
+            Assert.Equal("I", l.TipoComprobante);
+            Assert.Null(l.ComplementoPago);
+            Assert.Null(l.ComplementoNomina);
+            Assert.True(string.IsNullOrEmpty(l.Uuid));
         }
 
         [Fact]

@@ -595,16 +595,17 @@ namespace FenlaTix
                         }
                     }
 
-                    LstRetencionesTmp.ForEach(a =>
-                    {
-                        a.Importe = Math.Round(a.Importe, _decimalesMoneda, MidpointRounding.AwayFromZero);
-                    });
-
                     CfdV4.Impuestos.Retenciones = new List<CfdV40.ComprobanteImpuestosRetencion>(LstRetencionesTmp);
-                    CfdV4.Impuestos.TotalImpuestosRetenidos = LstRetencionesTmp.Sum(x => x.Importe);
-                    CfdV4.Impuestos.TotalImpuestosRetenidosSpecified = CfdV4.Impuestos.TotalImpuestosRetenidos > 0;
                 }
             }
+
+            CfdV4.Impuestos.Retenciones?.ForEach(a =>
+            {
+                a.Importe = Math.Round(a.Importe, _decimalesMoneda, MidpointRounding.AwayFromZero);
+            });
+
+            CfdV4.Impuestos.TotalImpuestosRetenidos = CfdV4.Impuestos.Retenciones?.Sum(x => x.Importe) ?? 0;
+            CfdV4.Impuestos.TotalImpuestosRetenidosSpecified = CfdV4.Impuestos.TotalImpuestosRetenidos > 0;
 
             LstTrasaladosTmp.ForEach(a => 
             {
@@ -651,10 +652,10 @@ namespace FenlaTix
 
             this.P07ImpuestosCrearResumenPorConceptos();
 
-            CfdV4.Descuento = Math.Round(descuentoTmp, 2, MidpointRounding.AwayFromZero);
+            CfdV4.Descuento = Math.Round(descuentoTmp, _decimalesMoneda, MidpointRounding.AwayFromZero);
             CfdV4.DescuentoSpecified = descuentoTmp > 0;
 
-            CfdV4.SubTotal = Math.Round(subTotalTmp, 2, MidpointRounding.AwayFromZero);
+            CfdV4.SubTotal = Math.Round(subTotalTmp, _decimalesMoneda, MidpointRounding.AwayFromZero);
 
 
             if (CfdV4.Complemento != null && CfdV4.Complemento.Any != null)
@@ -678,7 +679,7 @@ namespace FenlaTix
                 totalIvaRetenido = CfdV4.Impuestos.TotalImpuestosRetenidos;
             }
 
-            CfdV4.Total = Math.Round(CfdV4.SubTotal - CfdV4.Descuento + totalIva - totalIvaRetenido + totalImpTmp - totalImpRetTmp, 2, MidpointRounding.AwayFromZero);
+            CfdV4.Total = Math.Round(CfdV4.SubTotal - CfdV4.Descuento + totalIva - totalIvaRetenido + totalImpTmp - totalImpRetTmp, _decimalesMoneda, MidpointRounding.AwayFromZero);
 
         }
         public CadenaOriginalGenerador P08GenerarCadenaOriginal()

@@ -622,11 +622,11 @@ namespace QuasaRo.Utilerias.Lector33
 
                     if (version != null)
                     {
-                        return _leerXml33(xmlFile);
+                        return new LectorCfdi33()._leerXml33(xmlFile);
                     }
                     else
                     {
-                        return _leerXml32(xmlFile);
+                        return new LectorCfdi33()._leerXml32(xmlFile);
                     }
                 }
                 else

@@ -20,6 +20,9 @@ namespace QuasaRo.Complementos.Comprobante.CartaPorte.V2
         public FachadaCartaPorte20(CartaPorte complementoCartaPorte) : this()
         {
             ComplementoCartaPorte = complementoCartaPorte;
+            if (ComplementoCartaPorte.Mercancias?.Mercancia != null)
+                foreach (var mercancia in ComplementoCartaPorte.Mercancias.Mercancia)
+                    _mercCollection.Add(Guid.NewGuid().ToString("N"), mercancia);
         }
         public FachadaCartaPorte20()
         {
@@ -587,7 +590,7 @@ namespace QuasaRo.Complementos.Comprobante.CartaPorte.V2
                                 pesoNeto += mercancia.DetalleMercancia.PesoNeto;
                             }
                         }
-                        ComplementoCartaPorte.Mercancias.PesoBrutoTotal += pesoBruto;
+                        ComplementoCartaPorte.Mercancias.PesoBrutoTotal = pesoBruto;
                         ComplementoCartaPorte.Mercancias.PesoBrutoTotalSpecified = pesoBruto > 0;
                         ComplementoCartaPorte.Mercancias.PesoNetoTotal = pesoNeto;
                         ComplementoCartaPorte.Mercancias.PesoNetoTotalSpecified = pesoNeto > 0;
@@ -646,8 +649,8 @@ namespace QuasaRo.Complementos.Comprobante.CartaPorte.V2
                             comprobanteConceptosConcepto.DetalleMercancia = null;
                         }
 
-                        if (!string.Equals(comprobanteConceptosConcepto.MaterialPeligroso, "Sí",
-                            StringComparison.InvariantCultureIgnoreCase))
+                        if (!ComplementoCartaPorte.Mercancias.Mercancia.Any(m => string.Equals(m.MaterialPeligroso, "Sí",
+                            StringComparison.InvariantCultureIgnoreCase)))
                         {
                             if (ComplementoCartaPorte.Mercancias?.Autotransporte != null &&
                                 ComplementoCartaPorte.Mercancias.Autotransporte.Seguros != null)

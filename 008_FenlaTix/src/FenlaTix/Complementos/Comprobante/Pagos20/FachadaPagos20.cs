@@ -497,7 +497,7 @@ namespace FenlaTix.Complementos.Comprobante.Pagos20
 
                 totalTrasladoDRs.Where(a => string.Equals(a.ImpuestoDR, CConstantesSAT.cTipoImpuesto.IVA, StringComparison.InvariantCultureIgnoreCase) &&
                       string.Equals(a.TipoFactorDR, CConstantesSAT.cTipoFactor.cExento, StringComparison.InvariantCultureIgnoreCase)).Sum(a => a.BaseDR),
-                     pagosPorId.Values.Sum(a => a.Monto)
+                     pagosPorId.Values.Sum(a => a.Monto * a.TipoCambioP)
 
             );
 

@@ -16,6 +16,9 @@ namespace FenlaTix.Complementos.Comprobante.CartaPorte.V2
         public FachadaCartaPorte20(CartaPorte complementoCartaPorte) : this()
         {
             ComplementoCartaPorte = complementoCartaPorte;
+            if (ComplementoCartaPorte.Mercancias?.Mercancia != null)
+                foreach (var mercancia in ComplementoCartaPorte.Mercancias.Mercancia)
+                    _mercancias.Add(Guid.NewGuid().ToString("D"), mercancia);
         }
 
         public FachadaCartaPorte20()
@@ -734,8 +737,8 @@ namespace FenlaTix.Complementos.Comprobante.CartaPorte.V2
                         }
 
                         //aseguramiento de mercancía sólo se usa si hay material peligroso
-                        if (!string.Equals(mercancia.MaterialPeligroso, "Sí",
-                            StringComparison.InvariantCultureIgnoreCase))
+                        if (!ComplementoCartaPorte.Mercancias.Mercancia.Any(m => string.Equals(m.MaterialPeligroso, "Sí",
+                            StringComparison.InvariantCultureIgnoreCase)))
                         {
                             //aseguramiento de mercancía
                             if (ComplementoCartaPorte.Mercancias?.Autotransporte != null && ComplementoCartaPorte.Mercancias.Autotransporte.Seguros != null)
